@@ -1,0 +1,7 @@
+/// <summary>
+/// Carries only the label text for an area.
+/// </summary>
+public class AreaDataVO : KDisposable
+{
+	public string AreaLabel;
+}

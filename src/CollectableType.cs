@@ -1,0 +1,9 @@
+/// <summary>
+/// Appending keeps existing serialized values valid.
+/// </summary>
+public enum CollectableType
+{
+    STRING,
+    BANDIT_BUCKS,
+    OUTFITS
+}

@@ -1,0 +1,20 @@
+/// <summary>
+/// Values group notes by writer: the hundreds digit picks the writer and the last two digits number
+/// that writer's notes.
+/// </summary>
+public enum NoteDataID
+{
+	FARMER_MILL_DARK_DAY = 101,
+	FARMER_MILL_STAGGERING_CORPSES = 102,
+	MISS_UNDERTAKER_HOWDY = 201,
+	MISS_UNDERTAKER_SKELETON_KEY = 202,
+	MISS_UNDERTAKER_PROPER_FOLK = 203,
+	BANKER_MORE_OF_US = 301,
+	BANKER_FACES = 302,
+	COWBOY_WEST_DEAR_DAVY_AND_BETTY = 401,
+	DAVY_WEST_ROUNDUP = 501,
+	MINER_MURRAY_SPECIAL_DOORS = 601,
+	MINER_MURRAY_DOORS = 602,
+	LOOKOUT_YIKES = 701,
+	LOOKOUT_TROUBLE = 702
+}

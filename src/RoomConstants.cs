@@ -1,0 +1,5 @@
+/// <summary>
+/// Holds no members.
+/// </summary>
+public class RoomConstants
+{}

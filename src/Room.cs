@@ -393,7 +393,7 @@ public class Room : KMonoBehaviour
     /// </summary>
     protected void CheckArea(AreaType currentArea)
     {
-        if(m_Area == AreaType.None)
+        if(m_Area == AreaType.NONE)
         {
             return;
         }

@@ -1,0 +1,69 @@
+// Stand-in for UnityEngine's AnimationCurve and Keyframe: Hermite evaluation over sorted keys.
+using System;
+using System.Collections.Generic;
+
+namespace UnityEngine
+{
+	[Serializable]
+	public struct Keyframe
+	{
+		public float time { get; set; }
+		public float value { get; set; }
+		public float inTangent { get; set; }
+		public float outTangent { get; set; }
+
+		public Keyframe(float time, float value) : this(time, value, 0f, 0f) { }
+		public Keyframe(float time, float value, float inTangent, float outTangent) { this.time = time; this.value = value; this.inTangent = inTangent; this.outTangent = outTangent; }
+	}
+
+	[Serializable]
+	public class AnimationCurve
+	{
+		private readonly List<Keyframe> m_Keys = new List<Keyframe>();
+
+		public AnimationCurve() { }
+		public AnimationCurve(params Keyframe[] keys) { this.keys = keys; }
+
+		public Keyframe[] keys
+		{
+			get => m_Keys.ToArray();
+			set { m_Keys.Clear(); m_Keys.AddRange(value); m_Keys.Sort((a, b) => a.time.CompareTo(b.time)); }
+		}
+
+		public int length => m_Keys.Count;
+
+		public Keyframe this[int index] => m_Keys[index];
+
+		public int AddKey(float time, float value) => AddKey(new Keyframe(time, value));
+
+		public int AddKey(Keyframe key)
+		{
+			int i = 0;
+			while (i < m_Keys.Count && m_Keys[i].time < key.time) i++;
+			if (i < m_Keys.Count && m_Keys[i].time == key.time) return -1;
+			m_Keys.Insert(i, key);
+			return i;
+		} // AddKey
+
+		public float Evaluate(float time)
+		{
+			if (m_Keys.Count == 0) return 0f;
+			if (time <= m_Keys[0].time) return m_Keys[0].value;
+			if (time >= m_Keys[m_Keys.Count - 1].time) return m_Keys[m_Keys.Count - 1].value;
+			int i = 1;
+			while (m_Keys[i].time < time) i++;
+			Keyframe a = m_Keys[i - 1], b = m_Keys[i];
+			float l_Dt = b.time - a.time, t = (time - a.time) / l_Dt, t2 = t * t, t3 = t2 * t;
+			return (2 * t3 - 3 * t2 + 1) * a.value + (t3 - 2 * t2 + t) * a.outTangent * l_Dt + (-2 * t3 + 3 * t2) * b.value + (t3 - t2) * b.inTangent * l_Dt;
+		} // Evaluate
+
+		public static AnimationCurve Linear(float timeStart, float valueStart, float timeEnd, float valueEnd)
+		{
+			float l_Tan = (valueEnd - valueStart) / (timeEnd - timeStart);
+			return new AnimationCurve(new Keyframe(timeStart, valueStart, 0f, l_Tan), new Keyframe(timeEnd, valueEnd, l_Tan, 0f));
+		} // Linear
+
+		public static AnimationCurve EaseInOut(float timeStart, float valueStart, float timeEnd, float valueEnd) =>
+			new AnimationCurve(new Keyframe(timeStart, valueStart), new Keyframe(timeEnd, valueEnd));
+	}
+}

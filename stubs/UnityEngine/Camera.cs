@@ -1,0 +1,37 @@
+// Stand-in for UnityEngine.Camera: Camera.main (the first active camera tagged MainCamera, else any active camera), fieldOfView and ScreenPointToRay.
+namespace UnityEngine
+{
+	public class Camera : Behaviour
+	{
+		public float fieldOfView { get; set; } = 60f;
+		public float nearClipPlane { get; set; } = 0.3f;
+		public float farClipPlane { get; set; } = 1000f;
+		public bool orthographic { get; set; }
+		public float orthographicSize { get; set; } = 5f;
+		public Color backgroundColor { get; set; }
+
+		public static Camera main
+		{
+			get
+			{
+				Camera l_Any = null;
+				foreach (Object o in FindObjectsOfType(typeof(Camera)))
+				{
+					Camera c = (Camera)o;
+					if (!c.enabled) continue;
+					if (c.CompareTag("MainCamera")) return c;
+					l_Any ??= c;
+				}
+				return l_Any; // no scene sets the tag here: any enabled camera stands in
+			}
+		}
+
+		public Ray ScreenPointToRay(Vector3 pos)
+		{
+			float l_Tan = Mathf.Tan(fieldOfView * 0.5f * Mathf.Deg2Rad);
+			float l_X = (pos.x / Screen.width * 2f - 1f) * l_Tan * Screen.width / Screen.height;
+			float l_Y = (pos.y / Screen.height * 2f - 1f) * l_Tan;
+			return new Ray(transform.position, transform.rotation * new Vector3(l_X, l_Y, 1f));
+		} // ScreenPointToRay
+	}
+}

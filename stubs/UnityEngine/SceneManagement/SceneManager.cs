@@ -1,0 +1,84 @@
+// Stand-in for UnityEngine.SceneManagement (SceneManager, Scene, LoadSceneMode, AsyncOperation): scenes have no content; a load destroys the roots not kept and raises sceneLoaded.
+using System;
+using UnityEngine.Events;
+
+namespace UnityEngine.SceneManagement
+{
+	public enum LoadSceneMode { Single = 0, Additive = 1 }
+
+	public struct Scene
+	{
+		public string name { get; internal set; }
+		public bool IsValid() => name != null;
+		public bool isLoaded => name != null;
+		public override string ToString() => name;
+	}
+
+	public static class SceneManager
+	{
+		private static Scene s_Active;
+		private static string s_Pending;
+		private static LoadSceneMode s_PendingMode;
+
+		public static event UnityAction<Scene, LoadSceneMode> sceneLoaded;
+		public static event UnityAction<Scene> sceneUnloaded;
+
+		public static Scene GetActiveScene() => s_Active;
+
+		// As in Unity, the load happens at the start of the next frame.
+		public static void LoadScene(string sceneName) => LoadScene(sceneName, LoadSceneMode.Single);
+
+		public static void LoadScene(string sceneName, LoadSceneMode mode)
+		{
+			s_Pending = sceneName;
+			s_PendingMode = mode;
+		} // LoadScene
+
+		public static AsyncOperation LoadSceneAsync(string sceneName) { LoadScene(sceneName); return new AsyncOperation(); }
+
+		public static AsyncOperation LoadSceneAsync(string sceneName, LoadSceneMode mode) { LoadScene(sceneName, mode); return new AsyncOperation(); }
+
+		public static AsyncOperation UnloadSceneAsync(string sceneName)
+		{
+			sceneUnloaded?.Invoke(new Scene { name = sceneName });
+			return new AsyncOperation();
+		} // UnloadSceneAsync
+
+		internal static void ApplyPendingLoad()
+		{
+			if (s_Pending == null) return;
+			string l_Name = s_Pending;
+			s_Pending = null;
+			Scene l_Old = s_Active;
+			Scene l_New = new Scene { name = l_Name };
+			if (s_PendingMode == LoadSceneMode.Single)
+			{
+				foreach (GameObject l_Go in World.Objects.ToArray())
+					if (!l_Go.m_Destroyed && l_Go.transform.m_Parent == null && !l_Go.m_DontDestroy) Object.DestroyImmediate(l_Go);
+				s_Active = l_New;
+				sceneUnloaded?.Invoke(l_Old);
+			}
+			StandIn.Print("[scene] " + l_Name);
+			sceneLoaded?.Invoke(l_New, s_PendingMode);
+		} // ApplyPendingLoad
+
+		internal static void ResetScenes(string name)
+		{
+			s_Active = new Scene { name = name };
+			s_Pending = null;
+			sceneLoaded = null;
+			sceneUnloaded = null;
+		} // ResetScenes
+	}
+}
+
+namespace UnityEngine
+{
+	public class AsyncOperation : YieldInstruction
+	{
+		public bool isDone => true;
+		public float progress => 1f;
+		public bool allowSceneActivation { get; set; } = true;
+		public event Action<AsyncOperation> completed { add { value(this); } remove { } }
+	}
+}

@@ -1,0 +1,68 @@
+using System;
+using System.IO;
+using UnityEngine;
+using Xunit;
+
+/// <summary>
+/// Starts the game as the host does and steps it.
+/// </summary>
+public static class GameTestHelpers
+{
+    public static string NewDataFolder()
+    {
+        return Path.Combine(Path.GetTempPath(), "gamecore-tests-" + Guid.NewGuid().ToString("N"));
+    }
+
+    /// <summary>
+    /// A fresh world on the data folder with scene InitializeGame's start object in it; the
+    /// returned writer collects every line the player would see or hear.
+    /// </summary>
+    public static StringWriter StartGame(string dataFolder)
+    {
+        StandIn.Reset(dataFolder);
+        StringWriter l_Output = new StringWriter();
+        StandIn.Output = l_Output;
+        new GameObject("GameInitializer").AddComponent<GameInitializer>();
+        return l_Output;
+    }
+
+    /// <summary>
+    /// Runs frames until the condition holds; fails after the given seconds of game time.
+    /// </summary>
+    public static void WaitUntil(Func<bool> condition, float seconds, string what)
+    {
+        for (int i = 0; i < seconds * 60; i++)
+        {
+            if (condition())
+            {
+                return;
+            }
+            StandIn.Frame();
+        }
+
+        Assert.Fail("Not seen within " + seconds + " s: " + what);
+    }
+
+    /// <summary>
+    /// Runs frames until the title is shown and its buttons listen.
+    /// </summary>
+    public static TitleViewController WaitForTitle()
+    {
+        WaitUntil(() => UnityEngine.Object.FindObjectOfType<TitleViewController>() != null, 20, "the title");
+        StandIn.Wait(3);
+        return UnityEngine.Object.FindObjectOfType<TitleViewController>();
+    }
+
+    public static void Click(string name)
+    {
+        Assert.True(StandIn.Click(name), "no active object " + name);
+        StandIn.Frame();
+    }
+
+    public static T Find<T>(string name) where T : Component
+    {
+        GameObject l_GameObject = GameObject.Find(name);
+        Assert.True(l_GameObject != null, "no active object " + name);
+        return l_GameObject.GetComponent<T>();
+    }
+}

@@ -1,0 +1,18 @@
+using UnityEngine;
+
+/// <summary>
+/// The faceless: FacelessManager walks him from one door of a room to another. He can't be
+/// fought; touching the player kills the player.
+/// </summary>
+public class Enemy_Faceless : AbstractEnemy
+{
+    private void OnTriggerEnter(Collider other)
+    {
+        if (other.tag != "Player")
+        {
+            return;
+        }
+
+        GameManager.Instance.Player.InstantKill(EnemyType.FACELESS);
+    }
+}

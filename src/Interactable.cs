@@ -1,0 +1,65 @@
+using System;
+using UnityEngine;
+
+/// <summary>
+/// Something the player can use. While the player stands in its trigger the HUD offers it; the
+/// HUD's prompt calls OnInteract. Its collider is its on/off switch: interacting turns it off
+/// until SetActive(true).
+/// </summary>
+public class Interactable : KMonoBehaviour
+{
+    [SerializeField] protected InteractableType m_Type = InteractableType.Use;
+
+    protected Collider m_Collider;
+
+    public virtual InteractableType Type { get { return m_Type; } }
+
+    public event EventHandler OnInteracted;
+
+    public override void Awake()
+    {
+        base.Awake();
+
+        m_Collider = GetComponent<Collider>();
+    }
+
+    public virtual void OnInteract()
+    {
+        m_Collider.enabled = false;
+
+        OnInteracted.Send(this);
+    }
+
+    public virtual void SetActive(bool isActive)
+    {
+        m_Collider.enabled = isActive;
+    }
+
+    private void OnTriggerEnter(Collider other)
+    {
+        if (other.tag != "Player" || !m_Collider.enabled)
+        {
+            return;
+        }
+
+        GameManager.Instance.ShowInteraction(this);
+    }
+
+    private void OnTriggerExit(Collider other)
+    {
+        if (other.tag != "Player")
+        {
+            return;
+        }
+
+        GameManager.Instance.HideInteraction();
+    }
+
+    protected override void DisposeSelf()
+    {
+        OnInteracted = null;
+        m_Collider = null;
+
+        base.DisposeSelf();
+    }
+}

@@ -62,8 +62,16 @@ namespace DG.Tweening
             if (l_Complete && !m_Completed && m_Active)
             {
                 m_Completed = true;
-                m_OnComplete?.Invoke();
+                Call(m_OnComplete);
             }
+        }
+
+        // As DOTween's safe mode: an error inside a callback is logged as a warning and the tweens go on.
+        internal static void Call(TweenCallback callback)
+        {
+            if (callback == null) return;
+            try { callback(); }
+            catch (Exception e) { Debug.LogWarning("An error inside a tween callback was taken care of: " + e); }
         }
 
         // Eased share (0..1, may overshoot) of the time within one loop.
@@ -177,7 +185,7 @@ namespace DG.Tweening
                 {
                     if (l_Item.m_Done) continue;
                     l_Item.m_Done = true;
-                    if (withCallbacks) l_Item.m_Callback();
+                    if (withCallbacks) Call(l_Item.m_Callback);
                 }
                 else if (!l_Item.m_Tween.m_Completed && !l_Item.m_Tween.TargetDestroyed)
                 {

@@ -6,6 +6,7 @@ using UnityEngine;
 /// </summary>
 public abstract class AbstractEnemy : AbstractAgent
 {
+    [SerializeField] protected EnemyType m_EnemyType = EnemyType.NONE;
     [SerializeField] protected AgentMovement m_Movement = null;
 
     protected AiThought m_Thought = AiThought.Inactive;
@@ -13,7 +14,7 @@ public abstract class AbstractEnemy : AbstractAgent
     protected int m_PatrolIndex;
     private bool m_IsHeadingToPoint;
 
-    public AiThought Thought { get { return m_Thought; } }
+    public virtual EnemyType EnemyType { get { return m_EnemyType; } }
 
     public void Update()
     {

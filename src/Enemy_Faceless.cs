@@ -6,6 +6,8 @@ using UnityEngine;
 /// </summary>
 public class Enemy_Faceless : AbstractEnemy
 {
+    public override EnemyType EnemyType { get { return EnemyType.FACELESS; } }
+
     private void OnTriggerEnter(Collider other)
     {
         if (other.tag != "Player")

@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using DG.Tweening;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 
@@ -78,7 +77,6 @@ public class GameInitializer : MonoBehaviour
     /// </summary>
     private IEnumerator ResetGame()
     {
-        DOTween.KillAll();
         Time.timeScale = 1.0f;
 
         GameManager.Instance.UIManager.Dispose();

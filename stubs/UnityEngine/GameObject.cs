@@ -93,6 +93,7 @@ namespace UnityEngine
 
 		internal Component AddComponentSilently(Type componentType)
 		{
+			if (componentType == typeof(Transform)) return transform;
 			if (componentType == typeof(RectTransform))
 			{
 				if (!(transform is RectTransform)) ReplaceTransform(new RectTransform());
@@ -101,7 +102,7 @@ namespace UnityEngine
 			Component l_C = (Component)Activator.CreateInstance(componentType, true);
 			l_C.m_GameObject = this;
 			m_Components.Add(l_C);
-			if (l_C is Behaviour b) World.Behaviours.Add(b);
+			if (l_C is Behaviour b && !m_IsAsset) World.Behaviours.Add(b);
 			return l_C;
 		} // AddComponentSilently
 

@@ -39,6 +39,7 @@ namespace UnityEngine
 			Directory.CreateDirectory(dataPath);
 			Application.persistentDataPath = dataPath;
 			PlayerPrefs.DropCache();
+			AssetStore.Clear();
 			SceneManager.ResetScenes("InitializeGame");
 			OnReset?.Invoke();
 		} // Reset

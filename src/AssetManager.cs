@@ -15,8 +15,7 @@ public class AssetManager
 
     public T CreateAsset<T>(string _path) where T : Object
     {
-        GameObject l_GameObject = Object.Instantiate(Resources.Load<GameObject>(_path));
-        return l_GameObject.GetComponent<T>();
+        return Object.Instantiate(Resources.Load<T>(_path));
     }
 
     public T GetAsset<T>(string _path) where T : Object

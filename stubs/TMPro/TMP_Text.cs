@@ -4,10 +4,10 @@ using UnityEngine.UI;
 
 namespace TMPro
 {
-    public abstract class TMP_Text : Graphic
-    {
-        [SerializeField] private string m_text = string.Empty;
+	public abstract class TMP_Text : Graphic
+	{
+		[SerializeField] private string m_text = string.Empty;
 
-        public virtual string text { get { return m_text; } set { m_text = value; } }
-    }
+		public virtual string text { get { return m_text; } set { m_text = value; } }
+	}
 }

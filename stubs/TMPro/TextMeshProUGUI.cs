@@ -1,5 +1,5 @@
 // Stand-in for TextMeshPro's TextMeshProUGUI: a UI label.
 namespace TMPro
 {
-    public class TextMeshProUGUI : TMP_Text { }
+	public class TextMeshProUGUI : TMP_Text { }
 }

@@ -3,16 +3,16 @@ using System.Collections.Generic;
 
 namespace UnityEngine
 {
-    public class Animator : Behaviour
-    {
-        private readonly Dictionary<string, object> m_Parameters = new Dictionary<string, object>();
+	public class Animator : Behaviour
+	{
+		private readonly Dictionary<string, object> m_Parameters = new Dictionary<string, object>();
 
-        public void SetTrigger(string name) { m_Parameters[name] = true; }
-        public void ResetTrigger(string name) { m_Parameters[name] = false; }
-        public void SetBool(string name, bool value) { m_Parameters[name] = value; }
-        public void SetInteger(string name, int value) { m_Parameters[name] = value; }
-        public void SetFloat(string name, float value) { m_Parameters[name] = value; }
+		public void SetTrigger(string name) { m_Parameters[name] = true; }
+		public void ResetTrigger(string name) { m_Parameters[name] = false; }
+		public void SetBool(string name, bool value) { m_Parameters[name] = value; }
+		public void SetInteger(string name, int value) { m_Parameters[name] = value; }
+		public void SetFloat(string name, float value) { m_Parameters[name] = value; }
 
-        public bool GetBool(string name) { return m_Parameters.TryGetValue(name, out object l_Value) && (bool)l_Value; }
-    }
+		public bool GetBool(string name) { return m_Parameters.TryGetValue(name, out object l_Value) && (bool)l_Value; }
+	}
 }

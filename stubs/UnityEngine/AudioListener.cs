@@ -1,16 +1,16 @@
 // Stand-in for UnityEngine's AudioListener: the global volume and pause (back to 1 and false on StandIn.Reset); nothing is heard.
 namespace UnityEngine
 {
-    public class AudioListener : Behaviour
-    {
-        private static float s_Volume = 1f;
+	public class AudioListener : Behaviour
+	{
+		private static float s_Volume = 1f;
 
-        static AudioListener()
-        {
-            StandIn.OnReset += () => { s_Volume = 1f; pause = false; };
-        }
+		static AudioListener()
+		{
+			StandIn.OnReset += () => { s_Volume = 1f; pause = false; };
+		}
 
-        public static float volume { get { return s_Volume; } set { s_Volume = value; } }
-        public static bool pause { get; set; }
-    }
+		public static float volume { get { return s_Volume; } set { s_Volume = value; } }
+		public static bool pause { get; set; }
+	}
 }

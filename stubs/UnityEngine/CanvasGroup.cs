@@ -1,5 +1,5 @@
 // Stand-in for UnityEngine's CanvasGroup (UI module): only held in a field by the game.
 namespace UnityEngine
 {
-    public sealed class CanvasGroup : Behaviour { }
+	public sealed class CanvasGroup : Behaviour { }
 }

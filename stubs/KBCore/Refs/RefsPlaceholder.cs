@@ -1,5 +1,5 @@
 // Stand-in for the KBCore.Refs package: GameSceneManager imports the namespace and takes nothing from it.
 namespace KBCore.Refs
 {
-    internal static class RefsPlaceholder { }
+	internal static class RefsPlaceholder { }
 }

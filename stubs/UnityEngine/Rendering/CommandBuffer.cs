@@ -1,7 +1,7 @@
 // Stand-in for UnityEngine.Rendering's CommandBuffer and RenderTargetIdentifier: nothing is rendered.
 namespace UnityEngine.Rendering
 {
-    public class CommandBuffer { }
+	public class CommandBuffer { }
 
-    public struct RenderTargetIdentifier { }
+	public struct RenderTargetIdentifier { }
 }

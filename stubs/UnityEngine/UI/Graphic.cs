@@ -3,10 +3,10 @@ using UnityEngine.EventSystems;
 
 namespace UnityEngine.UI
 {
-    public abstract class Graphic : UIBehaviour
-    {
-        [SerializeField] private Color m_Color = Color.white;
+	public abstract class Graphic : UIBehaviour
+	{
+		[SerializeField] private Color m_Color = Color.white;
 
-        public virtual Color color { get { return m_Color; } set { m_Color = value; } }
-    }
+		public virtual Color color { get { return m_Color; } set { m_Color = value; } }
+	}
 }

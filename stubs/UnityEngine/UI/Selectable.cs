@@ -3,12 +3,12 @@ using UnityEngine.EventSystems;
 
 namespace UnityEngine.UI
 {
-    public class Selectable : UIBehaviour
-    {
-        [SerializeField] private bool m_Interactable = true;
+	public class Selectable : UIBehaviour
+	{
+		[SerializeField] private bool m_Interactable = true;
 
-        public bool interactable { get { return m_Interactable; } set { m_Interactable = value; } }
+		public bool interactable { get { return m_Interactable; } set { m_Interactable = value; } }
 
-        public virtual bool IsInteractable() { return m_Interactable; }
-    }
+		public virtual bool IsInteractable() { return m_Interactable; }
+	}
 }

@@ -3,25 +3,25 @@ using UnityEngine.Events;
 
 namespace UnityEngine.UI
 {
-    public class Slider : Selectable
-    {
-        public class SliderEvent : UnityEvent<float> { }
+	public class Slider : Selectable
+	{
+		public class SliderEvent : UnityEvent<float> { }
 
-        [SerializeField] private float m_Value;
-        private SliderEvent m_OnValueChanged = new SliderEvent();
+		[SerializeField] private float m_Value;
+		private SliderEvent m_OnValueChanged = new SliderEvent();
 
-        public SliderEvent onValueChanged { get { return m_OnValueChanged; } set { m_OnValueChanged = value; } }
+		public SliderEvent onValueChanged { get { return m_OnValueChanged; } set { m_OnValueChanged = value; } }
 
-        public virtual float value
-        {
-            get { return m_Value; }
-            set
-            {
-                if (m_Value == value)
-                    return;
-                m_Value = value;
-                m_OnValueChanged.Invoke(m_Value);
-            }
-        }
-    }
+		public virtual float value
+		{
+			get { return m_Value; }
+			set
+			{
+				if (m_Value == value)
+					return;
+				m_Value = value;
+				m_OnValueChanged.Invoke(m_Value);
+			}
+		}
+	}
 }

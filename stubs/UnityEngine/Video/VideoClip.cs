@@ -1,10 +1,10 @@
 // Stand-in for UnityEngine.Video's VideoClip: a blank clip of 1 s.
 namespace UnityEngine.Video
 {
-    public sealed class VideoClip : Object
-    {
-        internal VideoClip() { }
+	public sealed class VideoClip : Object
+	{
+		internal VideoClip() { }
 
-        public double length { get { return 1.0; } }
-    }
+		public double length { get { return 1.0; } }
+	}
 }

@@ -3,19 +3,19 @@ using System;
 
 namespace UnityEngine.Rendering.PostProcessing
 {
-    public abstract class ParameterOverride { }
+	public abstract class ParameterOverride { }
 
-    [Serializable]
-    public class ParameterOverride<T> : ParameterOverride
-    {
-        public T value;
+	[Serializable]
+	public class ParameterOverride<T> : ParameterOverride
+	{
+		public T value;
 
-        public static implicit operator T(ParameterOverride<T> prop) { return prop.value; }
-    }
+		public static implicit operator T(ParameterOverride<T> prop) { return prop.value; }
+	}
 
-    [Serializable]
-    public sealed class FloatParameter : ParameterOverride<float> { }
+	[Serializable]
+	public sealed class FloatParameter : ParameterOverride<float> { }
 
-    [Serializable]
-    public sealed class IntParameter : ParameterOverride<int> { }
+	[Serializable]
+	public sealed class IntParameter : ParameterOverride<int> { }
 }

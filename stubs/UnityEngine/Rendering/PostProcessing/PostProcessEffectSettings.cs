@@ -1,5 +1,5 @@
-// Stand-in for Post Processing Stack v2's PostProcessEffectSettings: the base of an effect's settings.
+// Stand-in for Post Processing Stack v2's PostProcessEffectSettings: the base of an effect's settings (a ScriptableObject in Unity; a plain Object here).
 namespace UnityEngine.Rendering.PostProcessing
 {
-    public class PostProcessEffectSettings : ScriptableObject { }
+	public class PostProcessEffectSettings : Object { }
 }

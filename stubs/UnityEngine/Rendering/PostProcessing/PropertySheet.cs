@@ -4,27 +4,27 @@ using System.Collections.Generic;
 
 namespace UnityEngine.Rendering.PostProcessing
 {
-    public sealed class PropertySheet
-    {
-        private readonly HashSet<string> m_Keywords = new HashSet<string>();
+	public sealed class PropertySheet
+	{
+		private readonly HashSet<string> m_Keywords = new HashSet<string>();
 
-        public MaterialPropertyBlock properties { get; private set; } = new MaterialPropertyBlock();
+		public MaterialPropertyBlock properties { get; private set; } = new MaterialPropertyBlock();
 
-        public void EnableKeyword(string keyword) { m_Keywords.Add(keyword); }
-        public void DisableKeyword(string keyword) { m_Keywords.Remove(keyword); }
-    }
+		public void EnableKeyword(string keyword) { m_Keywords.Add(keyword); }
+		public void DisableKeyword(string keyword) { m_Keywords.Remove(keyword); }
+	}
 
-    public sealed class PropertySheetFactory
-    {
-        private readonly Dictionary<Shader, PropertySheet> m_Sheets = new Dictionary<Shader, PropertySheet>();
+	public sealed class PropertySheetFactory
+	{
+		private readonly Dictionary<Shader, PropertySheet> m_Sheets = new Dictionary<Shader, PropertySheet>();
 
-        public PropertySheet Get(Shader shader)
-        {
-            if (shader == null)
-                throw new ArgumentNullException(nameof(shader));
-            if (!m_Sheets.TryGetValue(shader, out PropertySheet l_Sheet))
-                m_Sheets[shader] = l_Sheet = new PropertySheet();
-            return l_Sheet;
-        } // Get
-    }
+		public PropertySheet Get(Shader shader)
+		{
+			if (shader == null)
+				throw new ArgumentNullException(nameof(shader));
+			if (!m_Sheets.TryGetValue(shader, out PropertySheet l_Sheet))
+				m_Sheets[shader] = l_Sheet = new PropertySheet();
+			return l_Sheet;
+		} // Get
+	}
 }

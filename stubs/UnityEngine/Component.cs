@@ -111,6 +111,11 @@ namespace UnityEngine
 	{
 		public Coroutine StartCoroutine(IEnumerator routine)
 		{
+			if (!m_GameObject.activeInHierarchy)
+			{
+				Debug.LogError("Coroutine couldn't be started because the the game object '" + name + "' is inactive!");
+				return null;
+			}
 			Coroutine l_C = new Coroutine(this, routine);
 			World.Coroutines.Add(l_C);
 			l_C.Step();

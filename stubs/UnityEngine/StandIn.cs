@@ -73,10 +73,10 @@ namespace UnityEngine
 
 			World.Run("Update");
 			foreach (Coroutine c in World.Coroutines.ToArray())
-				if (c.Ready(false) && c.m_Owner.isActiveAndEnabled) c.Step();
+				if (c.Ready(false) && c.m_Owner.gameObject.activeInHierarchy) c.Step();
 			World.Run("LateUpdate");
 			foreach (Coroutine c in World.Coroutines.ToArray())
-				if (c.Ready(true) && c.m_Owner.isActiveAndEnabled) c.Step();
+				if (c.Ready(true) && c.m_Owner.gameObject.activeInHierarchy) c.Step();
 
 			foreach ((Object l_Obj, float l_Time) in World.PendingDestroy.ToArray())
 			{

@@ -1,5 +1,6 @@
 // Stand-in for UnityEngine.SceneManagement (SceneManager, Scene, LoadSceneMode, AsyncOperation): scenes have no content; a load destroys the roots not kept and raises sceneLoaded.
 using System;
+using System.Collections.Generic;
 using UnityEngine.Events;
 
 namespace UnityEngine.SceneManagement
@@ -19,6 +20,7 @@ namespace UnityEngine.SceneManagement
 		private static Scene s_Active;
 		private static string s_Pending;
 		private static LoadSceneMode s_PendingMode;
+		private static readonly List<string> s_PendingUnloads = new List<string>();
 
 		public static event UnityAction<Scene, LoadSceneMode> sceneLoaded;
 		public static event UnityAction<Scene> sceneUnloaded;
@@ -38,14 +40,20 @@ namespace UnityEngine.SceneManagement
 
 		public static AsyncOperation LoadSceneAsync(string sceneName, LoadSceneMode mode) { LoadScene(sceneName, mode); return new AsyncOperation(); }
 
+		// Raises sceneUnloaded at the start of the next frame.
 		public static AsyncOperation UnloadSceneAsync(string sceneName)
 		{
-			sceneUnloaded?.Invoke(new Scene { name = sceneName });
+			s_PendingUnloads.Add(sceneName);
 			return new AsyncOperation();
 		} // UnloadSceneAsync
 
 		internal static void ApplyPendingLoad()
 		{
+			foreach (string l_Unload in s_PendingUnloads.ToArray())
+			{
+				s_PendingUnloads.Remove(l_Unload);
+				sceneUnloaded?.Invoke(new Scene { name = l_Unload });
+			}
 			if (s_Pending == null) return;
 			string l_Name = s_Pending;
 			s_Pending = null;
@@ -66,6 +74,7 @@ namespace UnityEngine.SceneManagement
 		{
 			s_Active = new Scene { name = name };
 			s_Pending = null;
+			s_PendingUnloads.Clear();
 			sceneLoaded = null;
 			sceneUnloaded = null;
 		} // ResetScenes

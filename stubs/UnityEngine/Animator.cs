@@ -8,7 +8,6 @@ namespace UnityEngine
 		private readonly Dictionary<string, object> m_Parameters = new Dictionary<string, object>();
 
 		public void SetTrigger(string name) { m_Parameters[name] = true; }
-		public void ResetTrigger(string name) { m_Parameters[name] = false; }
 		public void SetBool(string name, bool value) { m_Parameters[name] = value; }
 		public void SetInteger(string name, int value) { m_Parameters[name] = value; }
 		public void SetFloat(string name, float value) { m_Parameters[name] = value; }

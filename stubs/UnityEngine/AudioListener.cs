@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine's AudioListener: the global volume and pause (back to 1 and false on StandIn.Reset); nothing is heard.
+// Stand-in for UnityEngine's AudioListener: the global volume (back to 1 on StandIn.Reset); nothing is heard.
 namespace UnityEngine
 {
 	public class AudioListener : Behaviour
@@ -7,10 +7,9 @@ namespace UnityEngine
 
 		static AudioListener()
 		{
-			StandIn.OnReset += () => { s_Volume = 1f; pause = false; };
+			StandIn.OnReset += () => s_Volume = 1f;
 		}
 
 		public static float volume { get { return s_Volume; } set { s_Volume = value; } }
-		public static bool pause { get; set; }
 	}
 }

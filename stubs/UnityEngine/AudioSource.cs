@@ -5,17 +5,14 @@ namespace UnityEngine
 	{
 		[SerializeField] private AudioClip m_Clip;
 		[SerializeField] private float m_Volume = 1f;
-		[SerializeField] private float m_Pitch = 1f;
 		[SerializeField] private bool m_Loop;
 		[SerializeField] private float m_SpatialBlend;
 
 		private float m_EndTime = float.NegativeInfinity;        // unscaled time at which the clip ends
-		private float m_OneShotEndTime = float.NegativeInfinity;
 		private float m_PauseTime = -1f;                          // unscaled time of Pause, -1 when not paused
 
 		public AudioClip clip { get { return m_Clip; } set { m_Clip = value; } }
 		public float volume { get { return m_Volume; } set { m_Volume = Mathf.Clamp01(value); } }
-		public float pitch { get { return m_Pitch; } set { m_Pitch = value; } }
 		public bool loop { get { return m_Loop; } set { m_Loop = value; } }
 		public float spatialBlend { get { return m_SpatialBlend; } set { m_SpatialBlend = value; } }
 
@@ -26,7 +23,7 @@ namespace UnityEngine
 				if (m_PauseTime >= 0f)
 					return false;
 				float l_Now = Time.unscaledTime;
-				return (m_Loop && m_EndTime > float.NegativeInfinity) || l_Now < m_EndTime || l_Now < m_OneShotEndTime;
+				return (m_Loop && m_EndTime > float.NegativeInfinity) || l_Now < m_EndTime;
 			}
 		}
 
@@ -39,20 +36,9 @@ namespace UnityEngine
 			StandIn.Print("[audio] " + m_Clip.name);
 		} // Play
 
-		public void PlayOneShot(AudioClip clip) { PlayOneShot(clip, 1f); }
-
-		public void PlayOneShot(AudioClip clip, float volumeScale)
-		{
-			if (clip == null || !isActiveAndEnabled)
-				return;
-			m_OneShotEndTime = Mathf.Max(m_OneShotEndTime, Time.unscaledTime + clip.length);
-			StandIn.Print("[audio] " + clip.name);
-		} // PlayOneShot
-
 		public void Stop()
 		{
 			m_EndTime = float.NegativeInfinity;
-			m_OneShotEndTime = float.NegativeInfinity;
 			m_PauseTime = -1f;
 		} // Stop
 
@@ -68,7 +54,6 @@ namespace UnityEngine
 				return;
 			float l_Paused = Time.unscaledTime - m_PauseTime;
 			m_EndTime += l_Paused;
-			m_OneShotEndTime += l_Paused;
 			m_PauseTime = -1f;
 		} // UnPause
 	}

@@ -13,7 +13,6 @@ namespace UnityEngine.EventSystems
 					s_Current = new GameObject("EventSystem").AddComponent<EventSystem>();
 				return s_Current;
 			}
-			set { s_Current = value; }
 		}
 
 		public bool IsPointerOverGameObject() { return StandIn.PointerOverUI; }

@@ -143,7 +143,7 @@ namespace UnityEngine
 			GameObject l_Go = NewAssetObject(LastSegment(path), (string)l_Data["tag"]);
 			l_Go.m_AssetPath = path;
 			Type l_Root = RootClass(path, asked);
-			if (l_Root != null) Fill(l_Go.AddComponentSilently(l_Root), l_Go, 1, l_Data["arrays"] as JObject, (string)l_Data["tag"]);
+			if (l_Root != null) Fill(AddWithCompanions(l_Go, l_Root), l_Go, 1, l_Data, (string)l_Data["tag"]);
 			return l_Go;
 		} // BuildPrefab
 
@@ -157,8 +157,32 @@ namespace UnityEngine
 		} // NewAssetObject
 
 		// Gives every serialized reference field of the object a placeholder child named after the field.
-		private static void Fill(object target, GameObject owner, int depth, JObject arrays, string tag)
+		// The component, and the components that PrefabData's "classes" says stand beside its class (or a base class) in a prefab.
+		private static Component AddWithCompanions(GameObject go, Type type)
 		{
+			Component l_C = go.AddComponentSilently(type);
+			if (!(s_Data["classes"] is JObject l_Classes)) return l_C;
+			for (Type t = type; t != null && t != typeof(Component); t = t.BaseType)
+				foreach (JToken l_Name in (l_Classes[t.Name] as JArray) ?? new JArray())
+				{
+					Type l_Companion = AnyComponentClass((string)l_Name) ?? throw new InvalidOperationException("PrefabData.json: no class " + l_Name);
+					if (go.GetComponent(l_Companion) == null) go.AddComponentSilently(l_Companion);
+				}
+			return l_C;
+		} // AddWithCompanions
+
+		private static Type AnyComponentClass(string name)
+		{
+			foreach (Assembly a in new[] { s_Game, typeof(Object).Assembly })
+				foreach (Type t in a.GetTypes())
+					if (t.Name == name && typeof(Component).IsAssignableFrom(t) && !t.IsAbstract) return t;
+			return null;
+		} // AnyComponentClass
+
+		// Data (root only): "arrays" gives array fields N elements, "children" gives a field's placeholder N children of its type.
+		private static void Fill(object target, GameObject owner, int depth, JObject data, string tag)
+		{
+			JObject arrays = data?["arrays"] as JObject, children = data?["children"] as JObject;
 			foreach (FieldInfo f in Clone.SerializedFields(target.GetType()))
 			{
 				Type t = f.FieldType;
@@ -179,7 +203,11 @@ namespace UnityEngine
 				}
 				else if (typeof(Object).IsAssignableFrom(t))
 				{
-					if (depth <= k_Depth && (l_Value as Object) == null) f.SetValue(target, Placeholder(t, f.Name, owner, depth, tag));
+					if (depth > k_Depth || (l_Value as Object) != null) continue;
+					object l_Placeholder = Placeholder(t, f.Name, owner, depth, tag);
+					f.SetValue(target, l_Placeholder);
+					GameObject l_Parent = (l_Placeholder as Component)?.gameObject ?? l_Placeholder as GameObject;
+					for (int i = 0; i < ((int?)children?[f.Name] ?? 0) && l_Parent != null; i++) Placeholder(t, f.Name + "_" + i, l_Parent, depth + 1, tag);
 				}
 				else if (!t.IsValueType && t.IsDefined(typeof(SerializableAttribute), false) && !t.IsAbstract && depth <= k_Depth)
 				{
@@ -195,7 +223,7 @@ namespace UnityEngine
 			GameObject l_Child = NewAssetObject(name, tag);
 			l_Child.transform.SetParentSilently(owner.transform, false);
 			if (type == typeof(GameObject)) return l_Child;
-			Component l_C = l_Child.AddComponentSilently(type);
+			Component l_C = AddWithCompanions(l_Child, type);
 			if (!(l_C is Transform)) Fill(l_C, l_Child, depth + 1, null, tag);
 			return l_C;
 		} // Placeholder

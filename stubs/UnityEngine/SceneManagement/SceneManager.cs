@@ -52,7 +52,8 @@ namespace UnityEngine.SceneManagement
 			foreach (string l_Unload in s_PendingUnloads.ToArray())
 			{
 				s_PendingUnloads.Remove(l_Unload);
-				sceneUnloaded?.Invoke(new Scene { name = l_Unload });
+				try { sceneUnloaded?.Invoke(new Scene { name = l_Unload }); }
+				catch (Exception e) { Debug.LogException(e); }
 			}
 			if (s_Pending == null) return;
 			string l_Name = s_Pending;
@@ -64,10 +65,12 @@ namespace UnityEngine.SceneManagement
 				foreach (GameObject l_Go in World.Objects.ToArray())
 					if (!l_Go.m_Destroyed && l_Go.transform.m_Parent == null && !l_Go.m_DontDestroy) Object.DestroyImmediate(l_Go);
 				s_Active = l_New;
-				sceneUnloaded?.Invoke(l_Old);
+				try { sceneUnloaded?.Invoke(l_Old); }
+				catch (Exception e) { Debug.LogException(e); }
 			}
 			StandIn.Print("[scene] " + l_Name);
-			sceneLoaded?.Invoke(l_New, s_PendingMode);
+			try { sceneLoaded?.Invoke(l_New, s_PendingMode); }
+			catch (Exception e) { Debug.LogException(e); }
 		} // ApplyPendingLoad
 
 		internal static void ResetScenes(string name)

@@ -53,6 +53,22 @@ public static class GameTestHelpers
         return UnityEngine.Object.FindObjectOfType<TitleViewController>();
     }
 
+    /// <summary>
+    /// Starts the game, changes the save as the given action says, saves, and starts again up to
+    /// the title.
+    /// </summary>
+    public static StringWriter StartWithSave(string dataFolder, Action<SaveFileDataVO> change)
+    {
+        StartGame(dataFolder);
+        WaitForTitle();
+        change(GameManager.Instance.GameData.CurrentSaveFile);
+        GameManager.Instance.GameDataManager.Save();
+
+        StringWriter l_Output = StartGame(dataFolder);
+        WaitForTitle();
+        return l_Output;
+    }
+
     public static void Click(string name)
     {
         Assert.True(StandIn.Click(name), "no active object " + name);

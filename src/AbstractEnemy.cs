@@ -13,6 +13,7 @@ public abstract class AbstractEnemy : AbstractAgent
     protected Transform[] m_PatrolPath;
     protected int m_PatrolIndex;
     private bool m_IsHeadingToPoint;
+    protected bool m_HasVision = true;
 
     public virtual EnemyType EnemyType { get { return m_EnemyType; } }
 
@@ -48,6 +49,14 @@ public abstract class AbstractEnemy : AbstractAgent
             m_IsHeadingToPoint = false;
             CancelPath();
         }
+    }
+
+    /// <summary>
+    /// Whether the enemy may notice the player.
+    /// </summary>
+    public void SetVision(bool hasVision)
+    {
+        m_HasVision = hasVision;
     }
 
     public void SetAnimationTrigger(string trigger)

@@ -6,9 +6,11 @@ using UnityEngine;
 /// HUD's prompt calls OnInteract. Its collider is its on/off switch: interacting turns it off
 /// until SetActive(true).
 /// </summary>
+[RequireComponent(typeof(BoxCollider))]
 public class Interactable : KMonoBehaviour
 {
     [SerializeField] protected InteractableType m_Type = InteractableType.Use;
+    [SerializeField] protected GameObject m_Sparkles;
 
     protected Collider m_Collider;
 
@@ -33,6 +35,14 @@ public class Interactable : KMonoBehaviour
     public virtual void SetActive(bool isActive)
     {
         m_Collider.enabled = isActive;
+    }
+
+    /// <summary>
+    /// The glitter that draws the eye to something new to use.
+    /// </summary>
+    public void SetSparklesActive(bool isActive)
+    {
+        m_Sparkles.SetActive(isActive);
     }
 
     private void OnTriggerEnter(Collider other)

@@ -139,14 +139,14 @@ public class Room_41 : Room
 
         // The shortcut room is written to the save as started before leaving, which the shortcut
         // loop in PlayIn looks for on later visits.
-        GameManager.Instance.GameData.CurrentSaveFile.Rooms.Add(new RoomDataVO(isTemp: false)
+        GameManager.Instance.GameData.CurrentSaveFile.Rooms.Add(new RoomDataVO(false)
         {
             ID = shortcutRoomID,
             Name = m_ShortcutRoom.ToString(),
             IsStarted = true
         });
 
-        GameManager.Instance.RoomManager.GoToRoom("Rooms/" + m_ShortcutRoom.ToString(), immediate: false);
+        GameManager.Instance.RoomManager.GoToRoom("Rooms/" + m_ShortcutRoom.ToString(), false);
     }
 
     private void HandleWamtorSparkblasterOnInteracted(object sender, EventArgs e)
@@ -200,7 +200,7 @@ public class Room_41 : Room
         m_MineCart.OnEntered += HandleMineCardOnEntered;
         m_MineCart.Enter(force: false);
 
-        GameManager.Instance.Player.SetWamtorFake(value: false);
+        GameManager.Instance.Player.SetWamtorFake(false);
     }
 
     private void HandleMineCardOnEntered(object sender, EventArgs e)

@@ -1,0 +1,38 @@
+using DG.Tweening;
+using TMPro;
+using UnityEngine;
+
+/// <summary>
+/// The show's closing card: the end title stays up for its time, then plays out.
+/// </summary>
+public class FinaleViewController : BaseUIController
+{
+    [SerializeField] private TextMeshProUGUI m_TitleLbl;
+    [SerializeField] private float m_Duration = 8f;
+
+    private Sequence m_Sequence;
+
+    public override void InitController(object _data)
+    {
+        base.InitController(_data);
+
+        m_TitleLbl.text = "КОНЕЦ";
+    }
+
+    public override void PlayIn()
+    {
+        m_Sequence?.Kill();
+        m_Sequence = DOTween.Sequence();
+        m_Sequence.InsertCallback(m_Duration, PlayOut);
+
+        base.PlayIn();
+    }
+
+    protected override void DisposeSelf()
+    {
+        m_Sequence?.Kill();
+        m_Sequence = null;
+
+        base.DisposeSelf();
+    }
+}

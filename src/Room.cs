@@ -471,8 +471,8 @@ public class Room : KMonoBehaviour
     }
 
     /// <summary>
-    /// A lookup that finds no started record adds a blank record for that ID, so asking about a
-    /// room can grow the save file.
+    /// A lookup for a room the save holds no record of adds a blank record for that ID, so asking
+    /// about a room can grow the save file.
     /// </summary>
     public bool CheckRoomStarted(RoomNames roomName)
     {

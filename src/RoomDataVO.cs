@@ -37,4 +37,18 @@ public class RoomDataVO
         Notes      = new List<NoteDataVO>();
         Doors      = new List<DoorDataVO>();
     }
+
+    /// <summary>
+    /// Records are the same room when their IDs match; the save's lists look rooms up this way.
+    /// </summary>
+    public override bool Equals(object obj)
+    {
+        RoomDataVO l_Other = obj as RoomDataVO;
+        return l_Other != null && l_Other.ID == ID;
+    }
+
+    public override int GetHashCode()
+    {
+        return ID;
+    }
 }

@@ -54,7 +54,7 @@ public class Room_02 : Room
 		// Bandit tween runs on its own, outside the sequence, so killing the sequence does not
 		// stop it.
 		m_DeadBandit.DOLocalMoveY(8.78f, 3.0f, false).SetEase(Ease.OutElastic);
-		GameManager.Instance.Player.MoveTo(m_BanditActionPose.transform.position, 1);
+		GameManager.Instance.Player.MoveTo(m_BanditActionPose.transform.position, 1, 350f);
 		// Sequence field is reused by OnCorkPistolAcquired; killing first prevents two OnComplete
 		// chains.
 		m_CorkPistolSequence?.Kill();

@@ -31,7 +31,7 @@ public class Room_03 : Room
 	[SerializeField] GameObject m_BanditPoster;
 	[SerializeField] GameObject m_EasterEgg;
 	[SerializeField] GenericEventTrigger m_EasterEggEventTrigger;
-	[SerializeField] OutfitPackageType m_OutfitPackage = OutfitPackageType.CYRETIA;
+	[SerializeField] OutfitPackageType m_OutfitPackage = OutfitPackageType.THEMEATLY;
 	[SerializeField] RoomNames m_EasterEggUnlockedRoom = RoomNames.Room_62_Finale;
 
 
@@ -106,10 +106,10 @@ public class Room_03 : Room
 
 	private bool CheckEasterEgg()
 	{
-		// Unlocked when the save has stats for the configured room, by default the finale.
+		// Unlocked when the save holds the key of the configured room, by default the finale.
 		int _roomID = GetKeyRoomID(m_EasterEggUnlockedRoom);
 		bool _isEasterEggUnlocked = false;
-		Dictionary<int, Room.RoomData> roomDataDict = GameManager.Instance.GameData.CurrentSaveFile.Stats;
+		StatsDataVO roomDataDict = GameManager.Instance.GameData.CurrentSaveFile.Stats;
 
 		if (roomDataDict.Keys.Contains(_roomID))
 		{

@@ -120,7 +120,7 @@ public class Room_44 : Room
 		{
 			// The room completes only when every target was hit and the previous room was also
 			// completed, which is what makes a perfect run.
-			if (GameManager.Instance.RoomManager.PreviousRoom.Data.IsComplete)
+			if (GameManager.Instance.GameData.CurrentSaveFile.Rooms.Exists(r => r.ID == GameManager.Instance.RoomManager.PreviousRoomID && r.IsComplete))
 			{
 				CompleteRoom();
 			}

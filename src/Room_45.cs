@@ -93,7 +93,7 @@ public class Room_45 : Room
 		if (m_TargetsHit >= m_TargetCount)
 		{
 			// A perfect run needs the previous track room completed as well as every target here.
-			if (GameManager.Instance.RoomManager.PreviousRoom.Data.IsComplete)
+			if (GameManager.Instance.GameData.CurrentSaveFile.Rooms.Exists(r => r.ID == GameManager.Instance.RoomManager.PreviousRoomID && r.IsComplete))
 			{
 				GameManager.Instance.AchievementManager.SetAchievement(AchievementName.BANDIT_DEADEYE);
 				CompleteRoom();

@@ -231,21 +231,21 @@ public class Room_50 : Room {
 
     private void HandleCutsceneEventsOnUndertakerGrabShovel(object sender, EventArgs e) {
 
-        m_CutsceneEvents.OnUndertakerGrabShovel += HandleCutsceneEventsOnUndertakerGrabShovel;
+        m_CutsceneEvents.OnUndertakerGrabShovel -= HandleCutsceneEventsOnUndertakerGrabShovel;
 
         DOActionCam(30.0f, 0.2f, Ease.Linear);
     }
 
     private void HandleCutsceneEventsOnUndertakerPullShovel(object sender, EventArgs e) {
 
-        m_CutsceneEvents.OnUndertakerPullShovel += HandleCutsceneEventsOnUndertakerPullShovel;
+        m_CutsceneEvents.OnUndertakerPullShovel -= HandleCutsceneEventsOnUndertakerPullShovel;
 
         DOActionCam(24.0f, 0.2f, Ease.Linear);
     }
 
     private void HandleCutsceneEventsOnUndertakerSwingShovel(object sender, EventArgs e) {
 
-        m_CutsceneEvents.OnUndertakerSwingShovel += HandleCutsceneEventsOnUndertakerSwingShovel;
+        m_CutsceneEvents.OnUndertakerSwingShovel -= HandleCutsceneEventsOnUndertakerSwingShovel;
 
         // After the 0.5 second zoom to 29 degrees, the camera glides to the end container over 3
         // seconds.

@@ -106,8 +106,7 @@ public class Room_MineMadness : Room
 
         m_TargetsHit++;
 
-        // PreviousRoom must be non-null here, or this throws.
-        if (m_TargetsHit >= m_TargetCount && KSingletonMonoBehaviour<GameManager>.Instance.RoomManager.PreviousRoom.Data.IsComplete)
+        if (m_TargetsHit >= m_TargetCount && KSingletonMonoBehaviour<GameManager>.Instance.GameData.CurrentSaveFile.Rooms.Exists(r => r.ID == KSingletonMonoBehaviour<GameManager>.Instance.RoomManager.PreviousRoomID && r.IsComplete))
             CompleteRoom();
     }
     private void TrackPathOnComplete()

@@ -6,7 +6,6 @@ using UnityEngine;
 /// HUD's prompt calls OnInteract. Its collider is its on/off switch: interacting turns it off
 /// until SetActive(true).
 /// </summary>
-[RequireComponent(typeof(BoxCollider))]
 public class Interactable : KMonoBehaviour
 {
     [SerializeField] protected InteractableType m_Type = InteractableType.Use;

@@ -99,9 +99,6 @@ namespace UnityEngine
 				if (!(transform is RectTransform)) ReplaceTransform(new RectTransform());
 				return transform;
 			}
-			// As Unity, the components a class requires come first.
-			foreach (RequireComponent r in componentType.GetCustomAttributes(typeof(RequireComponent), true))
-				if (GetComponent(r.m_Type0) == null) AddComponentSilently(r.m_Type0);
 			Component l_C = (Component)Activator.CreateInstance(componentType, true);
 			l_C.m_GameObject = this;
 			m_Components.Add(l_C);

@@ -16,7 +16,7 @@ namespace UnityEngine
 				List<MemberInfo> l_Members = new List<MemberInfo>();
 				for (Type t = objectType; t != null && t != typeof(object); t = t.BaseType)
 					foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
-						if (!f.IsDefined(typeof(NonSerializedAttribute), false) && (f.IsPublic || f.IsDefined(typeof(SerializeField), true)) && !typeof(Object).IsAssignableFrom(f.FieldType))
+						if (Clone.IsSerialized(f) && !typeof(Object).IsAssignableFrom(f.FieldType) && !typeof(System.Collections.IDictionary).IsAssignableFrom(f.FieldType))
 							l_Members.Add(f);
 				return l_Members;
 			} // GetSerializableMembers
@@ -25,8 +25,41 @@ namespace UnityEngine
 			{
 				JsonProperty l_P = base.CreateProperty(member, memberSerialization);
 				l_P.Readable = l_P.Writable = true;
+				l_P.ValueProvider = new NoNulls(l_P.ValueProvider, ((FieldInfo)member).FieldType);
 				return l_P;
 			} // CreateProperty
+		}
+
+		// Unity writes no nulls: a null string is "", a null array or list is empty, a null [Serializable] class is its default.
+		private sealed class NoNulls : IValueProvider
+		{
+			private readonly IValueProvider m_Inner;
+			private readonly Type m_Type;
+
+			public NoNulls(IValueProvider inner, Type type) { m_Inner = inner; m_Type = type; }
+
+			public void SetValue(object target, object value) => m_Inner.SetValue(target, value);
+			public object GetValue(object target) => Fill(m_Inner.GetValue(target), m_Type);
+
+			private static object Fill(object value, Type type)
+			{
+				if (type == typeof(string)) return value ?? "";
+				if (type.IsArray)
+				{
+					Array l_A = (Array)value ?? Array.CreateInstance(type.GetElementType(), 0);
+					Array l_Copy = Array.CreateInstance(type.GetElementType(), l_A.Length);
+					for (int i = 0; i < l_A.Length; i++) l_Copy.SetValue(Fill(l_A.GetValue(i), type.GetElementType()), i);
+					return l_Copy;
+				}
+				if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(List<>))
+				{
+					System.Collections.IList l_New = (System.Collections.IList)Activator.CreateInstance(type);
+					if (value != null) foreach (object e in (System.Collections.IList)value) l_New.Add(Fill(e, type.GetGenericArguments()[0]));
+					return l_New;
+				}
+				if (value == null && type.IsClass && type.IsDefined(typeof(SerializableAttribute), false) && !type.IsAbstract) return Activator.CreateInstance(type, true);
+				return value;
+			} // Fill
 		}
 
 		private static readonly JsonSerializerSettings s_Settings = new JsonSerializerSettings

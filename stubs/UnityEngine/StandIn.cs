@@ -36,6 +36,10 @@ namespace UnityEngine
 			Input.s_PendingMouse = false;
 			Input.Clear();
 			QuitRequested = false;
+			Screen.SetResolution(1920, 1080, true);
+			QualitySettings.SetQualityLevel(2);
+			Cursor.lockState = CursorLockMode.None;
+			Cursor.visible = true;
 			Directory.CreateDirectory(dataPath);
 			Application.persistentDataPath = dataPath;
 			PlayerPrefs.DropCache();

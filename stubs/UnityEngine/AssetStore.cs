@@ -211,7 +211,7 @@ namespace UnityEngine
 				}
 				else if (!t.IsValueType && t.IsDefined(typeof(SerializableAttribute), false) && !t.IsAbstract && depth <= k_Depth)
 				{
-					if (l_Value == null) f.SetValue(target, l_Value = Activator.CreateInstance(t, true));
+					if (l_Value == null) f.SetValue(target, l_Value = Clone.NewSerializable(t));
 					Fill(l_Value, owner, depth, null, tag);
 				}
 			}

@@ -21,6 +21,14 @@ namespace UnityEngine
 				return l_Members;
 			} // GetSerializableMembers
 
+			protected override JsonObjectContract CreateObjectContract(Type objectType)
+			{
+				JsonObjectContract l_C = base.CreateObjectContract(objectType);
+				l_C.DefaultCreator = () => Clone.NewSerializable(objectType);
+				l_C.DefaultCreatorNonPublic = false;
+				return l_C;
+			} // CreateObjectContract
+
 			protected override JsonProperty CreateProperty(MemberInfo member, MemberSerialization memberSerialization)
 			{
 				JsonProperty l_P = base.CreateProperty(member, memberSerialization);
@@ -57,7 +65,7 @@ namespace UnityEngine
 					if (value != null) foreach (object e in (System.Collections.IList)value) l_New.Add(Fill(e, type.GetGenericArguments()[0]));
 					return l_New;
 				}
-				if (value == null && type.IsClass && type.IsDefined(typeof(SerializableAttribute), false) && !type.IsAbstract) return Activator.CreateInstance(type, true);
+				if (value == null && type.IsClass && type.IsDefined(typeof(SerializableAttribute), false) && !type.IsAbstract) return Clone.NewSerializable(type);
 				return value;
 			} // Fill
 		}

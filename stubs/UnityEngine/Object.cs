@@ -166,6 +166,11 @@ namespace UnityEngine
 			}
 		} // CopyFields
 
+		// As Unity: the parameterless constructor if there is one, else an object with no constructor run.
+		internal static object NewSerializable(Type type) =>
+			type.IsValueType || type.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, Type.EmptyTypes) != null
+				? Activator.CreateInstance(type, true) : System.Runtime.CompilerServices.RuntimeHelpers.GetUninitializedObject(type);
+
 		internal static bool IsSerialized(FieldInfo f) =>
 			!f.IsStatic && !f.IsInitOnly && !f.IsDefined(typeof(NonSerializedAttribute), false) && !typeof(Delegate).IsAssignableFrom(f.FieldType)
 			&& (f.IsPublic || f.IsDefined(typeof(SerializeField), true));
@@ -212,7 +217,7 @@ namespace UnityEngine
 				foreach (object e in l_List) l_New.Add(CopyValue(e, l_Elem, map));
 				return l_New;
 			}
-			object l_Copy = Activator.CreateInstance(value.GetType(), true);
+			object l_Copy = NewSerializable(value.GetType());
 			CopyObject(value, l_Copy, value.GetType(), map);
 			return l_Copy;
 		} // CopyValue

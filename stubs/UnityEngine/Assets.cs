@@ -33,7 +33,13 @@ namespace UnityEngine
 	{
 		private static readonly Dictionary<string, int> s_Ids = new Dictionary<string, int>();
 
-		public static Shader Find(string name) => new Shader { m_Name = name };
+		private static readonly Dictionary<string, Shader> s_Shaders = new Dictionary<string, Shader>();
+
+		public static Shader Find(string name)
+		{
+			if (!s_Shaders.TryGetValue(name, out Shader l_S)) s_Shaders[name] = l_S = new Shader { m_Name = name };
+			return l_S;
+		} // Find
 
 		public static int PropertyToID(string name)
 		{

@@ -3,8 +3,11 @@ namespace UnityEngine
 {
 	public class Collider : Component
 	{
-		public bool enabled { get; set; } = true;
-		public bool isTrigger { get; set; }
+		[SerializeField] private bool m_Enabled = true;
+		[SerializeField] private bool m_IsTrigger;
+
+		public bool enabled { get => m_Enabled; set => m_Enabled = value; }
+		public bool isTrigger { get => m_IsTrigger; set => m_IsTrigger = value; }
 		public Rigidbody attachedRigidbody => GetComponentInParent<Rigidbody>();
 	}
 

@@ -71,6 +71,8 @@ public class AudioObject : MonoBehaviour
             return;
         }
 
+        // Off at once, so that it does not start again before it is destroyed at the end of the frame.
+        enabled = false;
         OnComplete = null;
         AudioSource.Stop();
         Destroy(gameObject);

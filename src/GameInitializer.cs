@@ -73,16 +73,20 @@ public class GameInitializer : MonoBehaviour
 
     /// <summary>
     /// The scene load has taken the room, player and camera away. The UI and GameManager go too,
-    /// and a frame later (when they are destroyed) new ones start from the preloader.
+    /// and once they are destroyed (end of frame) new ones start from the preloader.
     /// </summary>
     private IEnumerator ResetGame()
     {
         Time.timeScale = 1.0f;
 
-        GameManager.Instance.UIManager.Dispose();
-        GameManager.Instance.Dispose();
+        GameManager l_GameManager = GameManager.Instance;
+        l_GameManager.UIManager.Dispose();
+        l_GameManager.Dispose();
 
-        yield return null;
+        while (l_GameManager != null)
+        {
+            yield return null;
+        }
 
         CreateServices();
         ShowPreLoader();

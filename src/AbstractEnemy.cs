@@ -16,7 +16,7 @@ public abstract class AbstractEnemy : AbstractAgent
 
     public virtual EnemyType EnemyType { get { return m_EnemyType; } }
 
-    public void Update()
+    public virtual void Update()
     {
         if (m_Thought == AiThought.UseWaypoints)
         {

@@ -7,7 +7,7 @@ using UnityEngine;
 public abstract class AbstractEnemy : AbstractAgent
 {
     [SerializeField] protected EnemyType m_EnemyType = EnemyType.NONE;
-    [SerializeField] protected AgentMovement m_Movement = null;
+    [SerializeField] protected AgentMovement m_Movement = new AgentMovement();
 
     protected AiThought m_Thought = AiThought.Inactive;
     protected Transform[] m_PatrolPath;

@@ -4,7 +4,8 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// Two rules of the game's world: the player's strings (Health) and the subtitle queue.
+/// Rules of the game's world: the player's strings (Health), the subtitle queue, and using a
+/// cork-shot stand to hit a target.
 /// </summary>
 public class WorldRulesTests
 {
@@ -61,5 +62,49 @@ public class WorldRulesTests
         Assert.Equal("three", l_Text.text);
         StandIn.Wait(0.6f);
         Assert.True(Object.FindObjectOfType<SubtitleController>() == null);
+    }
+
+    /// <summary>
+    /// In a new game's first room: walking into a cork-shot stand offers it on the HUD, using it
+    /// puts the player in cork-shot aim with the target marked, clicking the mark hits the target,
+    /// and E leaves the aim and turns the stand back on.
+    /// </summary>
+    [Fact]
+    public void CorkShotStandAimsAtTheTargetsAndComesBackOn()
+    {
+        StringWriter l_Output = GameTestHelpers.StartGame(GameTestHelpers.NewDataFolder());
+        GameTestHelpers.WaitForTitle();
+        GameTestHelpers.Click("m_NewGameButton");
+        StandIn.Wait(15);
+
+        GameObject l_Stand = new GameObject("CorkShotStand");
+        l_Stand.AddComponent<BoxCollider>();
+        Interactable_CorkShot l_CorkShot = l_Stand.AddComponent<Interactable_CorkShot>();
+        l_CorkShot.SetActive(true);
+
+        Target l_Target = new GameObject("Bell").AddComponent<Target>();
+        l_Target.transform.position = new Vector3(0f, 1f, 10f);
+        int l_Hits = 0;
+        l_Target.OnHit += (sender, e) => l_Hits++;
+
+        Assert.True(StandIn.Enter("CorkShotStand"));
+        StandIn.Frame();
+        Assert.Equal("CORKSHOT", GameTestHelpers.Find<TextMeshProUGUI>("m_InteractionText").text);
+
+        GameTestHelpers.Click("m_InteractionButton");
+        Assert.False(l_Stand.GetComponent<Collider>().enabled);
+        StandIn.Wait(1.5f);
+        Assert.True(GameManager.Instance.Player.isInCorkShot);
+        Assert.True(GameObject.Find("m_Crosshair") != null);
+
+        GameTestHelpers.Click("m_TargetButton");
+        Assert.Equal(1, l_Hits);
+        Assert.Contains("[audio] SFX_CorkPistol_Shoot", l_Output.ToString());
+
+        StandIn.PressKey(KeyCode.E);
+        StandIn.Wait(1.5f);
+        Assert.False(GameManager.Instance.Player.isInCorkShot);
+        Assert.True(l_Stand.GetComponent<Collider>().enabled);
+        Assert.DoesNotContain("[exception]", l_Output.ToString());
     }
 }

@@ -36,6 +36,10 @@ namespace UnityEngine
 			Input.s_PendingMouse = false;
 			Input.Clear();
 			QuitRequested = false;
+			Screen.SetResolution(1920, 1080, true);
+			QualitySettings.SetQualityLevel(2);
+			Cursor.lockState = CursorLockMode.None;
+			Cursor.visible = true;
 			Directory.CreateDirectory(dataPath);
 			Application.persistentDataPath = dataPath;
 			PlayerPrefs.DropCache();
@@ -73,10 +77,10 @@ namespace UnityEngine
 
 			World.Run("Update");
 			foreach (Coroutine c in World.Coroutines.ToArray())
-				if (c.Ready(false) && c.m_Owner.isActiveAndEnabled) c.Step();
+				if (c.Ready(false) && c.m_Owner.gameObject.activeInHierarchy) c.Step();
 			World.Run("LateUpdate");
 			foreach (Coroutine c in World.Coroutines.ToArray())
-				if (c.Ready(true) && c.m_Owner.isActiveAndEnabled) c.Step();
+				if (c.Ready(true) && c.m_Owner.gameObject.activeInHierarchy) c.Step();
 
 			foreach ((Object l_Obj, float l_Time) in World.PendingDestroy.ToArray())
 			{

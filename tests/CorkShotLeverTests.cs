@@ -1,0 +1,23 @@
+using UnityEngine;
+using Xunit;
+
+public class CorkShotLeverTests
+{
+    [Fact]
+    public void PullingTheLever_TurnsCorkShotOnInItsRooms_AndHereAtOnce()
+    {
+        RoomTestHelpers.ContinueInto(RoomNames.Room_04_CorkShotToturial, l_Save => l_Save.Rooms[0].IsStarted = true,
+            l_Room => RoomTestHelpers.Set(l_Room, "m_CorkShotRooms", new[] { RoomNames.Room_04_CorkShotToturial, RoomNames.Room_29_MineEntry }));
+        Assert.False(GameTestHelpers.Find<BoxCollider>("m_CorkShot").enabled);
+
+        RoomTestHelpers.Use("m_Lever");
+        StandIn.Wait(1);
+
+        SaveFileDataVO l_Save = GameManager.Instance.GameData.CurrentSaveFile;
+        Assert.True(l_Save.Rooms.Find(r => r.ID == 4).IsActiveCorkShotLever);
+        Assert.True(l_Save.Rooms.Find(r => r.ID == 4).IsActiveCorkShot);
+        Assert.True(l_Save.Rooms.Find(r => r.ID == 29).IsActiveCorkShot);
+        Assert.True(GameTestHelpers.Find<BoxCollider>("m_CorkShot").enabled);
+        Assert.False(GameTestHelpers.Find<Interactable_Lever_CorkShot>("m_Lever").IsActive);
+    }
+}

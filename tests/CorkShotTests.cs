@@ -1,0 +1,33 @@
+using System.IO;
+using UnityEngine;
+using Xunit;
+
+public class CorkShotTests
+{
+    [Fact]
+    public void ShootingTheBell_ClearsTheBlockedDoor_ThePistolReloads_AndELeaves()
+    {
+        StringWriter l_Output = RoomTestHelpers.ContinueInto(RoomNames.Room_29_MineEntry, l_Save => l_Save.Rooms[0].IsActiveCorkShot = true,
+            l_Room => RoomTestHelpers.AddPiece<Interactable_CorkShot>(l_Room, "CorkShotStand"));
+        Player l_Player = GameManager.Instance.Player;
+
+        RoomTestHelpers.Use("CorkShotStand");
+        StandIn.Wait(1.5f);
+        Assert.True(l_Player.isInCorkShot);
+
+        GameTestHelpers.Click("m_TargetButton");
+        Assert.False(l_Player.CanShoot);
+        Assert.Contains("[audio] SFX_BellRing", l_Output.ToString());
+        StandIn.Wait(2.5f);
+        SaveFileDataVO l_Save = GameManager.Instance.GameData.CurrentSaveFile;
+        Assert.Contains(30, l_Save.Stats.Keys);
+        Assert.True(l_Save.Rooms.Find(r => r.ID == 29).IsComplete);
+        StandIn.Wait(1);
+        Assert.True(l_Player.CanShoot);
+
+        StandIn.PressKey(KeyCode.E);
+        StandIn.Frame();
+        Assert.False(l_Player.isInCorkShot);
+        Assert.True(GameTestHelpers.Find<BoxCollider>("CorkShotStand").enabled);
+    }
+}

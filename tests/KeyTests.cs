@@ -1,0 +1,21 @@
+using System.IO;
+using UnityEngine;
+using Xunit;
+
+public class KeyTests
+{
+    [Fact]
+    public void TakingAKey_UnlocksItsRoomAndCompletesTheKeyRoom()
+    {
+        StringWriter l_Output = RoomTestHelpers.ContinueInto(RoomNames.Room_09_FuneralRoomWithKeyAndGrieves, null,
+            l_Room => RoomTestHelpers.Set(l_Room, "m_KeyRoomUnlock", RoomNames.Room_29_MineEntry));
+
+        RoomTestHelpers.Use("m_Key");
+
+        SaveFileDataVO l_Save = GameManager.Instance.GameData.CurrentSaveFile;
+        Assert.Contains(29, l_Save.Stats.Keys);
+        Assert.True(l_Save.Rooms.Find(r => r.ID == 9).IsComplete);
+        Assert.Null(GameObject.Find("m_Key"));
+        Assert.Contains("[audio] SFX_PickUp_Keys_03", l_Output.ToString());
+    }
+}

@@ -1,0 +1,20 @@
+using System.IO;
+using UnityEngine;
+using Xunit;
+
+public class OutfitPackageTests
+{
+    [Fact]
+    public void TakingTheOutfitPackage_AddsTheOutfitToTheSave()
+    {
+        StringWriter l_Output = RoomTestHelpers.ContinueInto(RoomNames.Room_64_KeymansDen);
+        Assert.True(GameManager.Instance.AchievementManager.GetAchievement(AchievementName.BACKSTAGE_SECRETS));
+
+        RoomTestHelpers.Use("m_OutfitPackage");
+        StandIn.Frame();
+
+        Assert.Contains((int)OutfitPackageType.DEAD_SERVANT, GameManager.Instance.GameData.CurrentSaveFile.Outfits);
+        Assert.Null(GameObject.Find("m_OutfitPackage"));
+        Assert.Contains("[audio] SFX_PickUp_Outfit", l_Output.ToString());
+    }
+}

@@ -1,0 +1,23 @@
+using System.IO;
+using UnityEngine;
+using Xunit;
+
+public class WantedBoardTests
+{
+    [Fact]
+    public void AMetBountysBoard_GivesItsRewardAndIsMarkedComplete()
+    {
+        StringWriter l_Output = RoomTestHelpers.ContinueInto(RoomNames.Room_51_GraveyardHub, l_Save => l_Save.Stats.AraknitKills = 10);
+        SaveFileDataVO l_Save = GameManager.Instance.GameData.CurrentSaveFile;
+
+        RoomTestHelpers.Use("m_WantedBoard");
+        StandIn.Wait(1);
+
+        Assert.Contains("УБЕЙТЕ 10 АРАКНИТОВ", GameTestHelpers.Find<TMPro.TMP_Text>("m_BodyLbl").text);
+        Assert.True(GameManager.Instance.AchievementManager.GetAchievement(AchievementName.PEST_CONTROL));
+        Assert.Contains((int)OutfitPackageType.GREEN_EYES, l_Save.Outfits);
+        Assert.NotNull(Object.FindObjectOfType<Game.Modals.ToastModalController>());
+        Assert.True(l_Save.WantedBoards.Find(b => b.ID == 201).Objective.IsComplete);
+
+    }
+}

@@ -9,6 +9,7 @@ public class AgentEvents : KDisposable
     public event EventHandler OnMove;
     public event EventHandler OnIdle;
     public event EventHandler OnPatrolPathComplete;
+    public event EventHandler OnDeath;
 
     public void SendOnMove()
     {
@@ -25,11 +26,17 @@ public class AgentEvents : KDisposable
         OnPatrolPathComplete.Send(this);
     }
 
+    public void SendOnDeath()
+    {
+        OnDeath.Send(this);
+    }
+
     protected override void DisposeSelf()
     {
         OnMove = null;
         OnIdle = null;
         OnPatrolPathComplete = null;
+        OnDeath = null;
 
         base.DisposeSelf();
     }

@@ -68,4 +68,27 @@ public class EnemyTests
         GameTestHelpers.WaitUntil(() => IsAt(l_Araknit, new Vector3(-4f, 0f, 3f)), 3, "the araknit back at its first point");
         Assert.Single(Object.FindObjectsOfType<AbstractEnemy>());
     }
+
+    [Fact]
+    public void Room18_AfterTheBellTheFacelessComesInAtOneDoor_AndLeavesAtTheOther()
+    {
+        StringWriter l_Output = StartAtTitle();
+        // Room 20's encounter is over, so the bell's timer runs in the faceless' rooms.
+        GameManager.Instance.GameData.CurrentSaveFile.Rooms.Add(new RoomDataVO(false) { ID = 20, Name = "Room_20_GrievesPatrol_b", IsComplete = true });
+        Room l_Prefab = AgentRooms.Prefab(RoomNames.Room_18_GrievesPatrol_a, new Vector3(20f, 0f, 20f));
+        AgentRooms.AddDoor(l_Prefab, RoomNames.Room_17_WildAtmosphere, new Vector3(-6f, 0f, 0f));
+        AgentRooms.AddDoor(l_Prefab, RoomNames.Room_19_PuppetPatrol_b, new Vector3(6f, 0f, 0f));
+
+        AgentRooms.Enter<Room_18>(RoomNames.Room_18_GrievesPatrol_a);
+        GameTestHelpers.WaitUntil(() => l_Output.ToString().Contains("[audio] SFX_FacelessBell"), 241, "the bell");
+        GameTestHelpers.WaitUntil(() => Object.FindObjectOfType<Enemy_Faceless>() != null, 2, "the faceless");
+        Enemy_Faceless l_Faceless = Object.FindObjectOfType<Enemy_Faceless>();
+        Vector3 l_Exit = -l_Faceless.transform.position;
+        Assert.Equal(6f, Mathf.Abs(l_Exit.x));
+
+        GameTestHelpers.WaitUntil(() => IsAt(l_Faceless, l_Exit), 10, "the faceless at the other door");
+        GameTestHelpers.WaitUntil(() => l_Faceless == null, 1, "the faceless gone");
+        Assert.Contains("[audio] SFX_FacelessExit", l_Output.ToString());
+        Assert.True(GameManager.Instance.Player.gameObject.activeSelf);
+    }
 }

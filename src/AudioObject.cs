@@ -73,6 +73,8 @@ public class AudioObject : MonoBehaviour
 
         OnComplete = null;
         AudioSource.Stop();
+        // Until the end of the frame, Update would otherwise replay a looping clip.
+        enabled = false;
         Destroy(gameObject);
     }
 }

@@ -75,8 +75,6 @@ public class AudioObject : MonoBehaviour
         enabled = false;
         OnComplete = null;
         AudioSource.Stop();
-        // Until the end of the frame, Update would otherwise replay a looping clip.
-        enabled = false;
         Destroy(gameObject);
     }
 }

@@ -108,7 +108,7 @@ public class CollectableModalController : BaseUIController
         // Killing the running tween also drops its OnComplete, so a new show cancels a pending
         // auto-hide before it can deactivate the parent.
         icon.DOKill();
-        icon.DOLocalMoveX(0, 0.5f).SetEase(Ease.OutSine).SetDelay(delay).OnComplete(() => 
+        icon.DOLocalMoveX(0, 0.5f).SetEase(Ease.OutSine).SetDelay(delay).SetUpdate(true).OnComplete(() => 
         {
             // Single counters auto-hide 3 seconds after their 0.5 second slide-in ends. ShowAll
             // turns this off, so those counters stay until HideAll.
@@ -122,7 +122,7 @@ public class CollectableModalController : BaseUIController
         // Any slide-in still running is killed first, so the hide always starts from wherever the
         // icon currently is.
         icon.DOKill();
-        icon.DOLocalMoveX(400, 0.5f).SetEase(Ease.InSine).SetDelay(delay).OnComplete(() => CheckForDispose(parent));
+        icon.DOLocalMoveX(400, 0.5f).SetEase(Ease.InSine).SetDelay(delay).SetUpdate(true).OnComplete(() => CheckForDispose(parent));
     }
 
     private void CheckForDispose(GameObject icon)

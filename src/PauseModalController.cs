@@ -67,7 +67,7 @@ public class PauseModalController : BaseUIController
 
     private void ResumeBtnOnClick()
     {
-        PlayOut();
+        GameManager.Instance.Unpause();
     }
 
     private void OptionsBtnOnClick()
@@ -106,7 +106,7 @@ public class PauseModalController : BaseUIController
         GameManager.Instance.ShowGameCameraOverlay(0.5f, 0f);
 
         // Loads the scene 0.7 seconds later, after the 0.5-second overlay fade has finished.
-        DOTween.Sequence().InsertCallback(0.7f, () => GameManager.Instance.GameSceneManager.LoadScene("Reset"));
+        DOTween.Sequence().InsertCallback(0.7f, () => GameManager.Instance.GameSceneManager.LoadScene("Reset")).SetUpdate(true);
     }
 
     private void QuitPromptCancelOnClick()

@@ -46,12 +46,13 @@ namespace UnityEngine
 
 		public static void Frame()
 		{
-			SceneManager.ApplyPendingLoad();
 			Time.frameCount++;
 			Time.unscaledDeltaTime = Step;
 			Time.deltaTime = Step * Time.timeScale;
 			Time.unscaledTime += Step;
 			Time.time += Time.deltaTime;
+			// Inside the frame, so what a sceneLoaded handler starts waits for the next one.
+			SceneManager.ApplyPendingLoad();
 			Input.BeginFrame();
 			World.TakeClick();
 

@@ -1,0 +1,122 @@
+using System.IO;
+using UnityEngine;
+using Xunit;
+
+public class PauseTests
+{
+    /// <summary>
+    /// In a room, with the player walking towards a far spot of the floor.
+    /// </summary>
+    private static StringWriter EnterRoomWalking()
+    {
+        StringWriter l_Output = GameTestHelpers.StartGame(GameTestHelpers.NewDataFolder());
+        GameTestHelpers.WaitForTitle();
+        Room l_Room = TestRooms.Prefab(RoomNames.Room_11_DarkHallVertical_a);
+        TestRooms.AddPiece<BoxCollider>(l_Room, "Floor", new Vector3(50, 0, 0));
+        TestRooms.Enter(RoomNames.Room_11_DarkHallVertical_a);
+        GameTestHelpers.Click("Floor");
+        return l_Output;
+    }
+
+    private static void AssertPaused(bool isPaused)
+    {
+        Vector3 l_Position = GameManager.Instance.Player.transform.position;
+        StandIn.Wait(0.5f);
+        Assert.Equal(isPaused, GameManager.Instance.isPaused);
+        Assert.Equal(isPaused ? 0f : 1f, Time.timeScale);
+        Assert.Equal(isPaused, GameManager.Instance.Player.transform.position == l_Position);
+        Assert.Equal(isPaused ? GameState.PAUSE : GameState.GAME, GameManager.Instance.CurrentState);
+    }
+
+    [Fact]
+    public void EscapePausesTimeTweensAndAudio_EscapeOrResumeGoesBack()
+    {
+        StringWriter l_Output = EnterRoomWalking();
+        GameManager.Instance.GameData.CurrentSaveFile.Stats.TotalBanditBucks = 3;
+        GameManager.Instance.GameData.CurrentSaveFile.Stats.Traps = 2;
+        AudioSource l_Ambience = GameObject.Find("[Audio] MUSIC - AMB_Default_Before_the_Show").GetComponent<AudioSource>();
+        Transform l_Wall = Object.FindObjectOfType<Room>().transform.Find("m_PropDropInParent").GetChild(0);
+        DG.Tweening.ShortcutExtensions.DOLocalMoveY(l_Wall, 10, 3);
+
+        StandIn.PressKey(KeyCode.Escape);
+        StandIn.Wait(1);
+        AssertPaused(true);
+        Assert.False(l_Ambience.isPlaying);
+        float l_Lift = l_Wall.localPosition.y;
+        StandIn.Wait(1);
+        Assert.Equal(l_Lift, l_Wall.localPosition.y);
+        // The menu shows the counters and the strings left.
+        Assert.Equal("30", GameTestHelpers.Find<TMPro.TMP_Text>("m_BanditBucksCount").text);
+        Assert.Equal("2", GameTestHelpers.Find<TMPro.TMP_Text>("m_TrapsCount").text);
+        Assert.Equal(0f, GameObject.Find("m_BanditBucks").transform.localPosition.x);
+        Assert.Equal("5", GameTestHelpers.Find<TMPro.TMP_Text>("m_HealthCount").text);
+        Assert.Contains("[audio] SFX_Pause", l_Output.ToString());
+
+        StandIn.PressKey(KeyCode.Escape);
+        StandIn.Wait(1);
+        AssertPaused(false);
+        Assert.True(l_Ambience.isPlaying);
+        Assert.NotEqual(l_Lift, l_Wall.localPosition.y);
+        Assert.Null(Object.FindObjectOfType<PauseModalController>());
+
+        StandIn.PressKey(KeyCode.Escape);
+        StandIn.Wait(1);
+        AssertPaused(true);
+        GameTestHelpers.Click("m_ResumeBtn");
+        StandIn.Wait(1);
+        AssertPaused(false);
+        Assert.Null(GameObject.Find("m_BanditBucksCount"));
+    }
+
+    [Fact]
+    public void OptionsFromPause_OpenOverItAndReturnToIt()
+    {
+        EnterRoomWalking();
+        StandIn.PressKey(KeyCode.Escape);
+        StandIn.Wait(1);
+
+        GameTestHelpers.Click("m_OptionsBtn");
+        GameTestHelpers.WaitUntil(() => GameObject.Find("m_BackBtn") != null, 2, "the options");
+        StandIn.Wait(1);
+        GameTestHelpers.Click("m_SubtitleToggle");
+        Assert.False(GameManager.Instance.PlayerSettings.Subtitles);
+        // Escape does not close the pause menu under the options.
+        StandIn.PressKey(KeyCode.Escape);
+        StandIn.Wait(1);
+        Assert.True(GameManager.Instance.isPaused);
+
+        GameTestHelpers.Click("m_BackBtn");
+        StandIn.Wait(2);
+        Assert.Null(Object.FindObjectOfType<OptionsModalController>());
+        AssertPaused(true);
+        GameTestHelpers.Click("m_ResumeBtn");
+        StandIn.Wait(1);
+        AssertPaused(false);
+    }
+
+    [Fact]
+    public void QuitFromPause_AsksFirst_ThenTheTitleThroughSceneReset()
+    {
+        StringWriter l_Output = EnterRoomWalking();
+        StandIn.PressKey(KeyCode.Escape);
+        StandIn.Wait(1);
+
+        GameTestHelpers.Click("m_QuitBtn");
+        StandIn.Wait(1);
+        Assert.Equal("ВЫЙТИ?", GameTestHelpers.Find<TMPro.TMP_Text>("m_HeaderText").text);
+        GameTestHelpers.Click("m_CancelButton");
+        StandIn.Wait(1);
+        Assert.Null(Object.FindObjectOfType<GenericPromptController>());
+        Assert.True(GameManager.Instance.isPaused);
+
+        GameTestHelpers.Click("m_QuitBtn");
+        StandIn.Wait(1);
+        GameTestHelpers.Click("m_OKButton");
+        GameTestHelpers.WaitUntil(() => l_Output.ToString().Contains("[scene] Reset"), 2, "scene Reset");
+        GameTestHelpers.WaitForTitle();
+        Assert.Equal(1f, Time.timeScale);
+        Assert.Null(Object.FindObjectOfType<Player>());
+        Assert.Null(Object.FindObjectOfType<Room>());
+        Assert.False(GameManager.Instance.isPaused);
+    }
+}

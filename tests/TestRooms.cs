@@ -47,9 +47,9 @@ public static class TestRooms
         GameObject l_GameObject = new GameObject(name);
         l_GameObject.AddComponent<BoxCollider>();
         Interactable_Door l_Door = l_GameObject.AddComponent<Interactable_Door>();
+        AddChild(l_GameObject, prefab.transform, start);
         Set(l_Door, "m_StartLocation", AddChild(new GameObject(name + "_Start"), l_GameObject.transform, start));
         Set(l_Door, "m_IsLocked", isLocked);
-        AddChild(l_GameObject, prefab.transform, start);
 
         Room.RoomDoors[] l_Doors = prefab.Doors;
         Array.Resize(ref l_Doors, l_Doors.Length + 1);

@@ -1,0 +1,63 @@
+using System.IO;
+using UnityEngine;
+using Xunit;
+
+public class DoorTests
+{
+    private static void Use(string name)
+    {
+        Assert.True(StandIn.Enter(name), "no active object " + name);
+        StandIn.Frame();
+        GameTestHelpers.Click("m_InteractionButton");
+        StandIn.Exit(name);
+        StandIn.Wait(3);
+    }
+
+    [Fact]
+    public void ADoorLeadsToItsRoom_ALockedOneOnlyWithItsKey()
+    {
+        StringWriter l_Output = GameTestHelpers.StartGame(GameTestHelpers.NewDataFolder());
+        GameTestHelpers.WaitForTitle();
+        Room l_Hall = TestRooms.Prefab(RoomNames.Room_11_DarkHallVertical_a);
+        TestRooms.AddDoor(l_Hall, "DoorToHallB", RoomNames.Room_12_DarkHallVertical_b, new Vector3(0, 0, 5));
+        Room l_HallB = TestRooms.Prefab(RoomNames.Room_12_DarkHallVertical_b);
+        TestRooms.Set(l_HallB, "m_Area", AreaType.HAPPY_MINE);
+        TestRooms.AddDoor(l_HallB, "DoorToWild", RoomNames.Room_16_IntoTheWildDoorHall, new Vector3(5, 0, 0), true);
+        TestRooms.AddDoor(l_HallB, "DoorToHallA", RoomNames.Room_11_DarkHallVertical_a, new Vector3(-5, 0, 1));
+        TestRooms.Prefab(RoomNames.Room_16_IntoTheWildDoorHall);
+        TestRooms.Enter(RoomNames.Room_11_DarkHallVertical_a);
+        Room l_First = GameManager.Instance.RoomManager.CurrentRoom;
+
+        Assert.True(StandIn.Enter("DoorToHallB"));
+        StandIn.Frame();
+        Assert.Equal("DOOR", GameTestHelpers.Find<TMPro.TMP_Text>("m_InteractionText").text);
+        GameTestHelpers.Click("m_InteractionButton");
+        // The set pieces rise out before the next room comes.
+        StandIn.Wait(0.6f);
+        Assert.Equal(10f, l_First.transform.Find("m_PropDropInParent").GetChild(0).localPosition.y);
+        StandIn.Wait(1);
+        Assert.Equal(AreaConstants.GetArea(AreaType.HAPPY_MINE), GameTestHelpers.Find<TMPro.TMP_Text>("m_AreaLabel").text);
+        StandIn.Wait(1.5f);
+
+        Room l_Room = GameManager.Instance.RoomManager.CurrentRoom;
+        Assert.Equal(12, l_Room.ID);
+        Assert.True(l_First == null);
+        Assert.Equal(new Vector3(-5, 0, 1), GameManager.Instance.Player.transform.position);
+        Assert.Equal(0f, l_Room.transform.Find("m_PropDropInParent").GetChild(0).localPosition.y);
+        Assert.Equal(0f, GameManager.Instance.Player.transform.Find("m_PlayerContent").localPosition.y);
+
+        // Locked: it says so and stays.
+        int l_Locked = 0;
+        l_Room.Doors[0].Door.OnLocked += (sender, e) => l_Locked++;
+        Use("DoorToWild");
+        Assert.Equal(1, l_Locked);
+        Assert.Contains("[audio] SFX_Interaction_Locked", l_Output.ToString());
+        Assert.Equal(12, GameManager.Instance.RoomManager.CurrentRoom.ID);
+
+        // With its key in the save, as picking the key up does.
+        l_Room.UnlockRoom(RoomNames.Room_16_IntoTheWildDoorHall);
+        Use("DoorToWild");
+        Assert.Equal(1, l_Locked);
+        Assert.Equal(16, GameManager.Instance.RoomManager.CurrentRoom.ID);
+    }
+}

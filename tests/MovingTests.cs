@@ -1,0 +1,33 @@
+using UnityEngine;
+using Xunit;
+
+public class MovingTests
+{
+    [Fact]
+    public void AClickOnTheFloorWalksThere_EPlacesASteelTrapWhileTheSaveHoldsTraps()
+    {
+        GameTestHelpers.StartGame(GameTestHelpers.NewDataFolder());
+        GameTestHelpers.WaitForTitle();
+        Room l_Prefab = TestRooms.Prefab(RoomNames.Room_11_DarkHallVertical_a);
+        TestRooms.AddPiece<BoxCollider>(l_Prefab, "Floor", new Vector3(3, 0, 4));
+        TestRooms.Enter(RoomNames.Room_11_DarkHallVertical_a);
+        Player l_Player = GameManager.Instance.Player;
+
+        GameTestHelpers.Click("Floor");
+        GameObject l_Marker = GameObject.Find("m_MovementMarkerPrefab(Clone)");
+        Assert.Equal(new Vector3(3, 0, 4), l_Marker.transform.position);
+        StandIn.Wait(5);
+        Assert.Equal(new Vector3(3, 0, 4), l_Player.transform.position);
+        Assert.False(l_Marker.activeSelf);
+
+        GameManager.Instance.GameData.CurrentSaveFile.Stats.Traps = 1;
+        StandIn.PressKey(KeyCode.E);
+        StandIn.Frame();
+        StandIn.PressKey(KeyCode.E);
+        StandIn.Frame();
+        Trap_Steel l_Trap = Assert.Single(Object.FindObjectsOfType<Trap_Steel>());
+        Assert.Equal(new Vector3(3, 0, 4), l_Trap.transform.position);
+        Assert.Equal(GameManager.Instance.RoomManager.CurrentRoom.GetSlideInParent, l_Trap.transform.parent);
+        Assert.Equal(0, GameManager.Instance.GameData.CurrentSaveFile.Stats.Traps);
+    }
+}

@@ -1,0 +1,95 @@
+using System.IO;
+using UnityEngine;
+using Xunit;
+
+public class BoothTests
+{
+    private static NPC_Booth AddBooth(Room prefab, NPCType type, Vector3 position)
+    {
+        NPC_Booth l_Booth = TestRooms.AddPiece<NPC_Booth>(prefab, type.ToString(), position);
+        TestRooms.Set(l_Booth, "m_NPCType", type);
+        TestRooms.Set(l_Booth, "m_Animator", l_Booth.gameObject.AddComponent<Animator>());
+        return l_Booth;
+    }
+
+    /// <summary>
+    /// Talks to the booth until its prompt is up; returns the subtitle of the greeting.
+    /// </summary>
+    private static string Talk(string booth)
+    {
+        Assert.True(StandIn.Enter(booth));
+        StandIn.Frame();
+        GameTestHelpers.Click("m_InteractionButton");
+        StandIn.Exit(booth);
+        string l_Subtitle = GameTestHelpers.Find<TMPro.TMP_Text>("m_Subtitles").text;
+        GameTestHelpers.WaitUntil(() => GameObject.Find("m_OKButton") != null, 2, "the booth's prompt");
+        StandIn.Wait(1);
+        return l_Subtitle;
+    }
+
+    [Fact]
+    public void YesAtTheBankerSaves_ContinueAfterARestartComesBackThere()
+    {
+        string l_Folder = GameTestHelpers.NewDataFolder();
+        StringWriter l_Output = GameTestHelpers.StartGame(l_Folder);
+        GameTestHelpers.WaitForTitle();
+        Room l_Prefab = TestRooms.Prefab(RoomNames.Room_11_DarkHallVertical_a);
+        AddBooth(l_Prefab, NPCType.Banker, new Vector3(2, 0, 0));
+        TestRooms.AddPiece<BoxCollider>(l_Prefab, "Floor", new Vector3(1, 0, 3));
+        TestRooms.Enter(RoomNames.Room_11_DarkHallVertical_a);
+        GameTestHelpers.Click("Floor");
+        StandIn.Wait(3);
+
+        Assert.Contains(Talk("Banker"), SubtitleConstants.BANKER_GREETINGS);
+        Assert.Contains("[audio] DIA_Banker_Greeting_0", l_Output.ToString());
+        Assert.Equal("БАНКИР", GameTestHelpers.Find<TMPro.TMP_Text>("m_HeaderText").text);
+        GameTestHelpers.Click("m_OKButton");
+        StandIn.Wait(1);
+        Assert.Null(Object.FindObjectOfType<GenericPromptController>());
+
+        GameTestHelpers.StartGame(l_Folder);
+        GameTestHelpers.WaitForTitle();
+        TestRooms.Prefab(RoomNames.Room_11_DarkHallVertical_a);
+        GameTestHelpers.Click("m_ContinueButton");
+        GameTestHelpers.WaitUntil(() => GameManager.Instance.RoomManager?.CurrentRoom != null, 30, "the saved room");
+        StandIn.Wait(2);
+        Assert.Equal(11, GameManager.Instance.RoomManager.CurrentRoom.ID);
+        Assert.Equal(new Vector3(1, 0, 3), GameManager.Instance.Player.transform.position);
+    }
+
+    [Fact]
+    public void TheDocMendsTheStringsToFullHealth_TheKeymansPromptHasNoTextOfItsOwn()
+    {
+        GameTestHelpers.StartGame(GameTestHelpers.NewDataFolder());
+        GameTestHelpers.WaitForTitle();
+        Room l_Prefab = TestRooms.Prefab(RoomNames.Room_11_DarkHallVertical_a);
+        AddBooth(l_Prefab, NPCType.Doc, new Vector3(2, 0, 0));
+        AddBooth(l_Prefab, NPCType.Keyman, new Vector3(-2, 0, 0));
+        TestRooms.Enter(RoomNames.Room_11_DarkHallVertical_a);
+        Player l_Player = GameManager.Instance.Player;
+
+        l_Player.OnHit(EnemyType.PUPPET);
+        l_Player.OnHit(EnemyType.PUPPET);
+        StandIn.Frame();
+        Assert.True(GameTestHelpers.Find<UnityEngine.UI.Image>("m_HurtVignette").color.a > 0);
+        Assert.Equal("3", GameTestHelpers.Find<TMPro.TMP_Text>("m_HealthCount").text);
+        Assert.Null(GameObject.Find("m_Strings_3"));
+        Assert.Equal(3, GameManager.Instance.GameData.CurrentSaveFile.Stats.Health);
+
+        Talk("Doc");
+        Assert.Equal("ДОК КАРВЕР", GameTestHelpers.Find<TMPro.TMP_Text>("m_HeaderText").text);
+        GameTestHelpers.Click("m_OKButton");
+        StandIn.Wait(1);
+        Assert.Equal(5, l_Player.Health.HitPoints);
+        Assert.Equal(5, GameManager.Instance.GameData.CurrentSaveFile.Stats.Health);
+        Assert.NotNull(GameObject.Find("m_Strings_4"));
+        Assert.Equal("5", GameTestHelpers.Find<TMPro.TMP_Text>("m_HealthCount").text);
+
+        Talk("Keyman");
+        Assert.Equal("", GameTestHelpers.Find<TMPro.TMP_Text>("m_HeaderText").text);
+        Assert.Equal("", GameTestHelpers.Find<TMPro.TMP_Text>("m_MessageText").text);
+        GameTestHelpers.Click("m_OKButton");
+        StandIn.Wait(1);
+        Assert.Null(Object.FindObjectOfType<GenericPromptController>());
+    }
+}

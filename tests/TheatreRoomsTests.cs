@@ -14,6 +14,21 @@ public class TheatreRoomsTests
         return Save.Rooms.Find(r => r.ID == id);
     }
 
+    /// <summary>
+    /// A cork-shot stand in the room (the save turns it on), to shoot the room's target from.
+    /// </summary>
+    public static void AddStand(Room room)
+    {
+        RoomTestHelpers.AddPiece<Interactable_CorkShot>(room, "CorkShotStand");
+    }
+
+    public static void ShootFromTheStand()
+    {
+        RoomTestHelpers.Use("CorkShotStand");
+        StandIn.Wait(1.5f);
+        GameTestHelpers.Click("m_TargetButton");
+    }
+
     [Fact]
     public void Room02_TheDeadBanditsPistol_GivesTheGun_ThenTheDoorOpens()
     {
@@ -64,5 +79,73 @@ public class TheatreRoomsTests
         GameManager.Instance.GameDataManager.Load();
         Assert.True(Record(6).IsComplete);
         Assert.Equal(new Vector3(3f, 0f, 4f), Save.Player.Position.GetVector());
+    }
+
+    [Fact]
+    public void Room04_TheUndertakersTalkStartsTheRoom_AndTheBellClearsTheDoor()
+    {
+        RoomTestHelpers.ContinueInto(RoomNames.Room_04_CorkShotToturial, s => s.Rooms[0].IsActiveCorkShot = true);
+        StandIn.Enter("m_CorkShotTutorialEventTrigger");
+        StandIn.Frame();
+        Assert.False(Record(4).IsStarted);
+        StandIn.Wait(2);
+        Assert.True(Record(4).IsStarted);
+
+        RoomTestHelpers.Use("m_CorkShot");
+        StandIn.Wait(1.5f);
+        GameTestHelpers.Click("m_TargetButton");
+        Assert.False(GameManager.Instance.Player.isInCorkShot);
+        GameTestHelpers.WaitUntil(() => Record(4).IsComplete, 10, "the cue-bells toast and the blockage");
+        Assert.Equal(InteractableType.Door, GameTestHelpers.Find<Interactable_Door>("m_BlockedDoor").Type);
+    }
+
+    [Fact]
+    public void Room08_TheBankerIntroCompletesTheRoom_AndOpensHisBooth()
+    {
+        StringWriter l_Output = RoomTestHelpers.ContinueInto(RoomNames.Room_08_FirstLockAndBank);
+        Assert.False(GameTestHelpers.Find<BoxCollider>("m_BankerBooth").enabled);
+        StandIn.Enter("m_BankerEventTrigger");
+        StandIn.Frame();
+        Assert.True(Record(8).IsComplete);
+        GameTestHelpers.WaitUntil(() => GameTestHelpers.Find<BoxCollider>("m_BankerBooth").enabled, 15, "the booth open");
+        Assert.Contains("[audio] DIA_Banker_Intro_01", l_Output.ToString());
+    }
+
+    [Fact]
+    public void Room10_MrBodysHead_OnlyOnceHisRoomIsStarted_AndAskingAddsOneRecord()
+    {
+        RoomTestHelpers.ContinueInto(RoomNames.Room_10_FirstNote);
+        Assert.False(GameTestHelpers.Find<BoxCollider>("m_MrBodyHead").enabled);
+        GameManager.Instance.RoomManager.GoToRoom("Rooms/Room_10_FirstNote");
+        StandIn.Wait(3);
+        Assert.Single(Save.Rooms, r => r.ID == 37);
+
+        Record(37).IsStarted = true;
+        GameManager.Instance.RoomManager.GoToRoom("Rooms/Room_10_FirstNote");
+        StandIn.Wait(3);
+        RoomTestHelpers.Use("m_MrBodyHead");
+        Assert.True(Record(10).IsComplete);
+        Assert.Single(Save.Rooms, r => r.ID == 37);
+    }
+
+    [Fact]
+    public void Room13_TheTVCompletesTheRoom()
+    {
+        RoomTestHelpers.ContinueInto(RoomNames.Room_13_OfficeRoom_a);
+        StandIn.Enter("m_TVEventTrigger");
+        StandIn.Frame();
+        Assert.True(Record(13).IsComplete);
+    }
+
+    [Fact]
+    public void Room14_PostsTheBankersBounty_AndTheBellOpensTheWayToTheWild()
+    {
+        RoomTestHelpers.ContinueInto(RoomNames.Room_14_FirstQuestRoom, s => s.Rooms[0].IsActiveCorkShot = true, AddStand);
+        WantedBoardDataVO l_Board = Save.WantedBoards.Find(b => b.ID == 101);
+        Assert.Contains(l_Board.Objective, Save.Objectives);
+
+        ShootFromTheStand();
+        GameTestHelpers.WaitUntil(() => Record(14).IsStarted, 5, "the blockage moved");
+        Assert.Contains(16, Save.Stats.Keys);
     }
 }

@@ -3,7 +3,8 @@ using UnityEngine;
 
 /// <summary>
 /// A steel trap the player sets down on the floor. The first enemy to step in it is caught: it
-/// snaps shut, holds the enemy where it stands, and raises OnHit.
+/// snaps shut, holds the enemy where it stands (its Hit thought, which ends in its death), and
+/// raises OnHit.
 /// </summary>
 public class Trap_Steel : KMonoBehaviour
 {
@@ -24,7 +25,7 @@ public class Trap_Steel : KMonoBehaviour
 
         GameManager.Instance.AudioManager.Play("Audio/SFX/Traps/SFX_Trap_Steel_Close_01", AudioObjectType.SOUND_EFFECT);
 
-        l_Enemy.SetThought(AiThought.Idle);
+        l_Enemy.SetThought(AiThought.Hit);
         l_Enemy.SetAgentEnabled(false);
 
         OnHit.Send(this);

@@ -91,4 +91,62 @@ public class EnemyTests
         Assert.Contains("[audio] SFX_FacelessExit", l_Output.ToString());
         Assert.True(GameManager.Instance.Player.gameObject.activeSelf);
     }
+
+    [Fact]
+    public void Room49_TheBellRaisesTheZombies_AndTheirDeathsInTrapsCompleteTheRoom()
+    {
+        StringWriter l_Output = StartAtTitle();
+        GameManager.Instance.GameData.CurrentSaveFile.Stats.Traps = 3;
+        Room l_Prefab = AgentRooms.Prefab(RoomNames.Room_49_GraveyardGate, Vector3.zero);
+        for (int i = 0; i < 3; i++)
+        {
+            l_Prefab.transform.Find("m_EnemyZombies_" + i).position = new Vector3(0.3f * (i - 1), 0f, -1.5f);
+        }
+        Room_49 l_Room = AgentRooms.Enter<Room_49>(RoomNames.Room_49_GraveyardGate);
+
+        // The player sets a trap every 1.5 steps on the way out.
+        GameObject l_Floor = new GameObject("Floor");
+        l_Floor.AddComponent<BoxCollider>();
+        for (int i = 0; i < 3; i++)
+        {
+            l_Floor.transform.position = new Vector3(0f, 0f, 1.5f * i);
+            GameTestHelpers.Click("Floor");
+            StandIn.Wait(1.1f);
+            StandIn.PressKey(KeyCode.E);
+            StandIn.Frame();
+        }
+        Trap_Steel[] l_Traps = Object.FindObjectsOfType<Trap_Steel>();
+        Assert.Equal(3, l_Traps.Length);
+
+        // The cork shot rings the bell: the gate opens, the dead rise and come for the player.
+        Object.FindObjectOfType<Target_Bell>().Hit();
+        StandIn.Wait(5);
+        Assert.Contains("[audio] MUS_WakingTheDead", l_Output.ToString());
+        l_Floor.transform.position = new Vector3(0f, 0f, 12f);
+        GameTestHelpers.Click("Floor");
+        System.Collections.Generic.HashSet<(Trap_Steel, Enemy_Zombie)> l_In = new System.Collections.Generic.HashSet<(Trap_Steel, Enemy_Zombie)>();
+        GameTestHelpers.WaitUntil(() => StepInTraps(l_Traps, l_In) && l_Room.Data.IsComplete, 8, "the room complete");
+        Assert.Equal(3, GameManager.Instance.GameData.CurrentSaveFile.Stats.ZombieKills);
+        Assert.Empty(Object.FindObjectsOfType<Enemy_Zombie>());
+        Assert.Equal(5, GameManager.Instance.Player.Health.HitPoints);
+    }
+
+    /// <summary>
+    /// What physics does when an enemy's collider comes into a trap: OnTriggerEnter, once.
+    /// </summary>
+    private static bool StepInTraps(Trap_Steel[] traps, System.Collections.Generic.HashSet<(Trap_Steel, Enemy_Zombie)> inside)
+    {
+        foreach (Enemy_Zombie l_Zombie in Object.FindObjectsOfType<Enemy_Zombie>())
+        {
+            foreach (Trap_Steel l_Trap in traps)
+            {
+                if (Vector3.Distance(l_Zombie.transform.position, l_Trap.transform.position) < 0.5f && inside.Add((l_Trap, l_Zombie)))
+                {
+                    typeof(Trap_Steel).GetMethod("OnTriggerEnter", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                        .Invoke(l_Trap, new object[] { l_Zombie.GetComponent<Collider>() });
+                }
+            }
+        }
+        return true;
+    }
 }

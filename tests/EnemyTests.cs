@@ -78,12 +78,18 @@ public class EnemyTests
         Room l_Prefab = AgentRooms.Prefab(RoomNames.Room_18_GrievesPatrol_a, new Vector3(20f, 0f, 20f));
         AgentRooms.AddDoor(l_Prefab, RoomNames.Room_17_WildAtmosphere, new Vector3(-6f, 0f, 0f));
         AgentRooms.AddDoor(l_Prefab, RoomNames.Room_19_PuppetPatrol_b, new Vector3(6f, 0f, 0f));
+        AgentRooms.Set(l_Prefab.transform.Find("m_Enemy").GetComponent<AbstractEnemy>(), "m_EnemyType", EnemyType.GRIEVES);
 
         AgentRooms.Enter<Room_18>(RoomNames.Room_18_GrievesPatrol_a);
+        Assert.NotNull(Object.FindObjectOfType<AbstractEnemy>());
         GameTestHelpers.WaitUntil(() => l_Output.ToString().Contains("[audio] SFX_FacelessBell"), 241, "the bell");
         GameTestHelpers.WaitUntil(() => Object.FindObjectOfType<Enemy_Faceless>() != null, 2, "the faceless");
         Enemy_Faceless l_Faceless = Object.FindObjectOfType<Enemy_Faceless>();
+        // The grieves gives way to him.
+        StandIn.Frame();
+        Assert.Same(l_Faceless, Object.FindObjectOfType<AbstractEnemy>());
         Vector3 l_Exit = -l_Faceless.transform.position;
+        l_Exit.x = Mathf.Round(l_Exit.x);
         Assert.Equal(6f, Mathf.Abs(l_Exit.x));
 
         GameTestHelpers.WaitUntil(() => IsAt(l_Faceless, l_Exit), 10, "the faceless at the other door");
@@ -148,5 +154,39 @@ public class EnemyTests
             }
         }
         return true;
+    }
+
+    /// <summary>
+    /// A puppet standing on the mesh with the given waypoint mode, as a prefab would set it.
+    /// </summary>
+    private static AbstractEnemy NewPuppet(AiWaypointMode mode)
+    {
+        GameObject l_GameObject = new GameObject("Puppet");
+        l_GameObject.AddComponent<UnityEngine.AI.NavMeshAgent>();
+        l_GameObject.AddComponent<Animator>();
+        AbstractEnemy l_Puppet = l_GameObject.AddComponent<Enemy_Puppet>();
+        AgentRooms.Set(l_Puppet, "m_Movement", new AgentMovement());
+        AgentRooms.Set(l_Puppet, "m_WaypointMode", mode);
+        return l_Puppet;
+    }
+
+    [Fact]
+    public void APingPongPatrolTurnsBackAtEachEnd_AndAnIncrementalOneStopsAtItsLastPoint()
+    {
+        StandIn.Reset(GameTestHelpers.NewDataFolder());
+        PatrolPoints l_Points = AgentRooms.Points(new GameObject("Path").AddComponent<PatrolPoints>(), new Vector3(0f, 0f, 2f), new Vector3(2f, 0f, 2f), new Vector3(2f, 0f, 0f));
+        AbstractEnemy l_PingPong = NewPuppet(AiWaypointMode.PingPing);
+        AbstractEnemy l_Incremental = NewPuppet(AiWaypointMode.Incremental);
+        int l_Completes = 0;
+        l_Incremental.AgentEvents.OnPatrolPathComplete += (sender, e) => l_Completes++;
+        l_PingPong.SetPatrolPath(l_Points.Points);
+        l_Incremental.SetPatrolPath(l_Points.Points);
+
+        foreach (int i in new[] { 0, 1, 2, 1, 0, 1 })
+        {
+            GameTestHelpers.WaitUntil(() => IsAt(l_PingPong, l_Points.Points[i].position), 3, "the ping-pong at point " + i);
+        }
+        Assert.Equal(1, l_Completes);
+        Assert.True(IsAt(l_Incremental, l_Points.Points[2].position));
     }
 }

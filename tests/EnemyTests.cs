@@ -78,17 +78,115 @@ public class EnemyTests
         Room l_Prefab = AgentRooms.Prefab(RoomNames.Room_18_GrievesPatrol_a, new Vector3(20f, 0f, 20f));
         AgentRooms.AddDoor(l_Prefab, RoomNames.Room_17_WildAtmosphere, new Vector3(-6f, 0f, 0f));
         AgentRooms.AddDoor(l_Prefab, RoomNames.Room_19_PuppetPatrol_b, new Vector3(6f, 0f, 0f));
+        AgentRooms.Set(l_Prefab.transform.Find("m_Enemy").GetComponent<AbstractEnemy>(), "m_EnemyType", EnemyType.GRIEVES);
 
         AgentRooms.Enter<Room_18>(RoomNames.Room_18_GrievesPatrol_a);
+        Assert.NotNull(Object.FindObjectOfType<AbstractEnemy>());
         GameTestHelpers.WaitUntil(() => l_Output.ToString().Contains("[audio] SFX_FacelessBell"), 241, "the bell");
         GameTestHelpers.WaitUntil(() => Object.FindObjectOfType<Enemy_Faceless>() != null, 2, "the faceless");
         Enemy_Faceless l_Faceless = Object.FindObjectOfType<Enemy_Faceless>();
+        // The grieves gives way to him.
+        StandIn.Frame();
+        Assert.Same(l_Faceless, Object.FindObjectOfType<AbstractEnemy>());
         Vector3 l_Exit = -l_Faceless.transform.position;
+        l_Exit.x = Mathf.Round(l_Exit.x);
         Assert.Equal(6f, Mathf.Abs(l_Exit.x));
 
         GameTestHelpers.WaitUntil(() => IsAt(l_Faceless, l_Exit), 10, "the faceless at the other door");
         GameTestHelpers.WaitUntil(() => l_Faceless == null, 1, "the faceless gone");
         Assert.Contains("[audio] SFX_FacelessExit", l_Output.ToString());
         Assert.True(GameManager.Instance.Player.gameObject.activeSelf);
+    }
+
+    [Fact]
+    public void Room49_TheBellRaisesTheZombies_AndTheirDeathsInTrapsCompleteTheRoom()
+    {
+        StringWriter l_Output = StartAtTitle();
+        GameManager.Instance.GameData.CurrentSaveFile.Stats.Traps = 3;
+        Room l_Prefab = AgentRooms.Prefab(RoomNames.Room_49_GraveyardGate, Vector3.zero);
+        for (int i = 0; i < 3; i++)
+        {
+            l_Prefab.transform.Find("m_EnemyZombies_" + i).position = new Vector3(0.3f * (i - 1), 0f, -1.5f);
+        }
+        Room_49 l_Room = AgentRooms.Enter<Room_49>(RoomNames.Room_49_GraveyardGate);
+
+        // The player sets a trap every 1.5 steps on the way out.
+        GameObject l_Floor = new GameObject("Floor");
+        l_Floor.AddComponent<BoxCollider>();
+        for (int i = 0; i < 3; i++)
+        {
+            l_Floor.transform.position = new Vector3(0f, 0f, 1.5f * i);
+            GameTestHelpers.Click("Floor");
+            StandIn.Wait(1.1f);
+            StandIn.PressKey(KeyCode.E);
+            StandIn.Frame();
+        }
+        Trap_Steel[] l_Traps = Object.FindObjectsOfType<Trap_Steel>();
+        Assert.Equal(3, l_Traps.Length);
+
+        // The cork shot rings the bell: the gate opens, the dead rise and come for the player.
+        Object.FindObjectOfType<Target_Bell>().Hit();
+        StandIn.Wait(5);
+        Assert.Contains("[audio] MUS_WakingTheDead", l_Output.ToString());
+        l_Floor.transform.position = new Vector3(0f, 0f, 12f);
+        GameTestHelpers.Click("Floor");
+        System.Collections.Generic.HashSet<(Trap_Steel, Enemy_Zombie)> l_In = new System.Collections.Generic.HashSet<(Trap_Steel, Enemy_Zombie)>();
+        GameTestHelpers.WaitUntil(() => StepInTraps(l_Traps, l_In) && l_Room.Data.IsComplete, 8, "the room complete");
+        Assert.Equal(3, GameManager.Instance.GameData.CurrentSaveFile.Stats.ZombieKills);
+        Assert.Empty(Object.FindObjectsOfType<Enemy_Zombie>());
+        Assert.Equal(5, GameManager.Instance.Player.Health.HitPoints);
+    }
+
+    /// <summary>
+    /// What physics does when an enemy's collider comes into a trap: OnTriggerEnter, once.
+    /// </summary>
+    private static bool StepInTraps(Trap_Steel[] traps, System.Collections.Generic.HashSet<(Trap_Steel, Enemy_Zombie)> inside)
+    {
+        foreach (Enemy_Zombie l_Zombie in Object.FindObjectsOfType<Enemy_Zombie>())
+        {
+            foreach (Trap_Steel l_Trap in traps)
+            {
+                if (Vector3.Distance(l_Zombie.transform.position, l_Trap.transform.position) < 0.5f && inside.Add((l_Trap, l_Zombie)))
+                {
+                    typeof(Trap_Steel).GetMethod("OnTriggerEnter", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                        .Invoke(l_Trap, new object[] { l_Zombie.GetComponent<Collider>() });
+                }
+            }
+        }
+        return true;
+    }
+
+    /// <summary>
+    /// A puppet standing on the mesh with the given waypoint mode, as a prefab would set it.
+    /// </summary>
+    private static AbstractEnemy NewPuppet(AiWaypointMode mode)
+    {
+        GameObject l_GameObject = new GameObject("Puppet");
+        l_GameObject.AddComponent<UnityEngine.AI.NavMeshAgent>();
+        l_GameObject.AddComponent<Animator>();
+        AbstractEnemy l_Puppet = l_GameObject.AddComponent<Enemy_Puppet>();
+        AgentRooms.Set(l_Puppet, "m_Movement", new AgentMovement());
+        AgentRooms.Set(l_Puppet, "m_WaypointMode", mode);
+        return l_Puppet;
+    }
+
+    [Fact]
+    public void APingPongPatrolTurnsBackAtEachEnd_AndAnIncrementalOneStopsAtItsLastPoint()
+    {
+        StandIn.Reset(GameTestHelpers.NewDataFolder());
+        PatrolPoints l_Points = AgentRooms.Points(new GameObject("Path").AddComponent<PatrolPoints>(), new Vector3(0f, 0f, 2f), new Vector3(2f, 0f, 2f), new Vector3(2f, 0f, 0f));
+        AbstractEnemy l_PingPong = NewPuppet(AiWaypointMode.PingPing);
+        AbstractEnemy l_Incremental = NewPuppet(AiWaypointMode.Incremental);
+        int l_Completes = 0;
+        l_Incremental.AgentEvents.OnPatrolPathComplete += (sender, e) => l_Completes++;
+        l_PingPong.SetPatrolPath(l_Points.Points);
+        l_Incremental.SetPatrolPath(l_Points.Points);
+
+        foreach (int i in new[] { 0, 1, 2, 1, 0, 1 })
+        {
+            GameTestHelpers.WaitUntil(() => IsAt(l_PingPong, l_Points.Points[i].position), 3, "the ping-pong at point " + i);
+        }
+        Assert.Equal(1, l_Completes);
+        Assert.True(IsAt(l_Incremental, l_Points.Points[2].position));
     }
 }

@@ -7,28 +7,6 @@ using Xunit;
 /// </summary>
 public class TheatreRoomsTests
 {
-    private static SaveFileDataVO Save { get { return GameManager.Instance.GameData.CurrentSaveFile; } }
-
-    private static RoomDataVO Record(int id)
-    {
-        return Save.Rooms.Find(r => r.ID == id);
-    }
-
-    /// <summary>
-    /// A cork-shot stand in the room (the save turns it on), to shoot the room's target from.
-    /// </summary>
-    public static void AddStand(Room room)
-    {
-        RoomTestHelpers.AddPiece<Interactable_CorkShot>(room, "CorkShotStand");
-    }
-
-    public static void ShootFromTheStand()
-    {
-        RoomTestHelpers.Use("CorkShotStand");
-        StandIn.Wait(1.5f);
-        GameTestHelpers.Click("m_TargetButton");
-    }
-
     [Fact]
     public void Room02_TheDeadBanditsPistol_GivesTheGun_ThenTheDoorOpens()
     {
@@ -36,8 +14,8 @@ public class TheatreRoomsTests
         Assert.Equal(InteractableType.Locked, GameTestHelpers.Find<Interactable_Door>("m_BlockedDoor").Type);
 
         RoomTestHelpers.Use("m_DeadBanditInteractable");
-        GameTestHelpers.WaitUntil(() => Save.Stats.HasGun, 8, "the pistol");
-        GameTestHelpers.WaitUntil(() => Record(2).IsComplete, 8, "the toast played out");
+        GameTestHelpers.WaitUntil(() => RoomPlay.Save.Stats.HasGun, 8, "the pistol");
+        GameTestHelpers.WaitUntil(() => RoomPlay.Record(2).IsComplete, 8, "the toast played out");
         Assert.Equal(InteractableType.Door, GameTestHelpers.Find<Interactable_Door>("m_BlockedDoor").Type);
         Assert.Contains("[audio] SFX_BanditPopPistolPickUp", l_Output.ToString());
     }
@@ -48,13 +26,13 @@ public class TheatreRoomsTests
         RoomTestHelpers.ContinueInto(RoomNames.Room_03_AudienceShadows);
         StandIn.Enter("m_PosterLightsTrigger");
         StandIn.Frame();
-        Assert.True(Record(3).IsComplete);
+        Assert.True(RoomPlay.Record(3).IsComplete);
 
         RoomTestHelpers.ContinueInto(RoomNames.Room_03_AudienceShadows, s => { s.Rooms[0].IsComplete = true; s.Stats.Keys.Add(62); });
         Assert.False(GameObject.Find("m_BanditPoster"));
         StandIn.Enter("m_EasterEggEventTrigger");
         StandIn.Frame();
-        Assert.Contains((int)OutfitPackageType.THEMEATLY, Save.Outfits);
+        Assert.Contains((int)OutfitPackageType.THEMEATLY, RoomPlay.Save.Outfits);
         Assert.True(GameManager.Instance.AchievementManager.GetAchievement(AchievementName.FAMILIAR_FACES));
     }
 
@@ -64,7 +42,7 @@ public class TheatreRoomsTests
         StringWriter l_Output = RoomTestHelpers.ContinueInto(RoomNames.Room_05_HallwayJumpscare);
         StandIn.Enter("m_JumpScareEventTrigger");
         StandIn.Frame();
-        Assert.True(Record(5).IsComplete);
+        Assert.True(RoomPlay.Record(5).IsComplete);
         Assert.Contains("[audio] SFX_JumpScare_01", l_Output.ToString());
     }
 
@@ -77,8 +55,8 @@ public class TheatreRoomsTests
         StandIn.Frame();
 
         GameManager.Instance.GameDataManager.Load();
-        Assert.True(Record(6).IsComplete);
-        Assert.Equal(new Vector3(3f, 0f, 4f), Save.Player.Position.GetVector());
+        Assert.True(RoomPlay.Record(6).IsComplete);
+        Assert.Equal(new Vector3(3f, 0f, 4f), RoomPlay.Save.Player.Position.GetVector());
     }
 
     [Fact]
@@ -87,15 +65,15 @@ public class TheatreRoomsTests
         RoomTestHelpers.ContinueInto(RoomNames.Room_04_CorkShotToturial, s => s.Rooms[0].IsActiveCorkShot = true);
         StandIn.Enter("m_CorkShotTutorialEventTrigger");
         StandIn.Frame();
-        Assert.False(Record(4).IsStarted);
+        Assert.False(RoomPlay.Record(4).IsStarted);
         StandIn.Wait(2);
-        Assert.True(Record(4).IsStarted);
+        Assert.True(RoomPlay.Record(4).IsStarted);
 
         RoomTestHelpers.Use("m_CorkShot");
         StandIn.Wait(1.5f);
         GameTestHelpers.Click("m_TargetButton");
         Assert.False(GameManager.Instance.Player.isInCorkShot);
-        GameTestHelpers.WaitUntil(() => Record(4).IsComplete, 10, "the cue-bells toast and the blockage");
+        GameTestHelpers.WaitUntil(() => RoomPlay.Record(4).IsComplete, 10, "the cue-bells toast and the blockage");
         Assert.Equal(InteractableType.Door, GameTestHelpers.Find<Interactable_Door>("m_BlockedDoor").Type);
     }
 
@@ -106,7 +84,7 @@ public class TheatreRoomsTests
         Assert.False(GameTestHelpers.Find<BoxCollider>("m_BankerBooth").enabled);
         StandIn.Enter("m_BankerEventTrigger");
         StandIn.Frame();
-        Assert.True(Record(8).IsComplete);
+        Assert.True(RoomPlay.Record(8).IsComplete);
         GameTestHelpers.WaitUntil(() => GameTestHelpers.Find<BoxCollider>("m_BankerBooth").enabled, 15, "the booth open");
         Assert.Contains("[audio] DIA_Banker_Intro_01", l_Output.ToString());
     }
@@ -118,14 +96,14 @@ public class TheatreRoomsTests
         Assert.False(GameTestHelpers.Find<BoxCollider>("m_MrBodyHead").enabled);
         GameManager.Instance.RoomManager.GoToRoom("Rooms/Room_10_FirstNote");
         StandIn.Wait(3);
-        Assert.Single(Save.Rooms, r => r.ID == 37);
+        Assert.Single(RoomPlay.Save.Rooms, r => r.ID == 37);
 
-        Record(37).IsStarted = true;
+        RoomPlay.Record(37).IsStarted = true;
         GameManager.Instance.RoomManager.GoToRoom("Rooms/Room_10_FirstNote");
         StandIn.Wait(3);
         RoomTestHelpers.Use("m_MrBodyHead");
-        Assert.True(Record(10).IsComplete);
-        Assert.Single(Save.Rooms, r => r.ID == 37);
+        Assert.True(RoomPlay.Record(10).IsComplete);
+        Assert.Single(RoomPlay.Save.Rooms, r => r.ID == 37);
     }
 
     [Fact]
@@ -134,18 +112,18 @@ public class TheatreRoomsTests
         RoomTestHelpers.ContinueInto(RoomNames.Room_13_OfficeRoom_a);
         StandIn.Enter("m_TVEventTrigger");
         StandIn.Frame();
-        Assert.True(Record(13).IsComplete);
+        Assert.True(RoomPlay.Record(13).IsComplete);
     }
 
     [Fact]
     public void Room14_PostsTheBankersBounty_AndTheBellOpensTheWayToTheWild()
     {
-        RoomTestHelpers.ContinueInto(RoomNames.Room_14_FirstQuestRoom, s => s.Rooms[0].IsActiveCorkShot = true, AddStand);
-        WantedBoardDataVO l_Board = Save.WantedBoards.Find(b => b.ID == 101);
-        Assert.Contains(l_Board.Objective, Save.Objectives);
+        RoomTestHelpers.ContinueInto(RoomNames.Room_14_FirstQuestRoom, s => s.Rooms[0].IsActiveCorkShot = true, RoomPlay.AddStand);
+        WantedBoardDataVO l_Board = RoomPlay.Save.WantedBoards.Find(b => b.ID == 101);
+        Assert.Contains(l_Board.Objective, RoomPlay.Save.Objectives);
 
-        ShootFromTheStand();
-        GameTestHelpers.WaitUntil(() => Record(14).IsStarted, 5, "the blockage moved");
-        Assert.Contains(16, Save.Stats.Keys);
+        RoomPlay.ShootFromTheStand();
+        GameTestHelpers.WaitUntil(() => RoomPlay.Record(14).IsStarted, 5, "the blockage moved");
+        Assert.Contains(16, RoomPlay.Save.Stats.Keys);
     }
 }

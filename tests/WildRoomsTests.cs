@@ -1,0 +1,142 @@
+using System.IO;
+using System.Reflection;
+using UnityEngine;
+using UnityEngine.AI;
+using Xunit;
+
+/// <summary>
+/// The rooms from the first puppet to the mine entry (07-27): each driven as the player would.
+/// </summary>
+public class WildRoomsTests
+{
+    [Fact]
+    public void Room07_ThePuppetWakes_AndItsDeathInATrapStartsTheRoom()
+    {
+        StringWriter l_Output = RoomTestHelpers.ContinueInto(RoomNames.Room_07_FirstEncounter);
+        StandIn.Enter("m_PuppetEventTrigger");
+        StandIn.Frame();
+        Assert.Contains("[audio] AMB_Default_the_Darkest_Posse", l_Output.ToString());
+        Assert.True(GameTestHelpers.Find<NavMeshAgent>("m_Puppet").enabled);
+
+        // The physics engine, as the puppet walks into a trap the player set.
+        Trap_Steel l_Trap = new GameObject("Trap").AddComponent<Trap_Steel>();
+        typeof(Trap_Steel).GetMethod("OnTriggerEnter", BindingFlags.Instance | BindingFlags.NonPublic)
+            .Invoke(l_Trap, new object[] { GameTestHelpers.Find<Collider>("m_Puppet") });
+        GameTestHelpers.WaitUntil(() => RoomPlay.Record(7).IsStarted, 10, "the puppet dead");
+        Assert.Equal(1, RoomPlay.Save.Stats.PuppetKills);
+    }
+
+    [Fact]
+    public void Room09_GrievesWalksOut_AndStartsTheRoom()
+    {
+        RoomTestHelpers.ContinueInto(RoomNames.Room_09_FuneralRoomWithKeyAndGrieves);
+        StandIn.Enter("m_GrievesEventTrigger");
+        StandIn.Frame();
+        Assert.True(RoomPlay.Record(9).IsStarted);
+        Assert.NotNull(GameObject.Find("m_Grieves"));
+    }
+
+    [Fact]
+    public void Room17_StartsOnEntry_AndWithTheMineKeyCompletes()
+    {
+        RoomTestHelpers.ContinueInto(RoomNames.Room_17_WildAtmosphere);
+        Assert.True(RoomPlay.Record(17).IsStarted);
+        Assert.False(RoomPlay.Record(17).IsComplete);
+        StandIn.Enter("m_StayAlertEventTrigger");
+        StandIn.Frame();
+        Assert.NotNull(Object.FindObjectOfType<Game.Modals.ToastModalController>());
+
+        RoomPlay.Save.Stats.Keys.Add(29);
+        GameManager.Instance.RoomManager.GoToRoom("Rooms/Room_17_WildAtmosphere");
+        StandIn.Wait(3);
+        Assert.True(RoomPlay.Record(17).IsComplete);
+    }
+
+    [Fact]
+    public void Room19_TheBellRaisesTheWall_AndCompletesTheRoom()
+    {
+        StringWriter l_Output = RoomTestHelpers.ContinueInto(RoomNames.Room_19_PuppetPatrol_b, s => s.Rooms[0].IsActiveCorkShot = true, l_Room =>
+        {
+            RoomPlay.AddEnemy<Enemy_Puppet>(l_Room, "m_Enemy");
+            RoomPlay.AddStand(l_Room);
+        });
+        RoomPlay.ShootFromTheStand();
+        Assert.True(RoomPlay.Record(19).IsComplete);
+        StandIn.Wait(3);
+        Assert.Equal(4f, GameTestHelpers.Find<Transform>("m_WallTransform").position.y, 3);
+        Assert.Contains("[audio] SFX_WallGoesUp", l_Output.ToString());
+    }
+
+    [Fact]
+    public void Room20_WithTheMineKeyTheFacelessTriggerCompletesTheRoom()
+    {
+        RoomTestHelpers.ContinueInto(RoomNames.Room_20_GrievesPatrol_b, s => s.Stats.Keys.Add(29),
+            l_Room => RoomPlay.AddEnemy<Enemy_Puppet>(l_Room, "m_EnemyGrieves"));
+        Assert.True(RoomPlay.Record(20).IsStarted);
+        StandIn.Enter("m_FacelessEventTrigger");
+        StandIn.Frame();
+        Assert.True(RoomPlay.Record(20).IsComplete);
+    }
+
+    [Fact]
+    public void Room24_TheDocsIntroStartsTheRoom_AndOpensHisBooth()
+    {
+        StringWriter l_Output = RoomTestHelpers.ContinueInto(RoomNames.Room_24_FirstDoc);
+        Assert.False(GameTestHelpers.Find<BoxCollider>("m_DocBooth").enabled);
+        StandIn.Enter("m_DocEventTrigger");
+        StandIn.Frame();
+        Assert.True(RoomPlay.Record(24).IsStarted);
+        GameTestHelpers.WaitUntil(() => GameTestHelpers.Find<BoxCollider>("m_DocBooth").enabled, 12, "the booth open");
+        Assert.Contains("[audio] DIA_Doc_Intro_01", l_Output.ToString());
+    }
+
+    [Fact]
+    public void Room25_PennysLightStarts_TheBellOpensRoom26_AndHerWalkCompletes()
+    {
+        StringWriter l_Output = RoomTestHelpers.ContinueInto(RoomNames.Room_25_PennyEncounter, s =>
+        {
+            s.Rooms[0].IsActiveCorkShot = true;
+            s.Rooms.Add(new RoomDataVO(false) { ID = 26, Name = "Room_26_SecondKey" });
+        }, RoomPlay.AddStand);
+        StandIn.Enter("m_PennyLightEventTrigger");
+        StandIn.Frame();
+        Assert.True(RoomPlay.Record(25).IsStarted);
+        RoomPlay.ShootFromTheStand();
+        Assert.True(RoomPlay.Record(26).IsStarted);
+
+        GameManager.Instance.RoomManager.GoToRoom("Rooms/Room_25_PennyEncounter");
+        StandIn.Wait(3);
+        StandIn.Enter("m_PennyWalkEventTrigger");
+        StandIn.Frame();
+        Assert.True(RoomPlay.Record(25).IsComplete);
+        Assert.NotNull(GameObject.Find("m_Penny"));
+        Assert.Contains("[audio] DIA_Penny_Creep_03", l_Output.ToString());
+    }
+
+    [Fact]
+    public void Room26_TheKeyMeetsTheBankersBounty_AndTheReadNoteOpensTheShelf()
+    {
+        RoomTestHelpers.ContinueInto(RoomNames.Room_26_SecondKey, s =>
+        {
+            s.Rooms[0].IsStarted = true;
+            s.Stats.Notes.Notes.Find(n => n.ID == 401).IsRead = true;
+        });
+        RoomTestHelpers.Use("m_Key");
+        Assert.Contains(29, RoomPlay.Save.Stats.Keys);
+        Assert.True(RoomPlay.Save.WantedBoards.Find(b => b.ID == 101).Objective.IsSuccess);
+
+        RoomTestHelpers.Use("m_Shelf");
+        Assert.True(RoomPlay.Record(26).IsComplete);
+        StandIn.Wait(1.5f);
+        Assert.Null(GameObject.Find("m_FakeDoor"));
+        Assert.Equal(InteractableType.Door, GameTestHelpers.Find<Interactable_Door>("m_SecretDoor").Type);
+    }
+
+    [Fact]
+    public void Room27_WithTheFinaleKeyTheCoupleIsGone_AndTheRoomCompletes()
+    {
+        RoomTestHelpers.ContinueInto(RoomNames.Room_27_LanternCouple, s => s.Stats.Keys.Add(62));
+        Assert.True(RoomPlay.Record(27).IsComplete);
+        Assert.Null(GameObject.Find("m_Couple"));
+    }
+}

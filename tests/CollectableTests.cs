@@ -1,0 +1,31 @@
+using System.IO;
+using UnityEngine;
+using Xunit;
+
+public class CollectableTests
+{
+    [Fact]
+    public void ABanditBuckAddsToTheSavesBucks_AndIsNotOfferedAgain()
+    {
+        StringWriter l_Output = GameTestHelpers.StartGame(GameTestHelpers.NewDataFolder());
+        GameTestHelpers.WaitForTitle();
+        Room l_Prefab = TestRooms.Prefab(RoomNames.Room_11_DarkHallVertical_a);
+        TestRooms.Set(TestRooms.AddPiece<Collectable>(l_Prefab, "BanditBuck", new Vector3(1, 0, 1)), "m_ID", 1101);
+        TestRooms.Enter(RoomNames.Room_11_DarkHallVertical_a);
+        StatsDataVO l_Stats = GameManager.Instance.GameData.CurrentSaveFile.Stats;
+
+        Assert.True(StandIn.Enter("BanditBuck"));
+        StandIn.Wait(1);
+        Assert.Equal(1, l_Stats.TotalBanditBucks);
+        Assert.Contains(1101, l_Stats.CollectedBanditBucks);
+        Assert.Contains("[audio] SFX_PickUp_BanditBuck", l_Output.ToString());
+        Assert.Equal("10", GameTestHelpers.Find<TMPro.TMP_Text>("m_BanditBucksCount").text);
+        Assert.Null(GameObject.Find("BanditBuck"));
+
+        GameManager.Instance.RoomManager.GoToRoom("Rooms/" + RoomNames.Room_11_DarkHallVertical_a);
+        StandIn.Wait(3);
+        Assert.Equal(11, GameManager.Instance.RoomManager.CurrentRoom.ID);
+        Assert.Null(GameObject.Find("BanditBuck"));
+        Assert.Equal(1, l_Stats.TotalBanditBucks);
+    }
+}

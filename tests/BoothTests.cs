@@ -21,7 +21,7 @@ public class BoothTests
         StandIn.Frame();
         GameTestHelpers.Click("m_InteractionButton");
         StandIn.Exit(booth);
-        string l_Subtitle = GameTestHelpers.Find<TMPro.TMP_Text>("m_Subtitles").text;
+        string l_Subtitle = GameObject.Find("m_Subtitles")?.GetComponent<TMPro.TMP_Text>().text;
         GameTestHelpers.WaitUntil(() => GameObject.Find("m_OKButton") != null, 2, "the booth's prompt");
         StandIn.Wait(1);
         return l_Subtitle;
@@ -58,7 +58,7 @@ public class BoothTests
     }
 
     [Fact]
-    public void TheDocMendsTheStringsToFullHealth_TheKeymansPromptHasNoTextOfItsOwn()
+    public void TheDocMendsTheStringsToFullHealth_TheKeymansPromptHasNoTextOfItsOwn_NorSubtitlesWhenOff()
     {
         GameTestHelpers.StartGame(GameTestHelpers.NewDataFolder());
         GameTestHelpers.WaitForTitle();
@@ -85,7 +85,9 @@ public class BoothTests
         Assert.NotNull(GameObject.Find("m_Strings_4"));
         Assert.Equal("5", GameTestHelpers.Find<TMPro.TMP_Text>("m_HealthCount").text);
 
-        Talk("Keyman");
+        // With subtitles turned off, the greeting has none.
+        GameManager.Instance.PlayerSettings.Subtitles = false;
+        Assert.Null(Talk("Keyman"));
         Assert.Equal("", GameTestHelpers.Find<TMPro.TMP_Text>("m_HeaderText").text);
         Assert.Equal("", GameTestHelpers.Find<TMPro.TMP_Text>("m_MessageText").text);
         GameTestHelpers.Click("m_OKButton");

@@ -69,6 +69,21 @@ public static class GameTestHelpers
         return l_Output;
     }
 
+    /// <summary>
+    /// From the title: a new game, and the first room's intro played out with its cutscene's cues
+    /// sent as its timeline sends them, until the room is complete and the player free.
+    /// </summary>
+    public static void NewGameThroughTheIntro()
+    {
+        Click("m_NewGameButton");
+        WaitUntil(() => UnityEngine.Object.FindObjectOfType<TitleModalController>() != null, 15, "the first room's title");
+        WaitUntil(() => UnityEngine.Object.FindObjectOfType<TitleModalController>() == null, 6, "the title going");
+        CutsceneSignalCues l_Cues = UnityEngine.Object.FindObjectOfType<CutsceneSignalCues>();
+        l_Cues.CutsceneStart();
+        l_Cues.CutsceneEnd();
+        WaitUntil(() => GameManager.Instance.RoomManager.CurrentRoom.Data.IsComplete, 8, "the intro's end");
+    }
+
     public static void Click(string name)
     {
         Assert.True(StandIn.Click(name), "no active object " + name);

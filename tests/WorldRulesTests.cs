@@ -65,17 +65,16 @@ public class WorldRulesTests
     }
 
     /// <summary>
-    /// In a new game's first room: walking into a cork-shot stand offers it on the HUD, using it
-    /// puts the player in cork-shot aim with the target marked, clicking the mark hits the target,
-    /// and E leaves the aim and turns the stand back on.
+    /// In a new game's first room, once its intro is over: walking into a cork-shot stand offers it
+    /// on the HUD, using it puts the player in cork-shot aim with the target marked, clicking the
+    /// mark hits the target, and E leaves the aim and turns the stand back on.
     /// </summary>
     [Fact]
     public void CorkShotStandAimsAtTheTargetsAndComesBackOn()
     {
         StringWriter l_Output = GameTestHelpers.StartGame(GameTestHelpers.NewDataFolder());
         GameTestHelpers.WaitForTitle();
-        GameTestHelpers.Click("m_NewGameButton");
-        StandIn.Wait(15);
+        GameTestHelpers.NewGameThroughTheIntro();
 
         GameObject l_Stand = new GameObject("CorkShotStand");
         l_Stand.AddComponent<BoxCollider>();

@@ -42,7 +42,6 @@ namespace UnityEngine
 			get
 			{
 				if (m_Destroyed || m_IsAsset) return false;
-				// Nothing inside a prefab asset is in the scene.
 				for (Transform t = transform; t != null; t = t.m_Parent)
 					if (!t.m_GameObject.m_ActiveSelf || t.m_GameObject.m_IsAsset) return false;
 				return true;

@@ -43,7 +43,7 @@ namespace UnityEngine
 			{
 				if (m_Destroyed || m_IsAsset) return false;
 				for (Transform t = transform; t != null; t = t.m_Parent)
-					if (!t.m_GameObject.m_ActiveSelf) return false;
+					if (!t.m_GameObject.m_ActiveSelf || t.m_GameObject.m_IsAsset) return false;
 				return true;
 			}
 		}

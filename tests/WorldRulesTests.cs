@@ -76,6 +76,11 @@ public class WorldRulesTests
         GameTestHelpers.WaitForTitle();
         GameTestHelpers.Click("m_NewGameButton");
         StandIn.Wait(15);
+        // Room_01's intro, with the cues its timeline sends once the title card has gone.
+        GameTestHelpers.WaitUntil(() => Object.FindObjectOfType<TitleModalController>() == null, 6, "the title card going");
+        CutsceneSignalCues l_Cues = Object.FindObjectOfType<CutsceneSignalCues>();
+        l_Cues.CutsceneStart();
+        l_Cues.CutsceneEnd();
 
         GameObject l_Stand = new GameObject("CorkShotStand");
         l_Stand.AddComponent<BoxCollider>();

@@ -16,5 +16,6 @@ public class OutfitPackageTests
         Assert.Contains((int)OutfitPackageType.DEAD_SERVANT, GameManager.Instance.GameData.CurrentSaveFile.Outfits);
         Assert.Null(GameObject.Find("m_OutfitPackage"));
         Assert.Contains("[audio] SFX_PickUp_Outfit", l_Output.ToString());
+        Assert.NotNull(Object.FindObjectOfType<Game.Modals.ToastModalController>());
     }
 }

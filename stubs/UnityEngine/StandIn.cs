@@ -159,10 +159,12 @@ namespace UnityEngine
 		internal static void SendTrigger(string message, GameObject obj, GameObject player)
 		{
 			Collider l_PlayerCollider = player != null ? player.GetComponentInChildren<Collider>() : null;
+			Collider l_ObjCollider = obj.GetComponent<Collider>();
+			// A switched-off collider takes part in no trigger.
+			if ((l_PlayerCollider != null && !l_PlayerCollider.enabled) || (l_ObjCollider != null && !l_ObjCollider.enabled)) return;
 			// As in Unity, trigger messages reach disabled scripts too.
 			foreach (MonoBehaviour b in obj.GetComponents<MonoBehaviour>()) if (obj.activeInHierarchy) b.Send(message, l_PlayerCollider);
 			if (player == null) return;
-			Collider l_ObjCollider = obj.GetComponent<Collider>();
 			foreach (MonoBehaviour b in player.GetComponents<MonoBehaviour>()) if (player.activeInHierarchy) b.Send(message, l_ObjCollider);
 		} // SendTrigger
 	}

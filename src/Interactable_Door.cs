@@ -11,6 +11,7 @@ public class Interactable_Door : Interactable
     [SerializeField] private bool m_IsLocked;
 
     private string m_RoomName;
+    private bool m_IsSilent;
 
     /// <summary>
     /// The Resources path of the room behind the door, e.g. "Rooms/Room_02_BanditPopPistol".
@@ -40,11 +41,22 @@ public class Interactable_Door : Interactable
         m_IsLocked = isLocked;
     }
 
+    /// <summary>
+    /// A silent door leaves its locked sound out, for a room that answers the knock itself.
+    /// </summary>
+    public void SetSilent(bool isSilent)
+    {
+        m_IsSilent = isSilent;
+    }
+
     public override void OnInteract()
     {
         if (m_IsLocked)
         {
-            GameManager.Instance.AudioManager.Play("Audio/SFX/SFX_Interaction_Locked", AudioObjectType.SOUND_EFFECT);
+            if (!m_IsSilent)
+            {
+                GameManager.Instance.AudioManager.Play("Audio/SFX/SFX_Interaction_Locked", AudioObjectType.SOUND_EFFECT);
+            }
 
             OnLocked.Send(this);
             return;

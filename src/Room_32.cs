@@ -33,9 +33,9 @@ public class Room_32 : Room
     {
         base.CheckObjects();
 
-        // Load the code only once; the attempt array starts as all -1, meaning no door entered
-        // yet.
-        if (m_DataVO.PassCode == null)
+        // Load the code only once (a save brings an unset code back empty); the attempt array
+        // starts as all -1, meaning no door entered yet.
+        if (m_DataVO.PassCode == null || m_DataVO.PassCode.Length == 0)
         {
             // Load the passcode for this room from the saved passcodes
 
@@ -56,7 +56,7 @@ public class Room_32 : Room
         }
 
         // The check runs on each load, so a completed attempt marks the room solved on re-entry.
-        if (m_DataVO.PassCode != null && m_DataVO.IsComplete == false) m_DataVO.IsComplete = CheckPassCode();
+        if (m_DataVO.PassCode?.Length > 0 && m_DataVO.IsComplete == false) m_DataVO.IsComplete = CheckPassCode();
 
         m_Note.SetNoteData(m_NoteData);
 

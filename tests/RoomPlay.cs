@@ -29,9 +29,13 @@ public static class RoomPlay
         GameTestHelpers.Click("m_TargetButton");
     }
 
+    /// <summary>
+    /// An enemy the prefab holds in a field of abstract type, placed far off the player's way.
+    /// </summary>
     public static T AddEnemy<T>(Room room, string field) where T : AbstractEnemy
     {
         GameObject l_GameObject = new GameObject(field);
+        l_GameObject.transform.position = new Vector3(100f, 0f, 100f);
         l_GameObject.AddComponent<NavMeshAgent>();
         l_GameObject.AddComponent<Animator>();
         l_GameObject.AddComponent<CapsuleCollider>();
@@ -39,5 +43,31 @@ public static class RoomPlay
         l_GameObject.transform.SetParent(room.transform);
         RoomTestHelpers.Set(room, field, l_Enemy);
         return l_Enemy;
+    }
+    /// <summary>
+    /// A door of the room's layout: to a room, with its duplicate ID and the spot one comes in at.
+    /// </summary>
+    public static Interactable_Door AddDoor(Room room, string name, RoomNames toRoom, int duplicateID = -1)
+    {
+        Interactable_Door l_Door = RoomTestHelpers.AddPiece<Interactable_Door>(room, name);
+        Transform l_Start = new GameObject(name + "_Start").transform;
+        l_Start.SetParent(l_Door.transform);
+        RoomTestHelpers.Set(l_Door, "m_StartLocation", l_Start);
+        Room.RoomDoors[] l_Doors = room.Doors;
+        System.Array.Resize(ref l_Doors, l_Doors.Length + 1);
+        l_Doors[l_Doors.Length - 1] = new Room.RoomDoors { Name = name, Door = l_Door, ToRoom = toRoom, DuplicateID = duplicateID };
+        RoomTestHelpers.Set(room, "m_Doors", l_Doors);
+        return l_Door;
+    }
+
+    /// <summary>
+    /// Goes on to a room as a door would, and waits until it is in.
+    /// </summary>
+    public static void GoTo(RoomNames room)
+    {
+        RoomTestHelpers.Set(RoomTestHelpers.Prefab(room), "m_ID", int.Parse(room.ToString().Split('_')[1]));
+        RoomTestHelpers.Set(RoomTestHelpers.Prefab(room), "m_RoomName", room);
+        GameManager.Instance.RoomManager.GoToRoom("Rooms/" + room);
+        StandIn.Wait(3);
     }
 }

@@ -1,0 +1,96 @@
+using System.IO;
+using UnityEngine;
+using Xunit;
+
+/// <summary>
+/// The mine rooms (32-46 and the rides): each driven as the player would.
+/// </summary>
+public class MineRoomsTests
+{
+    [Fact]
+    public void Room32_TheDoorsTakenInTheNotesOrder_SolveThePuzzle()
+    {
+        System.Action<Room> l_Layout = l_Room =>
+        {
+            RoomPlay.AddDoor(l_Room, "DoorA", RoomNames.Room_31_MineLobby, 0);
+            RoomPlay.AddDoor(l_Room, "DoorB", RoomNames.Room_31_MineLobby, 1);
+        };
+        PassCodeDataVO l_Code = new PassCodeDataVO { RoomID = 32, Code = new[] { 1, 0 } };
+        RoomTestHelpers.ContinueInto(RoomNames.Room_32_DoorPuzzle, s => s.Stats.PassCodes.Add(l_Code), l_Layout);
+        Assert.Equal(new[] { -1, -1 }, RoomPlay.Record(32).PassCodeAttempt);
+        RoomTestHelpers.Use("DoorB");
+        Assert.Equal(new[] { 1, -1 }, RoomPlay.Record(32).PassCodeAttempt);
+
+        // Back in the room after a restart (the save brings back what was entered so far).
+        StringWriter l_Output = RoomTestHelpers.ContinueInto(RoomNames.Room_32_DoorPuzzle, s =>
+        {
+            s.Stats.PassCodes.Add(l_Code);
+            s.Rooms[0].PassCode = l_Code.Code;
+            s.Rooms[0].PassCodeAttempt = new[] { 1, -1 };
+        }, l_Layout);
+        Assert.False(RoomPlay.Record(32).IsComplete);
+        RoomTestHelpers.Use("DoorA");
+        StandIn.Wait(3);
+        RoomPlay.GoTo(RoomNames.Room_32_DoorPuzzle);
+        Assert.True(RoomPlay.Record(32).IsComplete);
+        Assert.Contains("[audio] SFX_Puzzle_Succeed", l_Output.ToString());
+    }
+
+    [Fact]
+    public void Room35_TheFrenzyRisesOnce_AndStartsTheRoom()
+    {
+        StringWriter l_Output = RoomTestHelpers.ContinueInto(RoomNames.Room_35_PennyPoster);
+        StandIn.Enter("m_FrenzyEventTrigger");
+        StandIn.Frame();
+        Assert.True(RoomPlay.Record(35).IsStarted);
+        Assert.Contains("[audio] SFX_FrenzyDisappear", l_Output.ToString());
+        RoomPlay.GoTo(RoomNames.Room_35_PennyPoster);
+        Assert.Null(GameObject.Find("m_Frenzy"));
+    }
+
+    [Fact]
+    public void Room36_TheBarrelsInOrderBringTheKeyman_WhoLetsInForAHundredBucks()
+    {
+        RoomTestHelpers.ContinueInto(RoomNames.Room_36_DoorPuzzleClue, s => s.Stats.TotalBanditBucks = 150, l_Room =>
+            RoomTestHelpers.Set(l_Room, "m_Barrels", new[]
+            {
+                new Room_36.Barrels { ID = 0, Barrel = RoomTestHelpers.AddPiece<Interactable>(l_Room, "Barrel0") },
+                new Room_36.Barrels { ID = 1, Barrel = RoomTestHelpers.AddPiece<Interactable>(l_Room, "Barrel1") }
+            }));
+        RoomTestHelpers.Use("Barrel1");
+        RoomTestHelpers.Use("Barrel0");
+        Assert.False(RoomPlay.Record(36).IsStarted);
+        RoomTestHelpers.Use("Barrel1");
+        Assert.True(RoomPlay.Record(36).IsStarted);
+
+        StandIn.Wait(3.5f);
+        RoomTestHelpers.Use("m_KeymanDoor");
+        Assert.Equal(50, RoomPlay.Save.Stats.TotalBanditBucks);
+        StandIn.Wait(1.5f);
+        Assert.True(RoomPlay.Record(36).IsComplete);
+        Assert.Equal(InteractableType.Door, GameTestHelpers.Find<Interactable_Door>("m_KeymanDoor").Type);
+    }
+
+    [Fact]
+    public void Room37_MrBodyAsksForHisHead_AndWithItLetsThePlayerPass()
+    {
+        System.Action<Room> l_Layout = l_Room =>
+        {
+            RoomPlay.AddEnemy<Enemy_Puppet>(l_Room, "m_EnemyGrieves");
+            RoomPlay.AddEnemy<Enemy_Puppet>(l_Room, "m_EnemyPuppet");
+        };
+        StringWriter l_Output = RoomTestHelpers.ContinueInto(RoomNames.Room_37_PuppetPatrol_c, null, l_Layout);
+        RoomTestHelpers.Use("m_MrBody");
+        Assert.True(RoomPlay.Record(37).IsStarted);
+        Assert.True(RoomPlay.Record(10).IsStarted);
+
+        RoomPlay.Record(10).IsComplete = true;
+        RoomPlay.GoTo(RoomNames.Room_37_PuppetPatrol_c);
+        RoomTestHelpers.Use("m_MrBody");
+        StandIn.Wait(2.5f);
+        Assert.True(RoomPlay.Record(37).IsComplete);
+        Assert.Single(RoomPlay.Save.Rooms, r => r.ID == 10);
+        Assert.True(GameTestHelpers.Find<BoxCollider>("m_OutfitPackage").enabled);
+        Assert.Contains("[audio] DIA_MrBody_YouMayPass", l_Output.ToString());
+    }
+}

@@ -18,11 +18,17 @@ public class OutfitChecker : KMonoBehaviour
 
     public void Check()
     {
-        OutfitPackageType l_Current = (OutfitPackageType)GameManager.Instance.GameData.CurrentSaveFile.CurrentOutfit;
+        SwitchOutfit((OutfitPackageType)GameManager.Instance.GameData.CurrentSaveFile.CurrentOutfit);
+    }
 
+    /// <summary>
+    /// Shows the given outfit whatever the save says (the hideout's mannequin).
+    /// </summary>
+    public void SwitchOutfit(OutfitPackageType outfit)
+    {
         for (int i = 0; i < m_Outfits.Length; i++)
         {
-            m_Outfits[i].Model.SetActive(m_Outfits[i].Type == l_Current);
+            m_Outfits[i].Model.SetActive(m_Outfits[i].Type == outfit);
         }
     }
 }

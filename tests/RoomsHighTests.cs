@@ -19,6 +19,8 @@ public class RoomsHighTests
     {
         m_Output = GameTestHelpers.StartGame(GameTestHelpers.NewDataFolder());
         GameTestHelpers.WaitForTitle();
+        // As New Game sets the save up.
+        Save.Stats.Notes.InitializeNoteListData();
         return TestRooms.Prefab(name);
     }
 
@@ -80,5 +82,99 @@ public class RoomsHighTests
         Enter<Room_67>(RoomNames.Room_67_ChaseWarning);
         Assert.Null(Object.FindObjectOfType<Enemy_BigPuppet>());
         Assert.False(Child("m_LittleGuy").activeSelf);
+    }
+
+    [Fact]
+    public void Room64_FirstVisitGivesBackstageSecrets_AndThePackageTheDeadServant()
+    {
+        Prefab(RoomNames.Room_64_KeymansDen);
+        Enter<Room_64>(RoomNames.Room_64_KeymansDen);
+        Assert.True(GameManager.Instance.AchievementManager.GetAchievement(AchievementName.BACKSTAGE_SECRETS));
+        Assert.True(Record(RoomNames.Room_64_KeymansDen).IsStarted);
+
+        Use("m_OutfitPackage");
+        StandIn.Frame();
+        Assert.Contains((int)OutfitPackageType.DEAD_SERVANT, Save.Outfits);
+        Enter<Room_64>(RoomNames.Room_64_KeymansDen);
+        Assert.Null(Object.FindObjectOfType<Interactable_OutfitPackage>());
+        Heard("SFX_PickUp_Outfit");
+    }
+
+    [Fact]
+    public void Room62_SpotlightThenFinale_PlaysTheCutscene_AndTheUnlockCompletesTheGame()
+    {
+        Room l_Prefab = Prefab(RoomNames.Room_62_Finale);
+        l_Prefab.transform.Find("m_BanditEndLocation").position = new Vector3(2f, 0f, 6f);
+
+        Enter<Room_62>(RoomNames.Room_62_Finale);
+        Assert.True(StandIn.Enter("m_FinaleEventTrigger"));
+        StandIn.Frame();
+        Assert.False(Child("m_Audience").activeSelf);
+        Assert.True(StandIn.Enter("m_SpotlightEventTrigger"));
+        StandIn.Frame();
+        Assert.True(Child("m_StageLight_Spotlight").activeSelf);
+        StandIn.Exit("m_FinaleEventTrigger");
+        Assert.True(StandIn.Enter("m_FinaleEventTrigger"));
+        StandIn.Frame();
+        Assert.True(Child("m_Audience").activeSelf);
+        Assert.Equal(new Vector3(2f, 0f, 6f), GameManager.Instance.Player.transform.position);
+        StandIn.Wait(10.2f);
+        Assert.True(Child("m_StageLight_01").activeSelf && Child("m_StageLight_02").activeSelf);
+        Assert.False(Child("m_Hand").activeSelf);
+        StandIn.Wait(9.5f);
+        Assert.True(Child("m_Hand").activeSelf);
+        Assert.NotNull(Object.FindObjectOfType<FinaleViewController>());
+        GameTestHelpers.WaitUntil(() => Object.FindObjectOfType<FinaleUnlockModalController>() != null, 12, "the unlock modal");
+        Assert.True(Save.Stats.HasCompletedGame);
+        Heard("SFX_LightSwitch", "Cutscene_Finale");
+    }
+
+    /// <summary>
+    /// Rooms 60 and 61: a note to read and the door on to the next locked without its key.
+    /// </summary>
+    [Fact]
+    public void Room60And61_NotesAreRead_AndTheDoorsOnWaitForTheirKeys()
+    {
+        Room l_Prefab = Prefab(RoomNames.Room_60_LockedHall);
+        Interactable_Door l_Door = TestRooms.AddDoor(l_Prefab, "Door_61", RoomNames.Room_61_Backstage, new Vector3(0f, 0f, 5f));
+        l_Prefab = TestRooms.Prefab(RoomNames.Room_61_Backstage);
+        TestRooms.AddDoor(l_Prefab, "Door_62", RoomNames.Room_62_Finale, new Vector3(0f, 0f, 5f));
+
+        Enter<Room_60>(RoomNames.Room_60_LockedHall);
+        Assert.Equal(InteractableType.Locked, Child("Door_61").GetComponent<Interactable_Door>().Type);
+        Use("m_Note");
+        Assert.NotNull(Object.FindObjectOfType<NoteModalController>());
+        Assert.True(Save.Stats.Notes.Notes.Find(n => n.ID == (int)NoteDataID.MISS_UNDERTAKER_SKELETON_KEY).IsRead);
+
+        Save.Stats.Keys.Add(61);
+        Enter<Room_61>(RoomNames.Room_61_Backstage);
+        Assert.Equal(InteractableType.Locked, Child("Door_62").GetComponent<Interactable_Door>().Type);
+        Use("m_Note");
+        Assert.True(Save.Stats.Notes.Notes.Find(n => n.ID == (int)NoteDataID.BANKER_FACES).IsRead);
+        Save.Stats.Keys.Add(62);
+        Enter<Room_61>(RoomNames.Room_61_Backstage);
+        Assert.Equal(InteractableType.Door, Child("Door_62").GetComponent<Interactable_Door>().Type);
+        Heard();
+    }
+
+    [Fact]
+    public void Room59_TheSkeletonKeyOpensRooms27And62_AndCompletes27()
+    {
+        Room l_Prefab = Prefab(RoomNames.Room_59_SkeletonKeyRoom);
+        TestRooms.AddDoor(l_Prefab, "Door_27", RoomNames.Room_27_LanternCouple, new Vector3(0f, 0f, 5f));
+
+        Enter<Room_59>(RoomNames.Room_59_SkeletonKeyRoom);
+        Interactable_Door l_Door = Child("Door_27").GetComponent<Interactable_Door>();
+        Assert.Equal(InteractableType.Locked, l_Door.Type);
+        Use("m_SkeletonKey");
+        Assert.Equal(InteractableType.Door, l_Door.Type);
+        Assert.Contains(27, Save.Stats.Keys);
+        Assert.Contains(62, Save.Stats.Keys);
+        Assert.True(Record(RoomNames.Room_27_LanternCouple).IsComplete);
+        Assert.True(Record(RoomNames.Room_59_SkeletonKeyRoom).IsStarted);
+
+        Enter<Room_59>(RoomNames.Room_59_SkeletonKeyRoom);
+        Assert.Null(Object.FindObjectOfType<Interactable_Key>());
+        Heard("SFX_PickUp_Keys_03");
     }
 }

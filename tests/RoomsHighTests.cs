@@ -60,6 +60,32 @@ public class RoomsHighTests
         StandIn.Exit(name);
     }
 
+
+    /// <summary>
+    /// The player takes up a cork-shot stand of the room (switched on as its lever would) and aims.
+    /// </summary>
+    private static void Aim(Room prefab)
+    {
+        TestRooms.AddPiece<Interactable_CorkShot>(prefab, "CorkShotStand", new Vector3(0f, 0f, -3f));
+    }
+
+    /// <summary>
+    /// In cork-shot aim, clicks the HUD's mark over the target.
+    /// </summary>
+    private static void Shoot(Component target)
+    {
+        if (!GameManager.Instance.Player.isInCorkShot)
+        {
+            Child("CorkShotStand").GetComponent<Interactable_CorkShot>().SetActive(true);
+            Use("CorkShotStand");
+            StandIn.Wait(1.5f);
+        }
+        UITarget l_Mark = System.Array.Find(Object.FindObjectsOfType<UITarget>(), u => u.Target == target);
+        Transform l_Button = l_Mark.transform.Find("m_TargetButton");
+        l_Button.name = "Shoot_" + target.name;
+        GameTestHelpers.Click(l_Button.name);
+    }
+
     [Fact]
     public void Room67_ThePuppetRunsInOnce_AndTheLittleGuyIsSmushed()
     {
@@ -176,5 +202,96 @@ public class RoomsHighTests
         Enter<Room_59>(RoomNames.Room_59_SkeletonKeyRoom);
         Assert.Null(Object.FindObjectOfType<Interactable_Key>());
         Heard("SFX_PickUp_Keys_03");
+    }
+
+    [Fact]
+    public void Room56_TheAraknitTeasesOnce_AndTheNoteIsRead()
+    {
+        Prefab(RoomNames.Room_56_AraknitHallway);
+        Room_56 l_Room = Enter<Room_56>(RoomNames.Room_56_AraknitHallway);
+        Transform l_Araknit = Child("m_Araknit").transform;
+        Assert.False(l_Araknit.gameObject.activeSelf);
+        Assert.True(StandIn.Enter("m_AraknitEventTrigger"));
+        StandIn.Wait(3.1f);
+        Assert.Equal(10f, l_Araknit.localPosition.y, 3);
+        Assert.True(Record(RoomNames.Room_56_AraknitHallway).IsStarted);
+        Use("m_Note");
+        Assert.True(Save.Stats.Notes.Notes.Find(n => n.ID == (int)NoteDataID.LOOKOUT_YIKES).IsRead);
+
+        Enter<Room_56>(RoomNames.Room_56_AraknitHallway);
+        Assert.Null(GameManager.Instance.RoomManager.CurrentRoom.transform.Find("m_AraknitEventTrigger"));
+        Heard("SFX_AraknitTease");
+    }
+
+    [Fact]
+    public void Room55_TheBellClearsTheDoorTo56_TheLookoutPopsUp_AndTheFrenzyRisesOnce()
+    {
+        Room l_Prefab = Prefab(RoomNames.Room_55_AraknitEntrance);
+        Aim(l_Prefab);
+        TestRooms.AddDoor(l_Prefab, "Door_56", RoomNames.Room_56_AraknitHallway, new Vector3(0f, 0f, 5f));
+        l_Prefab.transform.Find("m_LookoutEndLocation").position = new Vector3(3f, 0f, 8f);
+        l_Prefab.transform.Find("m_EnemyGrieves").position = new Vector3(40f, 0f, 40f);
+
+        Enter<Room_55>(RoomNames.Room_55_AraknitEntrance);
+        Assert.True(StandIn.Enter("m_FrenzyEventTrigger"));
+        StandIn.Frame();
+        Assert.True(Record(RoomNames.Room_55_AraknitEntrance).IsStarted);
+        Interactable_Door l_Door = Child("Door_56").GetComponent<Interactable_Door>();
+        Assert.Equal(InteractableType.Locked, l_Door.Type);
+
+        Shoot(Object.FindObjectOfType<Target_Bell>());
+        StandIn.Wait(3.3f);
+        Transform l_Lookout = Child("m_Lookout").transform;
+        Assert.Equal(new Vector3(3f, 0f, 8f), l_Lookout.position);
+        Shoot(Child("m_LookoutTarget").GetComponent<Target>());
+        StandIn.Wait(1.5f);
+        Assert.Equal(Vector3.zero, l_Lookout.position);
+        Heard("SFX_FrenzyDisappear", "SFX_BellRing", "SFX_WallGoesUp", "SFX_Cork_Impact");
+        Assert.Contains(56, Save.Stats.Keys);
+        Assert.Equal(InteractableType.Door, l_Door.Type);
+        Assert.True(Record(RoomNames.Room_55_AraknitEntrance).IsComplete);
+        Heard("SFX_FrenzyDisappear", "SFX_BellRing", "SFX_WallGoesUp", "SFX_Cork_Impact");
+
+        Enter<Room_55>(RoomNames.Room_55_AraknitEntrance);
+        Assert.Null(Object.FindObjectOfType<Enemy_Frenzy>());
+        Assert.Null(Object.FindObjectOfType<Target_Bell>());
+    }
+
+    [Fact]
+    public void Room54_TheLookoutWalksOff_AndTheRustKeyOpens60AndCompletes()
+    {
+        Room l_Prefab = Prefab(RoomNames.Room_54_BanjoBillGrave);
+        l_Prefab.transform.Find("m_LookoutEndLocation").position = new Vector3(0f, 0f, 6f);
+        TestRooms.Set(l_Prefab.transform.Find("m_Lookout").GetComponent<NPC_Lookout>(), "m_SampleDistance", 1f);
+
+        Enter<Room_54>(RoomNames.Room_54_BanjoBillGrave);
+        NPC_Lookout l_Lookout = Object.FindObjectOfType<NPC_Lookout>();
+        Assert.True(StandIn.Enter("m_LookoutEventTrigger"));
+        GameTestHelpers.WaitUntil(() => Vector3.Distance(l_Lookout.transform.position, new Vector3(0f, 0f, 6f)) < 0.1f, 10, "the lookout at the end");
+        Assert.True(Record(RoomNames.Room_54_BanjoBillGrave).IsStarted);
+        Assert.True(StandIn.Enter("m_LookoutEndEventTrigger"));
+        StandIn.Frame();
+        Assert.Null(Object.FindObjectOfType<NPC_Lookout>());
+        Use("m_RustKey");
+        Assert.Contains(60, Save.Stats.Keys);
+        Assert.True(Record(RoomNames.Room_54_BanjoBillGrave).IsComplete);
+
+        Enter<Room_54>(RoomNames.Room_54_BanjoBillGrave);
+        Assert.Null(Object.FindObjectOfType<Interactable_Key>());
+        Assert.Null(Object.FindObjectOfType<NPC_Lookout>());
+        Heard("SFX_PickUp_Keys_03");
+    }
+
+    [Fact]
+    public void Room53_TheFrenzyRisesOnce()
+    {
+        Prefab(RoomNames.Room_53_Graves_b);
+        Enter<Room_53>(RoomNames.Room_53_Graves_b);
+        Assert.True(StandIn.Enter("m_FrenzyEventTrigger"));
+        StandIn.Frame();
+        Assert.True(Record(RoomNames.Room_53_Graves_b).IsStarted);
+        Enter<Room_53>(RoomNames.Room_53_Graves_b);
+        Assert.Null(Object.FindObjectOfType<Enemy_Frenzy>());
+        Heard("SFX_FrenzyDisappear");
     }
 }

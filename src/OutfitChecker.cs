@@ -22,7 +22,7 @@ public class OutfitChecker : KMonoBehaviour
     }
 
     /// <summary>
-    /// Shows the given outfit whatever the save says (the hideout's mannequin).
+    /// Shows the given outfit's model and hides the others (NONE shows none of them).
     /// </summary>
     public void SwitchOutfit(OutfitPackageType outfit)
     {

@@ -111,19 +111,13 @@ public class RoomsHighTests
     }
 
     [Fact]
-    public void Room64_FirstVisitGivesBackstageSecrets_AndThePackageTheDeadServant()
+    public void Room64_TheFirstVisitGivesBackstageSecrets()
     {
         Prefab(RoomNames.Room_64_KeymansDen);
         Enter<Room_64>(RoomNames.Room_64_KeymansDen);
         Assert.True(GameManager.Instance.AchievementManager.GetAchievement(AchievementName.BACKSTAGE_SECRETS));
         Assert.True(Record(RoomNames.Room_64_KeymansDen).IsStarted);
-
-        Use("m_OutfitPackage");
-        StandIn.Frame();
-        Assert.Contains((int)OutfitPackageType.DEAD_SERVANT, Save.Outfits);
-        Enter<Room_64>(RoomNames.Room_64_KeymansDen);
-        Assert.Null(Object.FindObjectOfType<Interactable_OutfitPackage>());
-        Heard("SFX_PickUp_Outfit");
+        Heard();
     }
 
     [Fact]

@@ -288,4 +288,86 @@ public class RoomsHighTests
         Assert.Null(Object.FindObjectOfType<Enemy_Frenzy>());
         Heard("SFX_FrenzyDisappear");
     }
+
+    [Fact]
+    public void Room40_TheTrapStationsTipStartsTheRoomWhenItGoes()
+    {
+        Room l_Prefab = Prefab(RoomNames.Room_40_PuppetPatrol_d);
+        l_Prefab.transform.Find("m_EnemyPuppet").position = new Vector3(40f, 0f, 40f);
+
+        Enter<Room_40>(RoomNames.Room_40_PuppetPatrol_d);
+        Use("m_TrapStation");
+        Assert.NotNull(Object.FindObjectOfType<Game.Modals.ToastModalController>());
+        Assert.False(Record(RoomNames.Room_40_PuppetPatrol_d).IsStarted);
+        StandIn.Wait(6f);
+        Assert.True(Record(RoomNames.Room_40_PuppetPatrol_d).IsStarted);
+        Assert.Equal(3, Save.Stats.Traps);
+        Heard("SFX_PickUp_Trap");
+    }
+
+    /// <summary>
+    /// Penny's reveal: the trigger completes the room and runs the cutscene; then she walks off. After a
+    /// finished game the room is complete at once and its QR gives a tip.
+    /// </summary>
+    [Fact]
+    public void Room38_PennysRevealCompletesTheRoom_AndAfterTheFinaleTheQRShowsItsTip()
+    {
+        Room l_Prefab = Prefab(RoomNames.Room_38_PennyDeadEnd);
+        l_Prefab.transform.Find("m_PennyEndLocation").position = new Vector3(0f, 0f, 3f);
+        TestRooms.Set(l_Prefab.transform.Find("m_Penny").GetComponent<NPC_Penny>(), "m_SampleDistance", 1f);
+
+        Enter<Room_38>(RoomNames.Room_38_PennyDeadEnd);
+        Transform l_Penny = Child("m_Penny").transform;
+        Assert.True(StandIn.Enter("m_PennyEventTrigger"));
+        StandIn.Frame();
+        Assert.True(Record(RoomNames.Room_38_PennyDeadEnd).IsComplete);
+        Assert.Equal(Child("m_CutsceneCameraContainer").transform, GameManager.Instance.GameCamera.Camera.transform.parent.parent);
+        StandIn.Wait(13.5f);
+        Assert.Equal(180f, l_Penny.localEulerAngles.y, 3);
+        Assert.NotEqual(Child("m_CutsceneCameraContainer").transform, GameManager.Instance.GameCamera.Camera.transform.parent.parent);
+        GameTestHelpers.WaitUntil(() => l_Penny.position.z > 2.9f, 5, "Penny at her end");
+        Assert.True(StandIn.Enter("m_PennyEndEventTrigger"));
+        StandIn.Frame();
+        Assert.Null(Object.FindObjectOfType<NPC_Penny>());
+        Heard("DIA_Penny_Reveal", "MUS_Penny_Reveal");
+
+        Save.Stats.HasCompletedGame = true;
+        Enter<Room_38>(RoomNames.Room_38_PennyDeadEnd);
+        Assert.Null(Object.FindObjectOfType<NPC_Penny>());
+        Use("m_QR");
+        Assert.NotNull(Object.FindObjectOfType<Game.Modals.ToastModalController>());
+    }
+
+    /// <summary>
+    /// Mr Body asks for his head (the head's room is marked started); once that room is complete
+    /// he takes it, lets the player pass and the wall opens on the outfit package.
+    /// </summary>
+    [Fact]
+    public void Room37_MrBodyAsksForHisHead_AndWithItTheWallOpensOnTheOutfit()
+    {
+        Room l_Prefab = Prefab(RoomNames.Room_37_PuppetPatrol_c);
+        l_Prefab.transform.Find("m_EnemyGrieves").position = new Vector3(40f, 0f, 40f);
+        l_Prefab.transform.Find("m_EnemyPuppet").position = new Vector3(-40f, 0f, 40f);
+        l_Prefab.transform.Find("m_WallLocation").position = new Vector3(0f, 6f, 0f);
+
+        Enter<Room_37>(RoomNames.Room_37_PuppetPatrol_c);
+        Use("m_MrBody");
+        Assert.True(Record(RoomNames.Room_37_PuppetPatrol_c).IsStarted);
+        Assert.True(Record(RoomNames.Room_10_FirstNote).IsStarted);
+        Heard("DIA_MrBody_BringMyHead");
+
+        Enter<Room_37>(RoomNames.Room_37_PuppetPatrol_c);
+        Assert.False(Child("m_MrBody").GetComponent<Collider>().enabled);
+        Record(RoomNames.Room_10_FirstNote).IsComplete = true;
+        Enter<Room_37>(RoomNames.Room_37_PuppetPatrol_c);
+        Use("m_MrBody");
+        Assert.True(Child("m_MrBodyHead").activeSelf);
+        StandIn.Wait(5.5f);
+        Assert.Equal(new Vector3(0f, 6f, 0f), Child("m_Wall").transform.position);
+        Assert.True(Record(RoomNames.Room_37_PuppetPatrol_c).IsComplete);
+        Use("m_OutfitPackage");
+        Assert.Contains((int)OutfitPackageType.BENDY_CLASSIC, Save.Outfits);
+        Assert.Single(Save.Rooms.FindAll(r => r.ID == 10));
+        Heard("SFX_Place_Generic_01", "DIA_MrBody_YouMayPass", "SFX_WallGoesUp");
+    }
 }

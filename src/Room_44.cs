@@ -38,6 +38,15 @@ public class Room_44 : Room
 	{
 	}
 	
+	/// <summary>
+	/// A completed room is ridden again all the same (the next lap of Mine Madness, a death
+	/// reload).
+	/// </summary>
+	protected override void OnComplete()
+	{
+		PlayIn();
+	}
+
 	protected override void CheckObjects()
 	{
 		base.CheckObjects();

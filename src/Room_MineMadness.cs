@@ -36,6 +36,15 @@ public class Room_MineMadness : Room
     public override void Start()
     {
     }
+    /// <summary>
+    /// A completed room is ridden again all the same (the next lap of Mine Madness, a death
+    /// reload).
+    /// </summary>
+    protected override void OnComplete()
+    {
+        PlayIn();
+    }
+
     protected override void CheckObjects()
     {
         base.CheckObjects();

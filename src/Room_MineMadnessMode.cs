@@ -25,6 +25,15 @@ public class Room_MineMadnessMode : Room
 
     private int m_TargetCount;
     private int m_TargetsHit;
+    /// <summary>
+    /// A completed room is ridden again all the same (the next lap of Mine Madness, a death
+    /// reload).
+    /// </summary>
+    protected override void OnComplete()
+    {
+        PlayIn();
+    }
+
     protected override void CheckObjects()
     {
         base.CheckObjects();

@@ -1,4 +1,5 @@
 using System.IO;
+using DG.Tweening;
 using UnityEngine;
 using Xunit;
 
@@ -84,6 +85,48 @@ public class RoomsHighTests
         Transform l_Button = l_Mark.transform.Find("m_TargetButton");
         l_Button.name = "Shoot_" + target.name;
         GameTestHelpers.Click(l_Button.name);
+    }
+
+
+    /// <summary>
+    /// A target of the ride, where the Sparkblaster can reach it from the track.
+    /// </summary>
+    private static Target_Projectile AddTarget(Room prefab, string name, Vector3 position)
+    {
+        Target_Projectile l_Target = TestRooms.AddPiece<Target_Projectile>(prefab, name, position);
+        TestRooms.Set(prefab, "m_Targets", new[] { l_Target });
+        return l_Target;
+    }
+
+    /// <summary>
+    /// The ride's track, a path that takes the given seconds.
+    /// </summary>
+    private static DOTweenPath AddPath(Room prefab, string name, float duration)
+    {
+        DOTweenPath l_Path = TestRooms.AddPiece<DOTweenPath>(prefab, name, Vector3.zero);
+        l_Path.duration = duration;
+        return l_Path;
+    }
+
+    /// <summary>
+    /// A wall of one target (made inactive, so that it wakes up only in the room with its target).
+    /// </summary>
+    private static void AddWall(Room prefab, string name, Vector3 position)
+    {
+        GameObject l_GameObject = new GameObject(name);
+        l_GameObject.SetActive(false);
+        Target_ProjectileWall l_Wall = l_GameObject.AddComponent<Target_ProjectileWall>();
+        Target_Projectile l_Target = TestRooms.AddPiece<Target_Projectile>(prefab, name + "_Target", position);
+        l_Target.transform.SetParent(l_Wall.transform);
+        l_GameObject.transform.SetParent(prefab.transform);
+        l_GameObject.SetActive(true);
+        TestRooms.Set(l_Wall, "m_Targets", new[] { l_Target });
+        TestRooms.Set(prefab, "m_TargetWalls", new[] { l_Wall });
+    }
+
+    private static void WaitForRoom(RoomNames name, float seconds)
+    {
+        GameTestHelpers.WaitUntil(() => GameManager.Instance.RoomManager.CurrentRoom.RoomName == name, seconds, name.ToString());
     }
 
     [Fact]
@@ -369,5 +412,61 @@ public class RoomsHighTests
         Assert.Contains((int)OutfitPackageType.BENDY_CLASSIC, Save.Outfits);
         Assert.Single(Save.Rooms.FindAll(r => r.ID == 10));
         Heard("SFX_Place_Generic_01", "DIA_MrBody_YouMayPass", "SFX_WallGoesUp");
+    }
+
+    /// <summary>
+    /// A lap of Mine Madness: the mode's hub (room 68) with its blaster and cart, a ride (room 42,
+    /// here straight on to the last one) and the last ride, all targets hit: each completes as the
+    /// one before did, the last gives Bandit Deadeye and the outfit and goes back to the hub, where
+    /// the next lap starts again.
+    /// </summary>
+    [Fact]
+    public void MineMadness_APerfectLapCompletesEachRoom_GivesTheOutfit_AndTheNextLapStarts()
+    {
+        Room l_Hub = Prefab(RoomNames.Room_68_MineMadness);
+        TestRooms.Set(l_Hub, "m_Area", AreaType.MINE_MADNESS);
+        l_Hub.transform.Find("m_TrackEndPoint").position = new Vector3(0f, 0f, 30f);
+        AddTarget(l_Hub, "Target_68", new Vector3(2f, 1f, 20f));
+        Room l_Ride = TestRooms.Prefab(RoomNames.Room_42_MineCart_a);
+        TestRooms.Set(l_Ride, "m_TrackPath", AddPath(l_Ride, "Track_42", 4f));
+        TestRooms.Set(l_Ride, "m_NextRoom", RoomNames.Room_45_MineCart_d);
+        AddTarget(l_Ride, "Target_42", new Vector3(2f, 1f, 10f));
+        AddWall(l_Ride, "Wall_42", new Vector3(-2f, 1f, 10f));
+        Room l_Last = TestRooms.Prefab(RoomNames.Room_45_MineCart_d);
+        TestRooms.Set(l_Last, "m_TrackPath", AddPath(l_Last, "Track_45", 4f));
+        AddTarget(l_Last, "Target_45", new Vector3(2f, 1f, 10f));
+
+        Enter<Room_MineMadnessMode>(RoomNames.Room_68_MineMadness);
+        Assert.Equal(GameState.MINE_MADNESS, GameManager.Instance.CurrentState);
+        Use("m_WamtorSparkblaster");
+        Use("m_MineCartInteractable");
+        StandIn.Wait(3.5f);
+        GameTestHelpers.Click("Target_68");
+        StandIn.Wait(1f);
+        Assert.True(Record(RoomNames.Room_68_MineMadness).IsComplete);
+
+        WaitForRoom(RoomNames.Room_42_MineCart_a, 8);
+        StandIn.Wait(2.5f);
+        GameTestHelpers.Click("Target_42");
+        GameTestHelpers.Click("Wall_42_Target");
+        StandIn.Wait(1f);
+        Assert.True(Record(RoomNames.Room_42_MineCart_a).IsComplete);
+
+        WaitForRoom(RoomNames.Room_45_MineCart_d, 6);
+        StandIn.Wait(2.5f);
+        GameTestHelpers.Click("Target_45");
+        StandIn.Wait(1f);
+        Assert.True(GameManager.Instance.AchievementManager.GetAchievement(AchievementName.BANDIT_DEADEYE));
+        WaitForRoom(RoomNames.Room_68_MineMadness, 6);
+        Assert.Contains((int)OutfitPackageType.UNFINISHED, Save.Outfits);
+        Assert.NotNull(Object.FindObjectOfType<Game.Modals.ToastModalController>());
+
+        // The hub, complete now, starts the next lap all the same.
+        Record(RoomNames.Room_68_MineMadness).IsComplete = true;
+        GameManager.Instance.RoomManager.GoToRoomImmediate("Rooms/" + RoomNames.Room_68_MineMadness, true);
+        StandIn.Wait(1f);
+        Use("m_WamtorSparkblaster");
+        Assert.Null(GameObject.Find("m_WamtorSparkblaster"));
+        Heard("SFX_MineCart_Loop", "sfx_sparkblaster_hittargetyay01");
     }
 }

@@ -469,4 +469,71 @@ public class RoomsHighTests
         Assert.Null(GameObject.Find("m_WamtorSparkblaster"));
         Heard("SFX_MineCart_Loop", "sfx_sparkblaster_hittargetyay01");
     }
+
+    /// <summary>
+    /// The story's rides, every target hit: room 41's launch, a ride (room 42, here straight on to
+    /// room 44), room 44 over its two tracks (the jump between them) and room 45 complete in turn
+    /// and the last gives Bandit Deadeye; the cart crashes in room 46, and there the outfit check
+    /// gives the outfit.
+    /// </summary>
+    [Fact]
+    public void Rooms41To46_APerfectRunGivesBanditDeadeye_TheCrash_AndTheOutfit()
+    {
+        Room l_Start = Prefab(RoomNames.Room_41_MinecartEntrance);
+        l_Start.transform.Find("m_TrackEndPoint").position = new Vector3(0f, 0f, 24f);
+        AddTarget(l_Start, "Target_41", new Vector3(2f, 1f, 15f));
+        Room l_Before = TestRooms.Prefab(RoomNames.Room_42_MineCart_a);
+        TestRooms.Set(l_Before, "m_TrackPath", AddPath(l_Before, "Track_42", 3f));
+        TestRooms.Set(l_Before, "m_NextRoom", RoomNames.Room_44_MineCart_c);
+        AddTarget(l_Before, "Target_42", new Vector3(2f, 1f, 10f));
+        Room l_Ride = TestRooms.Prefab(RoomNames.Room_44_MineCart_c);
+        TestRooms.Set(l_Ride, "m_TrackPaths", new[] { AddPath(l_Ride, "Track_44_0", 3f), AddPath(l_Ride, "Track_44_1", 3f) });
+        AddTarget(l_Ride, "Target_44", new Vector3(2f, 1f, 10f));
+        AddWall(l_Ride, "Wall_44", new Vector3(-2f, 1f, 10f));
+        Room l_Last = TestRooms.Prefab(RoomNames.Room_45_MineCart_d);
+        TestRooms.Set(l_Last, "m_TrackPath", AddPath(l_Last, "Track_45", 4f));
+        AddTarget(l_Last, "Target_45", new Vector3(2f, 1f, 10f));
+        Room l_End = TestRooms.Prefab(RoomNames.Room_46_MinecartEnding);
+        l_End.transform.Find("m_TrackEndPoint").position = new Vector3(0f, 1f, 8f);
+
+        Enter<Room_41>(RoomNames.Room_41_MinecartEntrance);
+        Use("m_WamtorSparkblaster");
+        Use("m_MineCartInteractable");
+        StandIn.Wait(3.5f);
+        GameTestHelpers.Click("Target_41");
+        WaitForRoom(RoomNames.Room_42_MineCart_a, 8);
+        StandIn.Wait(2.5f);
+        GameTestHelpers.Click("Target_42");
+        WaitForRoom(RoomNames.Room_44_MineCart_c, 6);
+        StandIn.Wait(2.5f);
+        GameTestHelpers.Click("Target_44");
+        GameTestHelpers.Click("Wall_44_Target");
+        StandIn.Wait(1f);
+        Assert.True(Record(RoomNames.Room_44_MineCart_c).IsComplete);
+        StandIn.Wait(3f);
+        Heard("SFX_MineCart_Jump");
+
+        WaitForRoom(RoomNames.Room_45_MineCart_d, 6);
+        StandIn.Wait(2.5f);
+        GameTestHelpers.Click("Target_45");
+        StandIn.Wait(1f);
+        Assert.True(Record(RoomNames.Room_45_MineCart_d).IsComplete);
+        Assert.True(GameManager.Instance.AchievementManager.GetAchievement(AchievementName.BANDIT_DEADEYE));
+
+        WaitForRoom(RoomNames.Room_46_MinecartEnding, 6);
+        Player l_Player = GameManager.Instance.Player;
+        Assert.Equal(Child("m_MineCart").GetComponent<MineCart>().BanditLocation, l_Player.transform.parent);
+        StandIn.Wait(2.5f);
+        Assert.Null(l_Player.transform.parent);
+        Assert.Equal(0f, l_Player.transform.position.y);
+        Assert.Null(Object.FindObjectOfType<MineCart>());
+        Assert.True(Record(RoomNames.Room_46_MinecartEnding).IsStarted);
+        StandIn.Wait(3f);
+        Assert.Equal(-3f, Child("m_Wall").transform.position.y, 3);
+        Assert.True(StandIn.Enter("m_OutfitCheckEventTrigger"));
+        StandIn.Frame();
+        Assert.Contains((int)OutfitPackageType.UNFINISHED, Save.Outfits);
+        Assert.NotNull(Object.FindObjectOfType<Game.Modals.ToastModalController>());
+        Heard("SFX_MineCart_End");
+    }
 }

@@ -11,7 +11,7 @@ using UnityEngine;
 public class AbstractEnemy : AbstractAgent
 {
     [SerializeField] protected EnemyType m_EnemyType = EnemyType.NONE;
-    [SerializeField] protected AgentMovement m_Movement = null;
+    [SerializeField] protected AgentMovement m_Movement = new AgentMovement();
     [SerializeField] protected AiThought m_StartingThought = AiThought.Inactive;
     [SerializeField] protected AiWaypointMode m_WaypointMode = AiWaypointMode.Loop;
     [SerializeField] private float m_SightDistance = 5f;

@@ -1,0 +1,539 @@
+using System.IO;
+using DG.Tweening;
+using UnityEngine;
+using Xunit;
+
+/// <summary>
+/// Rooms 37 to 67, the bandits' hideout and the mine madness rides, entered from the title as the
+/// stage loader does and driven as the player would.
+/// </summary>
+public class RoomsHighTests
+{
+    private static StringWriter m_Output;
+
+    private static SaveFileDataVO Save { get { return GameManager.Instance.GameData.CurrentSaveFile; } }
+
+    /// <summary>
+    /// At the title with a fresh save; the room's prefab with its ID and name.
+    /// </summary>
+    private static Room Prefab(RoomNames name)
+    {
+        m_Output = GameTestHelpers.StartGame(GameTestHelpers.NewDataFolder());
+        GameTestHelpers.WaitForTitle();
+        // As New Game sets the save up.
+        Save.Stats.Notes.InitializeNoteListData();
+        return TestRooms.Prefab(name);
+    }
+
+    private static T Enter<T>(RoomNames name) where T : Room
+    {
+        TestRooms.Enter(name);
+        return (T)GameManager.Instance.RoomManager.CurrentRoom;
+    }
+
+    private static RoomDataVO Record(RoomNames name)
+    {
+        return Save.Rooms.Find(r => r.ID == (int)name + 1);
+    }
+
+    private static GameObject Child(string name)
+    {
+        return GameManager.Instance.RoomManager.CurrentRoom.transform.Find(name).gameObject;
+    }
+
+    private static void Heard(params string[] clips)
+    {
+        foreach (string l_Clip in clips)
+        {
+            Assert.Contains("[audio] " + l_Clip, m_Output.ToString());
+        }
+        Assert.DoesNotContain("[exception]", m_Output.ToString());
+    }
+
+    /// <summary>
+    /// The player walks into the interactable and takes the HUD's offer.
+    /// </summary>
+    private static void Use(string name)
+    {
+        Assert.True(StandIn.Enter(name), "no active object " + name);
+        StandIn.Frame();
+        GameTestHelpers.Click("m_InteractionButton");
+        StandIn.Exit(name);
+    }
+
+
+    /// <summary>
+    /// The player takes up a cork-shot stand of the room (switched on as its lever would) and aims.
+    /// </summary>
+    private static void Aim(Room prefab)
+    {
+        TestRooms.AddPiece<Interactable_CorkShot>(prefab, "CorkShotStand", new Vector3(0f, 0f, -3f));
+    }
+
+    /// <summary>
+    /// In cork-shot aim, clicks the HUD's mark over the target.
+    /// </summary>
+    private static void Shoot(Component target)
+    {
+        if (!GameManager.Instance.Player.isInCorkShot)
+        {
+            Child("CorkShotStand").GetComponent<Interactable_CorkShot>().SetActive(true);
+            Use("CorkShotStand");
+            StandIn.Wait(1.5f);
+        }
+        UITarget l_Mark = System.Array.Find(Object.FindObjectsOfType<UITarget>(), u => u.Target == target);
+        Transform l_Button = l_Mark.transform.Find("m_TargetButton");
+        l_Button.name = "Shoot_" + target.name;
+        GameTestHelpers.Click(l_Button.name);
+    }
+
+
+    /// <summary>
+    /// A target of the ride, where the Sparkblaster can reach it from the track.
+    /// </summary>
+    private static Target_Projectile AddTarget(Room prefab, string name, Vector3 position)
+    {
+        Target_Projectile l_Target = TestRooms.AddPiece<Target_Projectile>(prefab, name, position);
+        TestRooms.Set(prefab, "m_Targets", new[] { l_Target });
+        return l_Target;
+    }
+
+    /// <summary>
+    /// The ride's track, a path that takes the given seconds.
+    /// </summary>
+    private static DOTweenPath AddPath(Room prefab, string name, float duration)
+    {
+        DOTweenPath l_Path = TestRooms.AddPiece<DOTweenPath>(prefab, name, Vector3.zero);
+        l_Path.duration = duration;
+        return l_Path;
+    }
+
+    /// <summary>
+    /// A wall of one target (made inactive, so that it wakes up only in the room with its target).
+    /// </summary>
+    private static void AddWall(Room prefab, string name, Vector3 position)
+    {
+        GameObject l_GameObject = new GameObject(name);
+        l_GameObject.SetActive(false);
+        Target_ProjectileWall l_Wall = l_GameObject.AddComponent<Target_ProjectileWall>();
+        Target_Projectile l_Target = TestRooms.AddPiece<Target_Projectile>(prefab, name + "_Target", position);
+        l_Target.transform.SetParent(l_Wall.transform);
+        l_GameObject.transform.SetParent(prefab.transform);
+        l_GameObject.SetActive(true);
+        TestRooms.Set(l_Wall, "m_Targets", new[] { l_Target });
+        TestRooms.Set(prefab, "m_TargetWalls", new[] { l_Wall });
+    }
+
+    private static void WaitForRoom(RoomNames name, float seconds)
+    {
+        GameTestHelpers.WaitUntil(() => GameManager.Instance.RoomManager.CurrentRoom.RoomName == name, seconds, name.ToString());
+    }
+
+    [Fact]
+    public void Room67_ThePuppetRunsInOnce_AndTheLittleGuyIsSmushed()
+    {
+        Room l_Prefab = Prefab(RoomNames.Room_67_ChaseWarning);
+        l_Prefab.transform.Find("m_BigPuppetEndLocation").position = new Vector3(0f, 0f, 9f);
+
+        Enter<Room_67>(RoomNames.Room_67_ChaseWarning);
+        GameObject l_Puppet = Child("m_BigPuppet");
+        Assert.False(l_Puppet.activeSelf);
+        Assert.True(StandIn.Enter("m_BigPuppetEventTrigger"));
+        StandIn.Wait(3.1f);
+        Assert.Equal(new Vector3(0f, 0f, 9f), l_Puppet.transform.position);
+        Assert.True(StandIn.Enter("m_LittleGuyEventTrigger"));
+        StandIn.Frame();
+        Assert.False(Child("m_LittleGuy").activeSelf);
+        Assert.True(Child("m_PuppetExplode").activeSelf);
+        Heard("SFX_TheBigOneAppears", "SFX_LittleGuySmushed");
+        Assert.True(Record(RoomNames.Room_67_ChaseWarning).IsStarted);
+
+        Enter<Room_67>(RoomNames.Room_67_ChaseWarning);
+        Assert.Null(Object.FindObjectOfType<Enemy_BigPuppet>());
+        Assert.False(Child("m_LittleGuy").activeSelf);
+    }
+
+    [Fact]
+    public void Room64_TheFirstVisitGivesBackstageSecrets()
+    {
+        Prefab(RoomNames.Room_64_KeymansDen);
+        Enter<Room_64>(RoomNames.Room_64_KeymansDen);
+        Assert.True(GameManager.Instance.AchievementManager.GetAchievement(AchievementName.BACKSTAGE_SECRETS));
+        Assert.True(Record(RoomNames.Room_64_KeymansDen).IsStarted);
+        Heard();
+    }
+
+    [Fact]
+    public void Room62_SpotlightThenFinale_PlaysTheCutscene_AndTheUnlockCompletesTheGame()
+    {
+        Room l_Prefab = Prefab(RoomNames.Room_62_Finale);
+        l_Prefab.transform.Find("m_BanditEndLocation").position = new Vector3(2f, 0f, 6f);
+
+        Enter<Room_62>(RoomNames.Room_62_Finale);
+        Assert.True(StandIn.Enter("m_FinaleEventTrigger"));
+        StandIn.Frame();
+        Assert.False(Child("m_Audience").activeSelf);
+        Assert.True(StandIn.Enter("m_SpotlightEventTrigger"));
+        StandIn.Frame();
+        Assert.True(Child("m_StageLight_Spotlight").activeSelf);
+        StandIn.Exit("m_FinaleEventTrigger");
+        Assert.True(StandIn.Enter("m_FinaleEventTrigger"));
+        StandIn.Frame();
+        Assert.True(Child("m_Audience").activeSelf);
+        Assert.Equal(new Vector3(2f, 0f, 6f), GameManager.Instance.Player.transform.position);
+        StandIn.Wait(10.2f);
+        Assert.True(Child("m_StageLight_01").activeSelf && Child("m_StageLight_02").activeSelf);
+        Assert.False(Child("m_Hand").activeSelf);
+        StandIn.Wait(9.5f);
+        Assert.True(Child("m_Hand").activeSelf);
+        Assert.NotNull(Object.FindObjectOfType<FinaleViewController>());
+        GameTestHelpers.WaitUntil(() => Object.FindObjectOfType<FinaleUnlockModalController>() != null, 12, "the unlock modal");
+        Assert.True(Save.Stats.HasCompletedGame);
+        Heard("SFX_LightSwitch", "Cutscene_Finale");
+    }
+
+    /// <summary>
+    /// Rooms 60 and 61: a note to read and the door on to the next locked without its key.
+    /// </summary>
+    [Fact]
+    public void Room60And61_NotesAreRead_AndTheDoorsOnWaitForTheirKeys()
+    {
+        Room l_Prefab = Prefab(RoomNames.Room_60_LockedHall);
+        Interactable_Door l_Door = TestRooms.AddDoor(l_Prefab, "Door_61", RoomNames.Room_61_Backstage, new Vector3(0f, 0f, 5f));
+        l_Prefab = TestRooms.Prefab(RoomNames.Room_61_Backstage);
+        TestRooms.AddDoor(l_Prefab, "Door_62", RoomNames.Room_62_Finale, new Vector3(0f, 0f, 5f));
+
+        Enter<Room_60>(RoomNames.Room_60_LockedHall);
+        Assert.Equal(InteractableType.Locked, Child("Door_61").GetComponent<Interactable_Door>().Type);
+        Use("m_Note");
+        Assert.NotNull(Object.FindObjectOfType<NoteModalController>());
+        Assert.True(Save.Stats.Notes.Notes.Find(n => n.ID == (int)NoteDataID.MISS_UNDERTAKER_SKELETON_KEY).IsRead);
+
+        Save.Stats.Keys.Add(61);
+        Enter<Room_61>(RoomNames.Room_61_Backstage);
+        Assert.Equal(InteractableType.Locked, Child("Door_62").GetComponent<Interactable_Door>().Type);
+        Use("m_Note");
+        Assert.True(Save.Stats.Notes.Notes.Find(n => n.ID == (int)NoteDataID.BANKER_FACES).IsRead);
+        Save.Stats.Keys.Add(62);
+        Enter<Room_61>(RoomNames.Room_61_Backstage);
+        Assert.Equal(InteractableType.Door, Child("Door_62").GetComponent<Interactable_Door>().Type);
+        Heard();
+    }
+
+    [Fact]
+    public void Room59_TheSkeletonKeyOpensRooms27And62_AndCompletes27()
+    {
+        Room l_Prefab = Prefab(RoomNames.Room_59_SkeletonKeyRoom);
+        TestRooms.AddDoor(l_Prefab, "Door_27", RoomNames.Room_27_LanternCouple, new Vector3(0f, 0f, 5f));
+
+        Enter<Room_59>(RoomNames.Room_59_SkeletonKeyRoom);
+        Interactable_Door l_Door = Child("Door_27").GetComponent<Interactable_Door>();
+        Assert.Equal(InteractableType.Locked, l_Door.Type);
+        Use("m_SkeletonKey");
+        Assert.Equal(InteractableType.Door, l_Door.Type);
+        Assert.Contains(27, Save.Stats.Keys);
+        Assert.Contains(62, Save.Stats.Keys);
+        Assert.True(Record(RoomNames.Room_27_LanternCouple).IsComplete);
+        Assert.True(Record(RoomNames.Room_59_SkeletonKeyRoom).IsStarted);
+
+        Enter<Room_59>(RoomNames.Room_59_SkeletonKeyRoom);
+        Assert.Null(Object.FindObjectOfType<Interactable_Key>());
+        Heard("SFX_PickUp_Keys_03");
+    }
+
+    [Fact]
+    public void Room56_TheAraknitTeasesOnce_AndTheNoteIsRead()
+    {
+        Prefab(RoomNames.Room_56_AraknitHallway);
+        Room_56 l_Room = Enter<Room_56>(RoomNames.Room_56_AraknitHallway);
+        Transform l_Araknit = Child("m_Araknit").transform;
+        Assert.False(l_Araknit.gameObject.activeSelf);
+        Assert.True(StandIn.Enter("m_AraknitEventTrigger"));
+        StandIn.Wait(3.1f);
+        Assert.Equal(10f, l_Araknit.localPosition.y, 3);
+        Assert.True(Record(RoomNames.Room_56_AraknitHallway).IsStarted);
+        Use("m_Note");
+        Assert.True(Save.Stats.Notes.Notes.Find(n => n.ID == (int)NoteDataID.LOOKOUT_YIKES).IsRead);
+
+        Enter<Room_56>(RoomNames.Room_56_AraknitHallway);
+        Assert.Null(GameManager.Instance.RoomManager.CurrentRoom.transform.Find("m_AraknitEventTrigger"));
+        Heard("SFX_AraknitTease");
+    }
+
+    [Fact]
+    public void Room55_TheBellClearsTheDoorTo56_TheLookoutPopsUp_AndTheFrenzyRisesOnce()
+    {
+        Room l_Prefab = Prefab(RoomNames.Room_55_AraknitEntrance);
+        Aim(l_Prefab);
+        TestRooms.AddDoor(l_Prefab, "Door_56", RoomNames.Room_56_AraknitHallway, new Vector3(0f, 0f, 5f));
+        l_Prefab.transform.Find("m_LookoutEndLocation").position = new Vector3(3f, 0f, 8f);
+        l_Prefab.transform.Find("m_EnemyGrieves").position = new Vector3(40f, 0f, 40f);
+
+        Enter<Room_55>(RoomNames.Room_55_AraknitEntrance);
+        Assert.True(StandIn.Enter("m_FrenzyEventTrigger"));
+        StandIn.Frame();
+        Assert.True(Record(RoomNames.Room_55_AraknitEntrance).IsStarted);
+        Interactable_Door l_Door = Child("Door_56").GetComponent<Interactable_Door>();
+        Assert.Equal(InteractableType.Locked, l_Door.Type);
+
+        Shoot(Object.FindObjectOfType<Target_Bell>());
+        StandIn.Wait(3.3f);
+        Transform l_Lookout = Child("m_Lookout").transform;
+        Assert.Equal(new Vector3(3f, 0f, 8f), l_Lookout.position);
+        Shoot(Child("m_LookoutTarget").GetComponent<Target>());
+        StandIn.Wait(1.5f);
+        Assert.Equal(Vector3.zero, l_Lookout.position);
+        Heard("SFX_FrenzyDisappear", "SFX_BellRing", "SFX_WallGoesUp", "SFX_Cork_Impact");
+        Assert.Contains(56, Save.Stats.Keys);
+        Assert.Equal(InteractableType.Door, l_Door.Type);
+        Assert.True(Record(RoomNames.Room_55_AraknitEntrance).IsComplete);
+        Heard("SFX_FrenzyDisappear", "SFX_BellRing", "SFX_WallGoesUp", "SFX_Cork_Impact");
+
+        Enter<Room_55>(RoomNames.Room_55_AraknitEntrance);
+        Assert.Null(Object.FindObjectOfType<Enemy_Frenzy>());
+        Assert.Null(Object.FindObjectOfType<Target_Bell>());
+    }
+
+    [Fact]
+    public void Room54_TheLookoutWalksOff_AndTheRustKeyOpens60AndCompletes()
+    {
+        Room l_Prefab = Prefab(RoomNames.Room_54_BanjoBillGrave);
+        l_Prefab.transform.Find("m_LookoutEndLocation").position = new Vector3(0f, 0f, 6f);
+        TestRooms.Set(l_Prefab.transform.Find("m_Lookout").GetComponent<NPC_Lookout>(), "m_SampleDistance", 1f);
+
+        Enter<Room_54>(RoomNames.Room_54_BanjoBillGrave);
+        NPC_Lookout l_Lookout = Object.FindObjectOfType<NPC_Lookout>();
+        Assert.True(StandIn.Enter("m_LookoutEventTrigger"));
+        GameTestHelpers.WaitUntil(() => Vector3.Distance(l_Lookout.transform.position, new Vector3(0f, 0f, 6f)) < 0.1f, 10, "the lookout at the end");
+        Assert.True(Record(RoomNames.Room_54_BanjoBillGrave).IsStarted);
+        Assert.True(StandIn.Enter("m_LookoutEndEventTrigger"));
+        StandIn.Frame();
+        Assert.Null(Object.FindObjectOfType<NPC_Lookout>());
+        Use("m_RustKey");
+        Assert.Contains(60, Save.Stats.Keys);
+        Assert.True(Record(RoomNames.Room_54_BanjoBillGrave).IsComplete);
+
+        Enter<Room_54>(RoomNames.Room_54_BanjoBillGrave);
+        Assert.Null(Object.FindObjectOfType<Interactable_Key>());
+        Assert.Null(Object.FindObjectOfType<NPC_Lookout>());
+        Heard("SFX_PickUp_Keys_03");
+    }
+
+    [Fact]
+    public void Room53_TheFrenzyRisesOnce()
+    {
+        Prefab(RoomNames.Room_53_Graves_b);
+        Enter<Room_53>(RoomNames.Room_53_Graves_b);
+        Assert.True(StandIn.Enter("m_FrenzyEventTrigger"));
+        StandIn.Frame();
+        Assert.True(Record(RoomNames.Room_53_Graves_b).IsStarted);
+        Enter<Room_53>(RoomNames.Room_53_Graves_b);
+        Assert.Null(Object.FindObjectOfType<Enemy_Frenzy>());
+        Heard("SFX_FrenzyDisappear");
+    }
+
+    [Fact]
+    public void Room40_TheTrapStationsTipStartsTheRoomWhenItGoes()
+    {
+        Room l_Prefab = Prefab(RoomNames.Room_40_PuppetPatrol_d);
+        l_Prefab.transform.Find("m_EnemyPuppet").position = new Vector3(40f, 0f, 40f);
+
+        Enter<Room_40>(RoomNames.Room_40_PuppetPatrol_d);
+        Use("m_TrapStation");
+        Assert.NotNull(Object.FindObjectOfType<Game.Modals.ToastModalController>());
+        Assert.False(Record(RoomNames.Room_40_PuppetPatrol_d).IsStarted);
+        StandIn.Wait(6f);
+        Assert.True(Record(RoomNames.Room_40_PuppetPatrol_d).IsStarted);
+        Assert.Equal(3, Save.Stats.Traps);
+        Heard("SFX_PickUp_Trap");
+    }
+
+    /// <summary>
+    /// Penny's reveal: the trigger completes the room and runs the cutscene; then she walks off. After a
+    /// finished game the room is complete at once and its QR gives a tip.
+    /// </summary>
+    [Fact]
+    public void Room38_PennysRevealCompletesTheRoom_AndAfterTheFinaleTheQRShowsItsTip()
+    {
+        Room l_Prefab = Prefab(RoomNames.Room_38_PennyDeadEnd);
+        l_Prefab.transform.Find("m_PennyEndLocation").position = new Vector3(0f, 0f, 3f);
+        TestRooms.Set(l_Prefab.transform.Find("m_Penny").GetComponent<NPC_Penny>(), "m_SampleDistance", 1f);
+
+        Enter<Room_38>(RoomNames.Room_38_PennyDeadEnd);
+        Transform l_Penny = Child("m_Penny").transform;
+        Assert.True(StandIn.Enter("m_PennyEventTrigger"));
+        StandIn.Frame();
+        Assert.True(Record(RoomNames.Room_38_PennyDeadEnd).IsComplete);
+        Assert.Equal(Child("m_CutsceneCameraContainer").transform, GameManager.Instance.GameCamera.Camera.transform.parent.parent);
+        StandIn.Wait(13.5f);
+        Assert.Equal(180f, l_Penny.localEulerAngles.y, 3);
+        Assert.NotEqual(Child("m_CutsceneCameraContainer").transform, GameManager.Instance.GameCamera.Camera.transform.parent.parent);
+        GameTestHelpers.WaitUntil(() => l_Penny.position.z > 2.9f, 5, "Penny at her end");
+        Assert.True(StandIn.Enter("m_PennyEndEventTrigger"));
+        StandIn.Frame();
+        Assert.Null(Object.FindObjectOfType<NPC_Penny>());
+        Heard("DIA_Penny_Reveal", "MUS_Penny_Reveal");
+
+        Save.Stats.HasCompletedGame = true;
+        Enter<Room_38>(RoomNames.Room_38_PennyDeadEnd);
+        Assert.Null(Object.FindObjectOfType<NPC_Penny>());
+        Use("m_QR");
+        Assert.NotNull(Object.FindObjectOfType<Game.Modals.ToastModalController>());
+    }
+
+    /// <summary>
+    /// Mr Body asks for his head (the head's room is marked started); once that room is complete
+    /// he takes it, lets the player pass and the wall opens on the outfit package.
+    /// </summary>
+    [Fact]
+    public void Room37_MrBodyAsksForHisHead_AndWithItTheWallOpensOnTheOutfit()
+    {
+        Room l_Prefab = Prefab(RoomNames.Room_37_PuppetPatrol_c);
+        l_Prefab.transform.Find("m_EnemyGrieves").position = new Vector3(40f, 0f, 40f);
+        l_Prefab.transform.Find("m_EnemyPuppet").position = new Vector3(-40f, 0f, 40f);
+        l_Prefab.transform.Find("m_WallLocation").position = new Vector3(0f, 6f, 0f);
+
+        Enter<Room_37>(RoomNames.Room_37_PuppetPatrol_c);
+        Use("m_MrBody");
+        Assert.True(Record(RoomNames.Room_37_PuppetPatrol_c).IsStarted);
+        Assert.True(Record(RoomNames.Room_10_FirstNote).IsStarted);
+        Heard("DIA_MrBody_BringMyHead");
+
+        Enter<Room_37>(RoomNames.Room_37_PuppetPatrol_c);
+        Assert.False(Child("m_MrBody").GetComponent<Collider>().enabled);
+        Record(RoomNames.Room_10_FirstNote).IsComplete = true;
+        Enter<Room_37>(RoomNames.Room_37_PuppetPatrol_c);
+        Use("m_MrBody");
+        Assert.True(Child("m_MrBodyHead").activeSelf);
+        StandIn.Wait(5.5f);
+        Assert.Equal(new Vector3(0f, 6f, 0f), Child("m_Wall").transform.position);
+        Assert.True(Record(RoomNames.Room_37_PuppetPatrol_c).IsComplete);
+        Use("m_OutfitPackage");
+        Assert.Contains((int)OutfitPackageType.BENDY_CLASSIC, Save.Outfits);
+        Assert.Single(Save.Rooms.FindAll(r => r.ID == 10));
+        Heard("SFX_Place_Generic_01", "DIA_MrBody_YouMayPass", "SFX_WallGoesUp");
+    }
+
+    /// <summary>
+    /// A lap of Mine Madness: the mode's hub (room 68) with its blaster and cart, a ride (room 42,
+    /// here straight on to the last one) and the last ride, all targets hit: each completes as the
+    /// one before did, the last gives Bandit Deadeye and the outfit and goes back to the hub, where
+    /// the next lap starts again.
+    /// </summary>
+    [Fact]
+    public void MineMadness_APerfectLapCompletesEachRoom_GivesTheOutfit_AndTheNextLapStarts()
+    {
+        Room l_Hub = Prefab(RoomNames.Room_68_MineMadness);
+        TestRooms.Set(l_Hub, "m_Area", AreaType.MINE_MADNESS);
+        l_Hub.transform.Find("m_TrackEndPoint").position = new Vector3(0f, 0f, 30f);
+        AddTarget(l_Hub, "Target_68", new Vector3(2f, 1f, 20f));
+        Room l_Ride = TestRooms.Prefab(RoomNames.Room_42_MineCart_a);
+        TestRooms.Set(l_Ride, "m_TrackPath", AddPath(l_Ride, "Track_42", 4f));
+        TestRooms.Set(l_Ride, "m_NextRoom", RoomNames.Room_45_MineCart_d);
+        AddTarget(l_Ride, "Target_42", new Vector3(2f, 1f, 10f));
+        AddWall(l_Ride, "Wall_42", new Vector3(-2f, 1f, 10f));
+        Room l_Last = TestRooms.Prefab(RoomNames.Room_45_MineCart_d);
+        TestRooms.Set(l_Last, "m_TrackPath", AddPath(l_Last, "Track_45", 4f));
+        AddTarget(l_Last, "Target_45", new Vector3(2f, 1f, 10f));
+
+        Enter<Room_MineMadnessMode>(RoomNames.Room_68_MineMadness);
+        Assert.Equal(GameState.MINE_MADNESS, GameManager.Instance.CurrentState);
+        Use("m_WamtorSparkblaster");
+        Use("m_MineCartInteractable");
+        StandIn.Wait(3.5f);
+        GameTestHelpers.Click("Target_68");
+        StandIn.Wait(1f);
+        Assert.True(Record(RoomNames.Room_68_MineMadness).IsComplete);
+
+        WaitForRoom(RoomNames.Room_42_MineCart_a, 8);
+        StandIn.Wait(2.5f);
+        GameTestHelpers.Click("Target_42");
+        GameTestHelpers.Click("Wall_42_Target");
+        StandIn.Wait(1f);
+        Assert.True(Record(RoomNames.Room_42_MineCart_a).IsComplete);
+
+        WaitForRoom(RoomNames.Room_45_MineCart_d, 6);
+        StandIn.Wait(2.5f);
+        GameTestHelpers.Click("Target_45");
+        StandIn.Wait(1f);
+        Assert.True(GameManager.Instance.AchievementManager.GetAchievement(AchievementName.BANDIT_DEADEYE));
+        WaitForRoom(RoomNames.Room_68_MineMadness, 6);
+        Assert.Contains((int)OutfitPackageType.UNFINISHED, Save.Outfits);
+        Assert.NotNull(Object.FindObjectOfType<Game.Modals.ToastModalController>());
+
+        // The hub, complete now, starts the next lap all the same.
+        Record(RoomNames.Room_68_MineMadness).IsComplete = true;
+        GameManager.Instance.RoomManager.GoToRoomImmediate("Rooms/" + RoomNames.Room_68_MineMadness, true);
+        StandIn.Wait(1f);
+        Use("m_WamtorSparkblaster");
+        Assert.Null(GameObject.Find("m_WamtorSparkblaster"));
+        Heard("SFX_MineCart_Loop", "sfx_sparkblaster_hittargetyay01");
+    }
+
+    /// <summary>
+    /// The story's rides, every target hit: room 41's launch, a ride (room 42, here straight on to
+    /// room 44), room 44 over its two tracks (the jump between them) and room 45 complete in turn
+    /// and the last gives Bandit Deadeye; the cart crashes in room 46, and there the outfit check
+    /// gives the outfit.
+    /// </summary>
+    [Fact]
+    public void Rooms41To46_APerfectRunGivesBanditDeadeye_TheCrash_AndTheOutfit()
+    {
+        Room l_Start = Prefab(RoomNames.Room_41_MinecartEntrance);
+        l_Start.transform.Find("m_TrackEndPoint").position = new Vector3(0f, 0f, 24f);
+        AddTarget(l_Start, "Target_41", new Vector3(2f, 1f, 15f));
+        Room l_Before = TestRooms.Prefab(RoomNames.Room_42_MineCart_a);
+        TestRooms.Set(l_Before, "m_TrackPath", AddPath(l_Before, "Track_42", 3f));
+        TestRooms.Set(l_Before, "m_NextRoom", RoomNames.Room_44_MineCart_c);
+        AddTarget(l_Before, "Target_42", new Vector3(2f, 1f, 10f));
+        Room l_Ride = TestRooms.Prefab(RoomNames.Room_44_MineCart_c);
+        TestRooms.Set(l_Ride, "m_TrackPaths", new[] { AddPath(l_Ride, "Track_44_0", 3f), AddPath(l_Ride, "Track_44_1", 3f) });
+        AddTarget(l_Ride, "Target_44", new Vector3(2f, 1f, 10f));
+        AddWall(l_Ride, "Wall_44", new Vector3(-2f, 1f, 10f));
+        Room l_Last = TestRooms.Prefab(RoomNames.Room_45_MineCart_d);
+        TestRooms.Set(l_Last, "m_TrackPath", AddPath(l_Last, "Track_45", 4f));
+        AddTarget(l_Last, "Target_45", new Vector3(2f, 1f, 10f));
+        Room l_End = TestRooms.Prefab(RoomNames.Room_46_MinecartEnding);
+        l_End.transform.Find("m_TrackEndPoint").position = new Vector3(0f, 1f, 8f);
+
+        Enter<Room_41>(RoomNames.Room_41_MinecartEntrance);
+        Use("m_WamtorSparkblaster");
+        Use("m_MineCartInteractable");
+        StandIn.Wait(3.5f);
+        GameTestHelpers.Click("Target_41");
+        WaitForRoom(RoomNames.Room_42_MineCart_a, 8);
+        StandIn.Wait(2.5f);
+        GameTestHelpers.Click("Target_42");
+        WaitForRoom(RoomNames.Room_44_MineCart_c, 6);
+        StandIn.Wait(2.5f);
+        GameTestHelpers.Click("Target_44");
+        GameTestHelpers.Click("Wall_44_Target");
+        StandIn.Wait(1f);
+        Assert.True(Record(RoomNames.Room_44_MineCart_c).IsComplete);
+        StandIn.Wait(3f);
+        Heard("SFX_MineCart_Jump");
+
+        WaitForRoom(RoomNames.Room_45_MineCart_d, 6);
+        StandIn.Wait(2.5f);
+        GameTestHelpers.Click("Target_45");
+        StandIn.Wait(1f);
+        Assert.True(Record(RoomNames.Room_45_MineCart_d).IsComplete);
+        Assert.True(GameManager.Instance.AchievementManager.GetAchievement(AchievementName.BANDIT_DEADEYE));
+
+        WaitForRoom(RoomNames.Room_46_MinecartEnding, 6);
+        Player l_Player = GameManager.Instance.Player;
+        Assert.Equal(Child("m_MineCart").GetComponent<MineCart>().BanditLocation, l_Player.transform.parent);
+        StandIn.Wait(2.5f);
+        Assert.Null(l_Player.transform.parent);
+        Assert.Equal(0f, l_Player.transform.position.y);
+        Assert.Null(Object.FindObjectOfType<MineCart>());
+        Assert.True(Record(RoomNames.Room_46_MinecartEnding).IsStarted);
+        StandIn.Wait(3f);
+        Assert.Equal(-3f, Child("m_Wall").transform.position.y, 3);
+        Assert.True(StandIn.Enter("m_OutfitCheckEventTrigger"));
+        StandIn.Frame();
+        Assert.Contains((int)OutfitPackageType.UNFINISHED, Save.Outfits);
+        Assert.NotNull(Object.FindObjectOfType<Game.Modals.ToastModalController>());
+        Heard("SFX_MineCart_End");
+    }
+}

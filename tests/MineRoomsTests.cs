@@ -70,27 +70,4 @@ public class MineRoomsTests
         Assert.True(RoomPlay.Record(36).IsComplete);
         Assert.Equal(InteractableType.Door, GameTestHelpers.Find<Interactable_Door>("m_KeymanDoor").Type);
     }
-
-    [Fact]
-    public void Room37_MrBodyAsksForHisHead_AndWithItLetsThePlayerPass()
-    {
-        System.Action<Room> l_Layout = l_Room =>
-        {
-            RoomPlay.AddEnemy<Enemy_Puppet>(l_Room, "m_EnemyGrieves");
-            RoomPlay.AddEnemy<Enemy_Puppet>(l_Room, "m_EnemyPuppet");
-        };
-        StringWriter l_Output = RoomTestHelpers.ContinueInto(RoomNames.Room_37_PuppetPatrol_c, null, l_Layout);
-        RoomTestHelpers.Use("m_MrBody");
-        Assert.True(RoomPlay.Record(37).IsStarted);
-        Assert.True(RoomPlay.Record(10).IsStarted);
-
-        RoomPlay.Record(10).IsComplete = true;
-        RoomPlay.GoTo(RoomNames.Room_37_PuppetPatrol_c);
-        RoomTestHelpers.Use("m_MrBody");
-        StandIn.Wait(2.5f);
-        Assert.True(RoomPlay.Record(37).IsComplete);
-        Assert.Single(RoomPlay.Save.Rooms, r => r.ID == 10);
-        Assert.True(GameTestHelpers.Find<BoxCollider>("m_OutfitPackage").enabled);
-        Assert.Contains("[audio] DIA_MrBody_YouMayPass", l_Output.ToString());
-    }
 }

@@ -38,10 +38,10 @@ public class Room_03 : Room
 	//───────────────────────────────────────────────────────────────────────────
 	public override void Init(object _data)
 	{
-		base.Init(_data);
-		// Origin is captured once in Init; DOAudienceMarch resets to it each loop so drift cannot
-		// accumulate.
+		// Origin is captured once in Init, before the room's PlayIn or OnComplete starts the march;
+		// DOAudienceMarch resets to it each loop so drift cannot accumulate.
 		InitAudienceMarch();
+		base.Init(_data);
 	}
 
 	protected override void PlayIn()

@@ -23,7 +23,12 @@ public class TheatreRoomsTests
     [Fact]
     public void Room03_PosterLightsComplete_AndAfterTheFinaleTheEasterEggGivesItsOutfit()
     {
-        RoomTestHelpers.ContinueInto(RoomNames.Room_03_AudienceShadows);
+        RoomTestHelpers.ContinueInto(RoomNames.Room_03_AudienceShadows, null,
+            l_Room => l_Room.transform.Find("m_AudienceMembers").localPosition = new Vector3(2f, 0f, 3f));
+        StandIn.Wait(1.5f);
+        Vector3 l_Audience = GameTestHelpers.Find<Transform>("m_AudienceMembers").localPosition;
+        Assert.InRange(l_Audience.x, 1.2f, 2f);
+        Assert.Equal(3f, l_Audience.z);
         StandIn.Enter("m_PosterLightsTrigger");
         StandIn.Frame();
         Assert.True(RoomPlay.Record(3).IsComplete);

@@ -20,4 +20,19 @@ public class CorkShotLeverTests
         Assert.True(GameTestHelpers.Find<BoxCollider>("m_CorkShot").enabled);
         Assert.False(GameTestHelpers.Find<Interactable_Lever_CorkShot>("m_Lever").IsActive);
     }
+
+    [Fact]
+    public void APulledLever_StaysPulledOnTheNextVisit()
+    {
+        RoomTestHelpers.ContinueInto(RoomNames.Room_04_CorkShotToturial, l_Save =>
+        {
+            l_Save.Rooms[0].IsStarted = true;
+            l_Save.Rooms[0].IsActiveCorkShotLever = true;
+            l_Save.Rooms[0].IsActiveCorkShot = true;
+        });
+
+        Assert.False(GameTestHelpers.Find<Interactable_Lever_CorkShot>("m_Lever").IsActive);
+        Assert.False(GameTestHelpers.Find<BoxCollider>("m_Lever").enabled);
+        Assert.True(GameTestHelpers.Find<BoxCollider>("m_CorkShot").enabled);
+    }
 }

@@ -7,13 +7,6 @@ using Xunit;
 /// </summary>
 public class EnemyTests
 {
-    private static StringWriter StartAtTitle()
-    {
-        StringWriter l_Output = GameTestHelpers.StartGame(GameTestHelpers.NewDataFolder());
-        GameTestHelpers.WaitForTitle();
-        return l_Output;
-    }
-
     private static bool IsAt(Component agent, Vector3 point)
     {
         return Vector3.Distance(agent.transform.position, point) < 0.05f;
@@ -22,12 +15,9 @@ public class EnemyTests
     [Fact]
     public void Room18_GrievesWalksItsPointsInTurn_AndOnReachingThePlayerTakesAString()
     {
-        StartAtTitle();
-        Room l_Prefab = AgentRooms.Prefab(RoomNames.Room_18_GrievesPatrol_a, new Vector3(20f, 0f, 0f));
         Vector3[] l_Route = { new Vector3(0f, 0f, 4f), new Vector3(4f, 0f, 4f), new Vector3(4f, 0f, 0f) };
-        AgentRooms.Points(l_Prefab.transform.Find("m_EnemyPath").GetComponent<PatrolPoints>(), l_Route);
-
-        AgentRooms.Enter<Room_18>(RoomNames.Room_18_GrievesPatrol_a);
+        RoomTestHelpers.ContinueInto(RoomNames.Room_18_GrievesPatrol_a, AgentRooms.PlayerAt(new Vector3(20f, 0f, 0f)),
+            r => AgentRooms.Points(r.transform.Find("m_EnemyPath").GetComponent<PatrolPoints>(), l_Route));
         AbstractEnemy l_Grieves = Object.FindObjectOfType<AbstractEnemy>();
         foreach (Vector3 l_Point in new[] { l_Route[0], l_Route[1], l_Route[2], l_Route[0] })
         {
@@ -48,18 +38,13 @@ public class EnemyTests
     [Fact]
     public void Room57_AraknitsSpawnAtTheirSpawners_AndPatrolTheRoomsPaths()
     {
-        StringWriter l_Output = StartAtTitle();
-        Room l_Prefab = AgentRooms.Prefab(RoomNames.Room_57_AraknitsPatrol_a, new Vector3(30f, 0f, 0f));
-        GameObject l_Spawner = new GameObject("Spawner");
-        l_Spawner.transform.SetParent(l_Prefab.transform);
-        l_Spawner.transform.position = new Vector3(-4f, 0f, 0f);
-        GameObject l_Path = new GameObject("Path");
-        l_Path.transform.SetParent(l_Prefab.transform);
-        PatrolPoints l_Points = AgentRooms.Points(l_Path.AddComponent<PatrolPoints>(), new Vector3(-4f, 0f, 3f), new Vector3(-1f, 0f, 3f));
-        AgentRooms.Set(l_Prefab, "m_SpawnerAraknits", new[] { l_Spawner.AddComponent<Spawner_Araknit>() });
-        AgentRooms.Set(l_Prefab, "m_PatrolPoints", new[] { l_Points });
-
-        AgentRooms.Enter<Room_57>(RoomNames.Room_57_AraknitsPatrol_a);
+        StringWriter l_Output = RoomTestHelpers.ContinueInto(RoomNames.Room_57_AraknitsPatrol_a, AgentRooms.PlayerAt(new Vector3(30f, 0f, 0f)), r =>
+        {
+            Spawner_Araknit l_Spawner = RoomTestHelpers.AddPiece<Spawner_Araknit>(r, "Spawner");
+            l_Spawner.transform.position = new Vector3(-4f, 0f, 0f);
+            RoomTestHelpers.Set(r, "m_SpawnerAraknits", new[] { l_Spawner });
+            RoomTestHelpers.Set(r, "m_PatrolPoints", new[] { AgentRooms.Points(RoomTestHelpers.AddPiece<PatrolPoints>(r, "Path"), new Vector3(-4f, 0f, 3f), new Vector3(-1f, 0f, 3f)) });
+        });
         Assert.Contains("[prefab] Prefabs/Enemies/Enemy_Araknit", l_Output.ToString());
         AbstractEnemy l_Araknit = Object.FindObjectOfType<AbstractEnemy>();
         Assert.Equal("Spawner", l_Araknit.transform.parent.name);
@@ -72,15 +57,17 @@ public class EnemyTests
     [Fact]
     public void Room18_AfterTheBellTheFacelessComesInAtOneDoor_AndLeavesAtTheOther()
     {
-        StringWriter l_Output = StartAtTitle();
         // Room 20's encounter is over, so the bell's timer runs in the faceless' rooms.
-        GameManager.Instance.GameData.CurrentSaveFile.Rooms.Add(new RoomDataVO(false) { ID = 20, Name = "Room_20_GrievesPatrol_b", IsComplete = true });
-        Room l_Prefab = AgentRooms.Prefab(RoomNames.Room_18_GrievesPatrol_a, new Vector3(20f, 0f, 20f));
-        AgentRooms.AddDoor(l_Prefab, RoomNames.Room_17_WildAtmosphere, new Vector3(-6f, 0f, 0f));
-        AgentRooms.AddDoor(l_Prefab, RoomNames.Room_19_PuppetPatrol_b, new Vector3(6f, 0f, 0f));
-        AgentRooms.Set(l_Prefab.transform.Find("m_Enemy").GetComponent<AbstractEnemy>(), "m_EnemyType", EnemyType.GRIEVES);
-
-        AgentRooms.Enter<Room_18>(RoomNames.Room_18_GrievesPatrol_a);
+        StringWriter l_Output = RoomTestHelpers.ContinueInto(RoomNames.Room_18_GrievesPatrol_a, s =>
+        {
+            s.Rooms.Add(new RoomDataVO(false) { ID = 20, Name = "Room_20_GrievesPatrol_b", IsComplete = true });
+            AgentRooms.PlayerAt(new Vector3(20f, 0f, 20f))(s);
+        }, r =>
+        {
+            AgentRooms.AddDoor(r, RoomNames.Room_17_WildAtmosphere, new Vector3(-6f, 0f, 0f));
+            AgentRooms.AddDoor(r, RoomNames.Room_19_PuppetPatrol_b, new Vector3(6f, 0f, 0f));
+            RoomTestHelpers.Set(r.transform.Find("m_Enemy").GetComponent<AbstractEnemy>(), "m_EnemyType", EnemyType.GRIEVES);
+        });
         Assert.NotNull(Object.FindObjectOfType<AbstractEnemy>());
         GameTestHelpers.WaitUntil(() => l_Output.ToString().Contains("[audio] SFX_FacelessBell"), 241, "the bell");
         GameTestHelpers.WaitUntil(() => Object.FindObjectOfType<Enemy_Faceless>() != null, 2, "the faceless");
@@ -101,14 +88,14 @@ public class EnemyTests
     [Fact]
     public void Room49_TheBellRaisesTheZombies_AndTheirDeathsInTrapsCompleteTheRoom()
     {
-        StringWriter l_Output = StartAtTitle();
-        GameManager.Instance.GameData.CurrentSaveFile.Stats.Traps = 3;
-        Room l_Prefab = AgentRooms.Prefab(RoomNames.Room_49_GraveyardGate, Vector3.zero);
-        for (int i = 0; i < 3; i++)
+        StringWriter l_Output = RoomTestHelpers.ContinueInto(RoomNames.Room_49_GraveyardGate, s => s.Stats.Traps = 3, r =>
         {
-            l_Prefab.transform.Find("m_EnemyZombies_" + i).position = new Vector3(0.3f * (i - 1), 0f, -1.5f);
-        }
-        Room_49 l_Room = AgentRooms.Enter<Room_49>(RoomNames.Room_49_GraveyardGate);
+            for (int i = 0; i < 3; i++)
+            {
+                r.transform.Find("m_EnemyZombies_" + i).position = new Vector3(0.3f * (i - 1), 0f, -1.5f);
+            }
+        });
+        Room l_Room = GameManager.Instance.RoomManager.CurrentRoom;
 
         // The player sets a trap every 1.5 steps on the way out.
         GameObject l_Floor = new GameObject("Floor");
@@ -165,8 +152,8 @@ public class EnemyTests
         l_GameObject.AddComponent<UnityEngine.AI.NavMeshAgent>();
         l_GameObject.AddComponent<Animator>();
         AbstractEnemy l_Puppet = l_GameObject.AddComponent<Enemy_Puppet>();
-        AgentRooms.Set(l_Puppet, "m_Movement", new AgentMovement());
-        AgentRooms.Set(l_Puppet, "m_WaypointMode", mode);
+        RoomTestHelpers.Set(l_Puppet, "m_Movement", new AgentMovement());
+        RoomTestHelpers.Set(l_Puppet, "m_WaypointMode", mode);
         return l_Puppet;
     }
 

@@ -43,4 +43,14 @@ public static class AgentRooms
     {
         return l_Save => l_Save.Player.Position = new Vector3DataVO(position);
     }
+
+    /// <summary>
+    /// The player clicks the floor there and walks.
+    /// </summary>
+    public static void WalkTo(Vector3 position)
+    {
+        GameObject l_Floor = GameObject.Find("Floor") ?? new GameObject("Floor");
+        l_Floor.transform.position = position;
+        GameTestHelpers.Click("Floor");
+    }
 }

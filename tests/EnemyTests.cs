@@ -1,4 +1,6 @@
+using System.Collections.Generic;
 using System.IO;
+using System.Reflection;
 using UnityEngine;
 using Xunit;
 
@@ -26,10 +28,7 @@ public class EnemyTests
         Assert.Equal(5, GameManager.Instance.Player.Health.HitPoints);
 
         // The player walks up to the patrol: the grieves sees, follows and hits once.
-        GameObject l_Floor = new GameObject("Floor");
-        l_Floor.AddComponent<BoxCollider>();
-        l_Floor.transform.position = new Vector3(6f, 0f, 2f);
-        GameTestHelpers.Click("Floor");
+        AgentRooms.WalkTo(new Vector3(6f, 0f, 2f));
         GameTestHelpers.WaitUntil(() => GameManager.Instance.Player.Health.HitPoints < 5, 20, "the hit");
         Assert.Equal(4, GameManager.Instance.GameData.CurrentSaveFile.Stats.Health);
         Assert.True(Vector3.Distance(l_Grieves.transform.position, GameManager.Instance.Player.transform.position) <= 1.01f);
@@ -98,12 +97,9 @@ public class EnemyTests
         Room l_Room = GameManager.Instance.RoomManager.CurrentRoom;
 
         // The player sets a trap every 1.5 steps on the way out.
-        GameObject l_Floor = new GameObject("Floor");
-        l_Floor.AddComponent<BoxCollider>();
         for (int i = 0; i < 3; i++)
         {
-            l_Floor.transform.position = new Vector3(0f, 0f, 1.5f * i);
-            GameTestHelpers.Click("Floor");
+            AgentRooms.WalkTo(new Vector3(0f, 0f, 1.5f * i));
             StandIn.Wait(1.1f);
             StandIn.PressKey(KeyCode.E);
             StandIn.Frame();
@@ -115,9 +111,8 @@ public class EnemyTests
         Object.FindObjectOfType<Target_Bell>().Hit();
         StandIn.Wait(5);
         Assert.Contains("[audio] MUS_WakingTheDead", l_Output.ToString());
-        l_Floor.transform.position = new Vector3(0f, 0f, 12f);
-        GameTestHelpers.Click("Floor");
-        System.Collections.Generic.HashSet<(Trap_Steel, Enemy_Zombie)> l_In = new System.Collections.Generic.HashSet<(Trap_Steel, Enemy_Zombie)>();
+        AgentRooms.WalkTo(new Vector3(0f, 0f, 12f));
+        HashSet<(Trap_Steel, Enemy_Zombie)> l_In = new HashSet<(Trap_Steel, Enemy_Zombie)>();
         GameTestHelpers.WaitUntil(() => StepInTraps(l_Traps, l_In) && l_Room.Data.IsComplete, 8, "the room complete");
         Assert.Equal(3, GameManager.Instance.GameData.CurrentSaveFile.Stats.ZombieKills);
         Assert.Empty(Object.FindObjectsOfType<Enemy_Zombie>());
@@ -127,7 +122,7 @@ public class EnemyTests
     /// <summary>
     /// What physics does when an enemy's collider comes into a trap: OnTriggerEnter, once.
     /// </summary>
-    private static bool StepInTraps(Trap_Steel[] traps, System.Collections.Generic.HashSet<(Trap_Steel, Enemy_Zombie)> inside)
+    private static bool StepInTraps(Trap_Steel[] traps, HashSet<(Trap_Steel, Enemy_Zombie)> inside)
     {
         foreach (Enemy_Zombie l_Zombie in Object.FindObjectsOfType<Enemy_Zombie>())
         {
@@ -135,7 +130,7 @@ public class EnemyTests
             {
                 if (Vector3.Distance(l_Zombie.transform.position, l_Trap.transform.position) < 0.5f && inside.Add((l_Trap, l_Zombie)))
                 {
-                    typeof(Trap_Steel).GetMethod("OnTriggerEnter", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    typeof(Trap_Steel).GetMethod("OnTriggerEnter", BindingFlags.Instance | BindingFlags.NonPublic)
                         .Invoke(l_Trap, new object[] { l_Zombie.GetComponent<Collider>() });
                 }
             }

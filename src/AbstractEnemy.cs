@@ -44,6 +44,12 @@ public class AbstractEnemy : AbstractAgent
 
     public void Update()
     {
+        // As the player's, the enemy's mind stops while the game is paused.
+        if (GameManager.Instance.isPaused)
+        {
+            return;
+        }
+
         m_ThoughtTime += Time.deltaTime;
 
         switch (m_Thought)

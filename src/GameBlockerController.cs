@@ -30,6 +30,8 @@ public class GameBlockerController : BaseUIController
         m_Sequence = DOTween.Sequence();
         m_Sequence.Insert(delay, m_Blocker.DOFade(1, duration).SetEase(Ease.Linear));
         m_Sequence.OnComplete(ShowOnComplete);
+        // The pause menu's quit fades out while time is stopped.
+        m_Sequence.SetUpdate(true);
     }
 
     public void Strobe(float duration, int loops = 7)

@@ -112,6 +112,9 @@ public class PauseTests
         GameTestHelpers.Click("m_QuitBtn");
         StandIn.Wait(1);
         GameTestHelpers.Click("m_OKButton");
+        // The screen fades out first.
+        GameTestHelpers.WaitUntil(() => Object.FindObjectOfType<GameBlockerController>()?.transform.Find("m_Blocker").GetComponent<UnityEngine.UI.Image>().color.a == 1f, 1.1f, "the fade out");
+        Assert.DoesNotContain("[scene] Reset", l_Output.ToString());
         GameTestHelpers.WaitUntil(() => l_Output.ToString().Contains("[scene] Reset"), 2, "scene Reset");
         GameTestHelpers.WaitForTitle();
         Assert.Equal(1f, Time.timeScale);

@@ -35,16 +35,16 @@ public class PauseTests
         GameManager.Instance.GameData.CurrentSaveFile.Stats.TotalBanditBucks = 3;
         GameManager.Instance.GameData.CurrentSaveFile.Stats.Traps = 2;
         AudioSource l_Ambience = GameObject.Find("[Audio] MUSIC - AMB_Default_Before_the_Show").GetComponent<AudioSource>();
-        Transform l_Wall = Object.FindObjectOfType<Room>().transform.Find("m_PropDropInParent").GetChild(0);
-        DG.Tweening.ShortcutExtensions.DOLocalMoveY(l_Wall, 10, 3);
+        Transform l_Piece = Object.FindObjectOfType<Room>().transform.Find("m_PropDropInParent").GetChild(0);
+        DG.Tweening.ShortcutExtensions.DOLocalMoveY(l_Piece, 10, 3);
 
         StandIn.PressKey(KeyCode.Escape);
         StandIn.Wait(1);
         AssertPaused(true);
         Assert.False(l_Ambience.isPlaying);
-        float l_Lift = l_Wall.localPosition.y;
+        float l_Y = l_Piece.localPosition.y;
         StandIn.Wait(1);
-        Assert.Equal(l_Lift, l_Wall.localPosition.y);
+        Assert.Equal(l_Y, l_Piece.localPosition.y);
         // The menu shows the counters and the strings left.
         Assert.Equal("30", GameTestHelpers.Find<TMPro.TMP_Text>("m_BanditBucksCount").text);
         Assert.Equal("2", GameTestHelpers.Find<TMPro.TMP_Text>("m_TrapsCount").text);
@@ -56,7 +56,7 @@ public class PauseTests
         StandIn.Wait(1);
         AssertPaused(false);
         Assert.True(l_Ambience.isPlaying);
-        Assert.NotEqual(l_Lift, l_Wall.localPosition.y);
+        Assert.NotEqual(l_Y, l_Piece.localPosition.y);
         Assert.Null(Object.FindObjectOfType<PauseModalController>());
 
         StandIn.PressKey(KeyCode.Escape);

@@ -17,10 +17,7 @@ public class BoothTests
     /// </summary>
     private static string Talk(string booth)
     {
-        Assert.True(StandIn.Enter(booth));
-        StandIn.Frame();
-        GameTestHelpers.Click("m_InteractionButton");
-        StandIn.Exit(booth);
+        TestRooms.Use(booth);
         string l_Subtitle = GameObject.Find("m_Subtitles")?.GetComponent<TMPro.TMP_Text>().text;
         GameTestHelpers.WaitUntil(() => GameObject.Find("m_OKButton") != null, 2, "the booth's prompt");
         StandIn.Wait(1);

@@ -6,10 +6,7 @@ public class DoorTests
 {
     private static void Use(string name)
     {
-        Assert.True(StandIn.Enter(name), "no active object " + name);
-        StandIn.Frame();
-        GameTestHelpers.Click("m_InteractionButton");
-        StandIn.Exit(name);
+        TestRooms.Use(name);
         StandIn.Wait(3);
     }
 

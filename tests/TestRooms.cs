@@ -81,14 +81,25 @@ public static class TestRooms
     /// From the title, what its stage loader does at the end: a RoomManager going to the room.
     /// Waits until the player has landed.
     /// </summary>
-    public static void Enter(RoomNames name, bool isContinue = false)
+    public static void Enter(RoomNames name)
     {
         GameManager.Instance.GameSceneManager.LoadScene("Empty");
         StandIn.Frame();
         GameManager.Instance.UIManager.ClearAllLayers();
         GameManager.Instance.SetGameState(GameState.GAME);
         GameManager.Instance.RoomManager = new RoomManager();
-        GameManager.Instance.RoomManager.GoToRoom("Rooms/" + name, isContinue);
+        GameManager.Instance.RoomManager.GoToRoom("Rooms/" + name);
         StandIn.Wait(2);
+    }
+
+    /// <summary>
+    /// The player walks into the interactable's trigger and uses it through the HUD's prompt.
+    /// </summary>
+    public static void Use(string name)
+    {
+        Xunit.Assert.True(StandIn.Enter(name), "no active object " + name);
+        StandIn.Frame();
+        GameTestHelpers.Click("m_InteractionButton");
+        StandIn.Exit(name);
     }
 }

@@ -536,4 +536,54 @@ public class RoomsHighTests
         Assert.NotNull(Object.FindObjectOfType<Game.Modals.ToastModalController>());
         Heard("SFX_MineCart_End");
     }
+
+    /// <summary>
+    /// The hideout, come into from room 64: its first visit tips the player off; the lever shows the
+    /// next owned outfit on the mannequin, the selection puts it on; its way out leads back.
+    /// </summary>
+    [Fact]
+    public void BanditsHideout_TheLeverShowsTheNextOutfit_TheSelectionPutsItOn()
+    {
+        Room l_Den = Prefab(RoomNames.Room_64_KeymansDen);
+        TestRooms.AddDoor(l_Den, "DoorToHideout", RoomNames.Room_63_BanditsHideout, new Vector3(0f, 0f, 5f));
+        Room l_Hideout = TestRooms.Prefab(RoomNames.Room_63_BanditsHideout);
+        TestRooms.AddDoor(l_Hideout, "WayBack", RoomNames.Room_63_BanditsHideout, new Vector3(0f, 0f, -5f));
+        OutfitChecker l_Checker = l_Hideout.transform.Find("m_OutfitChecker").GetComponent<OutfitChecker>();
+        OutfitPackageType[] l_Types = { OutfitPackageType.NONE, OutfitPackageType.BENDY_CLASSIC, OutfitPackageType.UNFINISHED };
+        OutfitChecker.Outfit[] l_Outfits = new OutfitChecker.Outfit[l_Types.Length];
+        for (int i = 0; i < l_Types.Length; i++)
+        {
+            GameObject l_Model = new GameObject("Model_" + l_Types[i]);
+            l_Model.transform.SetParent(l_Checker.transform);
+            l_Outfits[i] = new OutfitChecker.Outfit { Type = l_Types[i], Model = l_Model };
+        }
+        TestRooms.Set(l_Checker, "m_Outfits", l_Outfits);
+        Save.Outfits.Add((int)OutfitPackageType.BENDY_CLASSIC);
+
+        Enter<Room_64>(RoomNames.Room_64_KeymansDen);
+        Use("DoorToHideout");
+        StandIn.Wait(3f);
+        Room l_Room = GameManager.Instance.RoomManager.CurrentRoom;
+        Assert.Equal(RoomNames.Room_64_KeymansDen, l_Room.Doors[0].ToRoom);
+        Assert.True(Child("m_OutfitChecker").transform.Find("Model_NONE").gameObject.activeSelf);
+        Assert.True(StandIn.Enter("m_OutfitEventTrigger"));
+        StandIn.Frame();
+        Assert.NotNull(Object.FindObjectOfType<Game.Modals.ToastModalController>());
+        Assert.True(Record(RoomNames.Room_63_BanditsHideout).IsStarted);
+
+        Save.Outfits.Add((int)OutfitPackageType.UNFINISHED);
+        Use("m_Lever");
+        StandIn.Wait(2.5f);
+        Assert.True(Child("m_OutfitChecker").transform.Find("Model_BENDY_CLASSIC").gameObject.activeSelf);
+        Assert.False(Child("m_OutfitChecker").transform.Find("Model_NONE").gameObject.activeSelf);
+        Assert.Equal(l_Room.transform.Find("m_OutfitChecker").position.y, l_Hideout.transform.Find("m_OutfitChecker").position.y);
+        Use("m_OutfitSelection");
+        Assert.Equal((int)OutfitPackageType.BENDY_CLASSIC, Save.CurrentOutfit);
+
+        // Outfits owned since the hideout was come into are not offered: the lever goes round.
+        Use("m_Lever");
+        StandIn.Wait(2.5f);
+        Assert.True(Child("m_OutfitChecker").transform.Find("Model_NONE").gameObject.activeSelf);
+        Heard("SFX_Outfit_Cycle", "SFX_Pickup_Generic_01");
+    }
 }

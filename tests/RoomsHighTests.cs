@@ -644,4 +644,33 @@ public class RoomsHighTests
         Assert.True(Record(RoomNames.Room_50_UndertakerHouse).IsComplete);
         Assert.False(Child("m_Undertaker").activeSelf);
     }
+
+    /// <summary>
+    /// Room 41's shortcut: the locked door offers to skip the ride; skipping goes to room 46 as
+    /// started (no crash), and room 41 is open from then on without its cart.
+    /// </summary>
+    [Fact]
+    public void Room41_SkippingTheRideGoesTo46_AndLeaves41Open()
+    {
+        Prefab(RoomNames.Room_41_MinecartEntrance);
+        TestRooms.Prefab(RoomNames.Room_46_MinecartEnding);
+
+        Enter<Room_41>(RoomNames.Room_41_MinecartEntrance);
+        Use("m_ShortcutDoor");
+        StandIn.Wait(1f);
+        GameTestHelpers.Click("m_SkipBtn");
+        WaitForRoom(RoomNames.Room_46_MinecartEnding, 5);
+        StandIn.Wait(3f);
+        Assert.True(Record(RoomNames.Room_41_MinecartEntrance).IsStarted);
+        Assert.True(Record(RoomNames.Room_46_MinecartEnding).IsStarted);
+        Assert.NotNull(Object.FindObjectOfType<MineCart>());
+        Assert.Null(GameManager.Instance.Player.transform.parent);
+
+        Enter<Room_41>(RoomNames.Room_41_MinecartEntrance);
+        Assert.Equal(InteractableType.Door, Child("m_ShortcutDoor").GetComponent<Interactable_Door>().Type);
+        Assert.False(Child("m_ShortcutBlockage").activeSelf);
+        Assert.Null(Object.FindObjectOfType<MineCart>());
+        Assert.Null(GameObject.Find("m_WamtorSparkblaster"));
+        Heard("SFX_Puzzle_Fail");
+    }
 }

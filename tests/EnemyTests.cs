@@ -1,4 +1,6 @@
+using System.Collections.Generic;
 using System.IO;
+using System.Reflection;
 using UnityEngine;
 using Xunit;
 
@@ -7,13 +9,6 @@ using Xunit;
 /// </summary>
 public class EnemyTests
 {
-    private static StringWriter StartAtTitle()
-    {
-        StringWriter l_Output = GameTestHelpers.StartGame(GameTestHelpers.NewDataFolder());
-        GameTestHelpers.WaitForTitle();
-        return l_Output;
-    }
-
     private static bool IsAt(Component agent, Vector3 point)
     {
         return Vector3.Distance(agent.transform.position, point) < 0.05f;
@@ -22,12 +17,9 @@ public class EnemyTests
     [Fact]
     public void Room18_GrievesWalksItsPointsInTurn_AndOnReachingThePlayerTakesAString()
     {
-        StartAtTitle();
-        Room l_Prefab = AgentRooms.Prefab(RoomNames.Room_18_GrievesPatrol_a, new Vector3(20f, 0f, 0f));
         Vector3[] l_Route = { new Vector3(0f, 0f, 4f), new Vector3(4f, 0f, 4f), new Vector3(4f, 0f, 0f) };
-        AgentRooms.Points(l_Prefab.transform.Find("m_EnemyPath").GetComponent<PatrolPoints>(), l_Route);
-
-        AgentRooms.Enter<Room_18>(RoomNames.Room_18_GrievesPatrol_a);
+        RoomTestHelpers.ContinueInto(RoomNames.Room_18_GrievesPatrol_a, AgentRooms.PlayerAt(new Vector3(20f, 0f, 0f)),
+            r => AgentRooms.Points(r.transform.Find("m_EnemyPath").GetComponent<PatrolPoints>(), l_Route));
         AbstractEnemy l_Grieves = Object.FindObjectOfType<AbstractEnemy>();
         foreach (Vector3 l_Point in new[] { l_Route[0], l_Route[1], l_Route[2], l_Route[0] })
         {
@@ -36,10 +28,7 @@ public class EnemyTests
         Assert.Equal(5, GameManager.Instance.Player.Health.HitPoints);
 
         // The player walks up to the patrol: the grieves sees, follows and hits once.
-        GameObject l_Floor = new GameObject("Floor");
-        l_Floor.AddComponent<BoxCollider>();
-        l_Floor.transform.position = new Vector3(6f, 0f, 2f);
-        GameTestHelpers.Click("Floor");
+        AgentRooms.WalkTo(new Vector3(6f, 0f, 2f));
         GameTestHelpers.WaitUntil(() => GameManager.Instance.Player.Health.HitPoints < 5, 20, "the hit");
         Assert.Equal(4, GameManager.Instance.GameData.CurrentSaveFile.Stats.Health);
         Assert.True(Vector3.Distance(l_Grieves.transform.position, GameManager.Instance.Player.transform.position) <= 1.01f);
@@ -48,18 +37,13 @@ public class EnemyTests
     [Fact]
     public void Room57_AraknitsSpawnAtTheirSpawners_AndPatrolTheRoomsPaths()
     {
-        StringWriter l_Output = StartAtTitle();
-        Room l_Prefab = AgentRooms.Prefab(RoomNames.Room_57_AraknitsPatrol_a, new Vector3(30f, 0f, 0f));
-        GameObject l_Spawner = new GameObject("Spawner");
-        l_Spawner.transform.SetParent(l_Prefab.transform);
-        l_Spawner.transform.position = new Vector3(-4f, 0f, 0f);
-        GameObject l_Path = new GameObject("Path");
-        l_Path.transform.SetParent(l_Prefab.transform);
-        PatrolPoints l_Points = AgentRooms.Points(l_Path.AddComponent<PatrolPoints>(), new Vector3(-4f, 0f, 3f), new Vector3(-1f, 0f, 3f));
-        AgentRooms.Set(l_Prefab, "m_SpawnerAraknits", new[] { l_Spawner.AddComponent<Spawner_Araknit>() });
-        AgentRooms.Set(l_Prefab, "m_PatrolPoints", new[] { l_Points });
-
-        AgentRooms.Enter<Room_57>(RoomNames.Room_57_AraknitsPatrol_a);
+        StringWriter l_Output = RoomTestHelpers.ContinueInto(RoomNames.Room_57_AraknitsPatrol_a, AgentRooms.PlayerAt(new Vector3(30f, 0f, 0f)), r =>
+        {
+            Spawner_Araknit l_Spawner = RoomTestHelpers.AddPiece<Spawner_Araknit>(r, "Spawner");
+            l_Spawner.transform.position = new Vector3(-4f, 0f, 0f);
+            RoomTestHelpers.Set(r, "m_SpawnerAraknits", new[] { l_Spawner });
+            RoomTestHelpers.Set(r, "m_PatrolPoints", new[] { AgentRooms.Points(RoomTestHelpers.AddPiece<PatrolPoints>(r, "Path"), new Vector3(-4f, 0f, 3f), new Vector3(-1f, 0f, 3f)) });
+        });
         Assert.Contains("[prefab] Prefabs/Enemies/Enemy_Araknit", l_Output.ToString());
         AbstractEnemy l_Araknit = Object.FindObjectOfType<AbstractEnemy>();
         Assert.Equal("Spawner", l_Araknit.transform.parent.name);
@@ -72,18 +56,26 @@ public class EnemyTests
     [Fact]
     public void Room18_AfterTheBellTheFacelessComesInAtOneDoor_AndLeavesAtTheOther()
     {
-        StringWriter l_Output = StartAtTitle();
         // Room 20's encounter is over, so the bell's timer runs in the faceless' rooms.
-        GameManager.Instance.GameData.CurrentSaveFile.Rooms.Add(new RoomDataVO(false) { ID = 20, Name = "Room_20_GrievesPatrol_b", IsComplete = true });
-        Room l_Prefab = AgentRooms.Prefab(RoomNames.Room_18_GrievesPatrol_a, new Vector3(20f, 0f, 20f));
-        AgentRooms.AddDoor(l_Prefab, RoomNames.Room_17_WildAtmosphere, new Vector3(-6f, 0f, 0f));
-        AgentRooms.AddDoor(l_Prefab, RoomNames.Room_19_PuppetPatrol_b, new Vector3(6f, 0f, 0f));
-
-        AgentRooms.Enter<Room_18>(RoomNames.Room_18_GrievesPatrol_a);
+        StringWriter l_Output = RoomTestHelpers.ContinueInto(RoomNames.Room_18_GrievesPatrol_a, s =>
+        {
+            s.Rooms.Add(new RoomDataVO(false) { ID = 20, Name = "Room_20_GrievesPatrol_b", IsComplete = true });
+            AgentRooms.PlayerAt(new Vector3(20f, 0f, 20f))(s);
+        }, r =>
+        {
+            AgentRooms.AddDoor(r, RoomNames.Room_17_WildAtmosphere, new Vector3(-6f, 0f, 0f));
+            AgentRooms.AddDoor(r, RoomNames.Room_19_PuppetPatrol_b, new Vector3(6f, 0f, 0f));
+            RoomTestHelpers.Set(r.transform.Find("m_Enemy").GetComponent<AbstractEnemy>(), "m_EnemyType", EnemyType.GRIEVES);
+        });
+        Assert.NotNull(Object.FindObjectOfType<AbstractEnemy>());
         GameTestHelpers.WaitUntil(() => l_Output.ToString().Contains("[audio] SFX_FacelessBell"), 241, "the bell");
         GameTestHelpers.WaitUntil(() => Object.FindObjectOfType<Enemy_Faceless>() != null, 2, "the faceless");
         Enemy_Faceless l_Faceless = Object.FindObjectOfType<Enemy_Faceless>();
+        // The grieves gives way to him.
+        StandIn.Frame();
+        Assert.Same(l_Faceless, Object.FindObjectOfType<AbstractEnemy>());
         Vector3 l_Exit = -l_Faceless.transform.position;
+        l_Exit.x = Mathf.Round(l_Exit.x);
         Assert.Equal(6f, Mathf.Abs(l_Exit.x));
 
         GameTestHelpers.WaitUntil(() => IsAt(l_Faceless, l_Exit), 10, "the faceless at the other door");
@@ -95,22 +87,19 @@ public class EnemyTests
     [Fact]
     public void Room49_TheBellRaisesTheZombies_AndTheirDeathsInTrapsCompleteTheRoom()
     {
-        StringWriter l_Output = StartAtTitle();
-        GameManager.Instance.GameData.CurrentSaveFile.Stats.Traps = 3;
-        Room l_Prefab = AgentRooms.Prefab(RoomNames.Room_49_GraveyardGate, Vector3.zero);
-        for (int i = 0; i < 3; i++)
+        StringWriter l_Output = RoomTestHelpers.ContinueInto(RoomNames.Room_49_GraveyardGate, s => s.Stats.Traps = 3, r =>
         {
-            l_Prefab.transform.Find("m_EnemyZombies_" + i).position = new Vector3(0.3f * (i - 1), 0f, -1.5f);
-        }
-        Room_49 l_Room = AgentRooms.Enter<Room_49>(RoomNames.Room_49_GraveyardGate);
+            for (int i = 0; i < 3; i++)
+            {
+                r.transform.Find("m_EnemyZombies_" + i).position = new Vector3(0.3f * (i - 1), 0f, -1.5f);
+            }
+        });
+        Room l_Room = GameManager.Instance.RoomManager.CurrentRoom;
 
         // The player sets a trap every 1.5 steps on the way out.
-        GameObject l_Floor = new GameObject("Floor");
-        l_Floor.AddComponent<BoxCollider>();
         for (int i = 0; i < 3; i++)
         {
-            l_Floor.transform.position = new Vector3(0f, 0f, 1.5f * i);
-            GameTestHelpers.Click("Floor");
+            AgentRooms.WalkTo(new Vector3(0f, 0f, 1.5f * i));
             StandIn.Wait(1.1f);
             StandIn.PressKey(KeyCode.E);
             StandIn.Frame();
@@ -122,9 +111,8 @@ public class EnemyTests
         Object.FindObjectOfType<Target_Bell>().Hit();
         StandIn.Wait(5);
         Assert.Contains("[audio] MUS_WakingTheDead", l_Output.ToString());
-        l_Floor.transform.position = new Vector3(0f, 0f, 12f);
-        GameTestHelpers.Click("Floor");
-        System.Collections.Generic.HashSet<(Trap_Steel, Enemy_Zombie)> l_In = new System.Collections.Generic.HashSet<(Trap_Steel, Enemy_Zombie)>();
+        AgentRooms.WalkTo(new Vector3(0f, 0f, 12f));
+        HashSet<(Trap_Steel, Enemy_Zombie)> l_In = new HashSet<(Trap_Steel, Enemy_Zombie)>();
         GameTestHelpers.WaitUntil(() => StepInTraps(l_Traps, l_In) && l_Room.Data.IsComplete, 8, "the room complete");
         Assert.Equal(3, GameManager.Instance.GameData.CurrentSaveFile.Stats.ZombieKills);
         Assert.Empty(Object.FindObjectsOfType<Enemy_Zombie>());
@@ -134,7 +122,7 @@ public class EnemyTests
     /// <summary>
     /// What physics does when an enemy's collider comes into a trap: OnTriggerEnter, once.
     /// </summary>
-    private static bool StepInTraps(Trap_Steel[] traps, System.Collections.Generic.HashSet<(Trap_Steel, Enemy_Zombie)> inside)
+    private static bool StepInTraps(Trap_Steel[] traps, HashSet<(Trap_Steel, Enemy_Zombie)> inside)
     {
         foreach (Enemy_Zombie l_Zombie in Object.FindObjectsOfType<Enemy_Zombie>())
         {
@@ -142,11 +130,45 @@ public class EnemyTests
             {
                 if (Vector3.Distance(l_Zombie.transform.position, l_Trap.transform.position) < 0.5f && inside.Add((l_Trap, l_Zombie)))
                 {
-                    typeof(Trap_Steel).GetMethod("OnTriggerEnter", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    typeof(Trap_Steel).GetMethod("OnTriggerEnter", BindingFlags.Instance | BindingFlags.NonPublic)
                         .Invoke(l_Trap, new object[] { l_Zombie.GetComponent<Collider>() });
                 }
             }
         }
         return true;
+    }
+
+    /// <summary>
+    /// A puppet standing on the mesh with the given waypoint mode, as a prefab would set it.
+    /// </summary>
+    private static AbstractEnemy NewPuppet(AiWaypointMode mode)
+    {
+        GameObject l_GameObject = new GameObject("Puppet");
+        l_GameObject.AddComponent<UnityEngine.AI.NavMeshAgent>();
+        l_GameObject.AddComponent<Animator>();
+        AbstractEnemy l_Puppet = l_GameObject.AddComponent<Enemy_Puppet>();
+        RoomTestHelpers.Set(l_Puppet, "m_Movement", new AgentMovement());
+        RoomTestHelpers.Set(l_Puppet, "m_WaypointMode", mode);
+        return l_Puppet;
+    }
+
+    [Fact]
+    public void APingPongPatrolTurnsBackAtEachEnd_AndAnIncrementalOneStopsAtItsLastPoint()
+    {
+        StandIn.Reset(GameTestHelpers.NewDataFolder());
+        PatrolPoints l_Points = AgentRooms.Points(new GameObject("Path").AddComponent<PatrolPoints>(), new Vector3(0f, 0f, 2f), new Vector3(2f, 0f, 2f), new Vector3(2f, 0f, 0f));
+        AbstractEnemy l_PingPong = NewPuppet(AiWaypointMode.PingPing);
+        AbstractEnemy l_Incremental = NewPuppet(AiWaypointMode.Incremental);
+        int l_Completes = 0;
+        l_Incremental.AgentEvents.OnPatrolPathComplete += (sender, e) => l_Completes++;
+        l_PingPong.SetPatrolPath(l_Points.Points);
+        l_Incremental.SetPatrolPath(l_Points.Points);
+
+        foreach (int i in new[] { 0, 1, 2, 1, 0, 1 })
+        {
+            GameTestHelpers.WaitUntil(() => IsAt(l_PingPong, l_Points.Points[i].position), 3, "the ping-pong at point " + i);
+        }
+        Assert.Equal(1, l_Completes);
+        Assert.True(IsAt(l_Incremental, l_Points.Points[2].position));
     }
 }

@@ -588,56 +588,16 @@ public class RoomsHighTests
     }
 
     /// <summary>
-    /// The undertaker's first visit: she walks to the execution, the animation's cues shake the
-    /// camera and cut the strings, she walks back and gives the skeleton key quest, which starts
-    /// the room. The coffin's line; with the finale's key the room is done and she is gone.
+    /// Room 50 besides its execution (GraveyardRoomsTests): the coffin's line, and with the
+    /// finale's key the room is done and the undertaker gone.
     /// </summary>
     [Fact]
-    public void Room50_TheExecutionAndTheQuestStartTheRoom_AndTheFinalesKeyEndsIt()
+    public void Room50_TheCoffinsLine_AndTheFinalesKeyEndsTheRoom()
     {
-        Room l_Prefab = Prefab(RoomNames.Room_50_UndertakerHouse);
-        l_Prefab.transform.Find("m_UndertakerStartLocation").position = new Vector3(0f, 0f, 8f);
-        l_Prefab.transform.Find("m_UndertakerEndLocation").position = new Vector3(0f, 0f, 4f);
-        TestRooms.Set(l_Prefab.transform.Find("m_Undertaker").GetComponent<NPC_Undertaker>(), "m_SampleDistance", 1f);
-        GameObject l_String = new GameObject("PuppetString");
-        l_String.transform.SetParent(l_Prefab.transform);
-        TestRooms.Set(l_Prefab, "m_PuppetStrings", new[] { l_String });
-
+        Prefab(RoomNames.Room_50_UndertakerHouse);
         Enter<Room_50>(RoomNames.Room_50_UndertakerHouse);
-        Transform l_Undertaker = Child("m_Undertaker").transform;
-        Assert.True(StandIn.Enter("m_CutsceneEventTrigger"));
-        GameTestHelpers.WaitUntil(() => l_Undertaker.position.z < 4.1f, 5, "the undertaker at the execution");
-        Assert.True(StandIn.Enter("m_UndertakerEventTrigger"));
-        StandIn.Wait(2.1f);
-        Camera l_Camera = GameManager.Instance.GameCamera.Camera;
-        Assert.Equal(Child("m_ExecutionCameraContainer").transform, l_Camera.transform.parent.parent);
-        Heard("SFX_Undertaker_SkeletonKey");
-
-        // The execution animation's events.
-        CutsceneEvents l_Cues = Child("m_CutsceneEvents").GetComponent<CutsceneEvents>();
-        l_Cues.UndertakerGrabShovel();
-        StandIn.Wait(0.5f);
-        Assert.Equal(30f, l_Camera.fieldOfView, 3);
-        l_Cues.UndertakerPullShovel();
-        StandIn.Wait(0.5f);
-        l_Cues.UndertakerGrabShovel();
-        StandIn.Wait(0.5f);
-        Assert.Equal(24f, l_Camera.fieldOfView, 3);
-        l_Cues.UndertakerSwingShovel();
-        StandIn.Wait(4f);
-        Assert.False(Child("PuppetString").activeSelf);
-        Assert.Equal(Child("m_ExecutionEndCameraContainer").transform, l_Camera.transform.parent.parent);
-        l_Cues.CutsceneComplete();
-        GameTestHelpers.WaitUntil(() => l_Undertaker.position.z > 7.9f, 5, "the undertaker back");
-        Assert.True(StandIn.Enter("m_UndertakerDialogueEventTrigger"));
-        StandIn.Frame();
-        Assert.True(Child("m_NavMeshObstacles").activeSelf);
-        Assert.False(Record(RoomNames.Room_50_UndertakerHouse).IsStarted);
-        StandIn.Wait(1.5f);
-        Assert.True(Record(RoomNames.Room_50_UndertakerHouse).IsStarted);
-        Assert.NotEqual(Child("m_DialogueCameraContainer").transform, l_Camera.transform.parent.parent);
         Use("m_Coffin");
-        Heard("DIA_Undertaker_SkeletonKey", "DIA_Undertaker_SillyBandit");
+        Heard("DIA_Undertaker_SillyBandit");
 
         Save.Stats.Keys.Add(62);
         Enter<Room_50>(RoomNames.Room_50_UndertakerHouse);

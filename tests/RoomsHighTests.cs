@@ -536,4 +536,101 @@ public class RoomsHighTests
         Assert.NotNull(Object.FindObjectOfType<Game.Modals.ToastModalController>());
         Heard("SFX_MineCart_End");
     }
+
+    /// <summary>
+    /// The hideout, come into from room 64: its first visit tips the player off; the lever shows the
+    /// next owned outfit on the mannequin, the selection puts it on; its way out leads back.
+    /// </summary>
+    [Fact]
+    public void BanditsHideout_TheLeverShowsTheNextOutfit_TheSelectionPutsItOn()
+    {
+        Room l_Den = Prefab(RoomNames.Room_64_KeymansDen);
+        TestRooms.AddDoor(l_Den, "DoorToHideout", RoomNames.Room_63_BanditsHideout, new Vector3(0f, 0f, 5f));
+        Room l_Hideout = TestRooms.Prefab(RoomNames.Room_63_BanditsHideout);
+        TestRooms.AddDoor(l_Hideout, "WayBack", RoomNames.Room_63_BanditsHideout, new Vector3(0f, 0f, -5f));
+        OutfitChecker l_Checker = l_Hideout.transform.Find("m_OutfitChecker").GetComponent<OutfitChecker>();
+        OutfitPackageType[] l_Types = { OutfitPackageType.NONE, OutfitPackageType.BENDY_CLASSIC, OutfitPackageType.UNFINISHED };
+        OutfitChecker.Outfit[] l_Outfits = new OutfitChecker.Outfit[l_Types.Length];
+        for (int i = 0; i < l_Types.Length; i++)
+        {
+            GameObject l_Model = new GameObject("Model_" + l_Types[i]);
+            l_Model.transform.SetParent(l_Checker.transform);
+            l_Outfits[i] = new OutfitChecker.Outfit { Type = l_Types[i], Model = l_Model };
+        }
+        TestRooms.Set(l_Checker, "m_Outfits", l_Outfits);
+        Save.Outfits.Add((int)OutfitPackageType.BENDY_CLASSIC);
+
+        Enter<Room_64>(RoomNames.Room_64_KeymansDen);
+        Use("DoorToHideout");
+        StandIn.Wait(3f);
+        Room l_Room = GameManager.Instance.RoomManager.CurrentRoom;
+        Assert.Equal(RoomNames.Room_64_KeymansDen, l_Room.Doors[0].ToRoom);
+        Assert.True(Child("m_OutfitChecker").transform.Find("Model_NONE").gameObject.activeSelf);
+        Assert.True(StandIn.Enter("m_OutfitEventTrigger"));
+        StandIn.Frame();
+        Assert.NotNull(Object.FindObjectOfType<Game.Modals.ToastModalController>());
+        Assert.True(Record(RoomNames.Room_63_BanditsHideout).IsStarted);
+
+        Save.Outfits.Add((int)OutfitPackageType.UNFINISHED);
+        Use("m_Lever");
+        StandIn.Wait(2.5f);
+        Assert.True(Child("m_OutfitChecker").transform.Find("Model_BENDY_CLASSIC").gameObject.activeSelf);
+        Assert.False(Child("m_OutfitChecker").transform.Find("Model_NONE").gameObject.activeSelf);
+        Assert.Equal(l_Room.transform.Find("m_OutfitChecker").position.y, l_Hideout.transform.Find("m_OutfitChecker").position.y);
+        Use("m_OutfitSelection");
+        Assert.Equal((int)OutfitPackageType.BENDY_CLASSIC, Save.CurrentOutfit);
+
+        // Outfits owned since the hideout was come into are not offered: the lever goes round.
+        Use("m_Lever");
+        StandIn.Wait(2.5f);
+        Assert.True(Child("m_OutfitChecker").transform.Find("Model_NONE").gameObject.activeSelf);
+        Heard("SFX_Outfit_Cycle", "SFX_Pickup_Generic_01");
+    }
+
+    /// <summary>
+    /// Room 50 besides its execution (GraveyardRoomsTests): the coffin's line, and with the
+    /// finale's key the room is done and the undertaker gone.
+    /// </summary>
+    [Fact]
+    public void Room50_TheCoffinsLine_AndTheFinalesKeyEndsTheRoom()
+    {
+        Prefab(RoomNames.Room_50_UndertakerHouse);
+        Enter<Room_50>(RoomNames.Room_50_UndertakerHouse);
+        Use("m_Coffin");
+        Heard("DIA_Undertaker_SillyBandit");
+
+        Save.Stats.Keys.Add(62);
+        Enter<Room_50>(RoomNames.Room_50_UndertakerHouse);
+        Assert.True(Record(RoomNames.Room_50_UndertakerHouse).IsComplete);
+        Assert.False(Child("m_Undertaker").activeSelf);
+    }
+
+    /// <summary>
+    /// Room 41's shortcut: the locked door offers to skip the ride; skipping goes to room 46 as
+    /// started (no crash), and room 41 is open from then on without its cart.
+    /// </summary>
+    [Fact]
+    public void Room41_SkippingTheRideGoesTo46_AndLeaves41Open()
+    {
+        Prefab(RoomNames.Room_41_MinecartEntrance);
+        TestRooms.Prefab(RoomNames.Room_46_MinecartEnding);
+
+        Enter<Room_41>(RoomNames.Room_41_MinecartEntrance);
+        Use("m_ShortcutDoor");
+        StandIn.Wait(1f);
+        GameTestHelpers.Click("m_SkipBtn");
+        WaitForRoom(RoomNames.Room_46_MinecartEnding, 5);
+        StandIn.Wait(3f);
+        Assert.True(Record(RoomNames.Room_41_MinecartEntrance).IsStarted);
+        Assert.True(Record(RoomNames.Room_46_MinecartEnding).IsStarted);
+        Assert.NotNull(Object.FindObjectOfType<MineCart>());
+        Assert.Null(GameManager.Instance.Player.transform.parent);
+
+        Enter<Room_41>(RoomNames.Room_41_MinecartEntrance);
+        Assert.Equal(InteractableType.Door, Child("m_ShortcutDoor").GetComponent<Interactable_Door>().Type);
+        Assert.False(Child("m_ShortcutBlockage").activeSelf);
+        Assert.Null(Object.FindObjectOfType<MineCart>());
+        Assert.Null(GameObject.Find("m_WamtorSparkblaster"));
+        Heard("SFX_Puzzle_Fail");
+    }
 }

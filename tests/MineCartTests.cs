@@ -32,10 +32,7 @@ public class MineCartTests
 
         GameTestHelpers.WaitUntil(() => l_Output.ToString().Contains("[prefab] Rooms/Room_42_MineCart_a"), 6, "the ride's end");
         Assert.Null(l_Player.transform.parent);
-<<<<<<< HEAD
-=======
         // Room 42 is a ride with its cart of its own.
->>>>>>> rooms2
         Assert.True(l_Cart == null);
     }
 }

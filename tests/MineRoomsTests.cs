@@ -3,7 +3,7 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// The mine rooms (32-46 and the rides): each driven as the player would.
+/// The mine rooms (32-36): each driven as the player would.
 /// </summary>
 public class MineRoomsTests
 {

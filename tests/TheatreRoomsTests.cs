@@ -3,7 +3,7 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// The theatre rooms (02-15): each driven as the player would, with the save it leaves.
+/// The theatre rooms (02-14): each driven as the player would, with the save each leaves.
 /// </summary>
 public class TheatreRoomsTests
 {

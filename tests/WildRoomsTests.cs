@@ -5,7 +5,7 @@ using UnityEngine.AI;
 using Xunit;
 
 /// <summary>
-/// The rooms from the first puppet to the mine entry (07-27): each driven as the player would.
+/// The rooms from the first puppet to the lantern couple (07-27): each driven as the player would.
 /// </summary>
 public class WildRoomsTests
 {

@@ -1,9 +1,8 @@
 using UnityEngine;
-using UnityEngine.AI;
 
 /// <summary>
-/// What the rooms' tests share: the save, a room's record, a cork-shot stand to shoot from and the
-/// enemies that a prefab holds in fields of abstract type.
+/// What the rooms' tests share: the save, a room's record, a cork-shot stand to shoot from, where
+/// the enemies stand, doors, and going on to a room.
 /// </summary>
 public static class RoomPlay
 {
@@ -30,20 +29,13 @@ public static class RoomPlay
     }
 
     /// <summary>
-    /// An enemy the prefab holds in a field of abstract type, placed far off the player's way.
+    /// Where the prefab keeps one of its enemies: far off the player's way.
     /// </summary>
-    public static T AddEnemy<T>(Room room, string field) where T : AbstractEnemy
+    public static void PlaceAway(Room room, string enemy)
     {
-        GameObject l_GameObject = new GameObject(field);
-        l_GameObject.transform.position = new Vector3(100f, 0f, 100f);
-        l_GameObject.AddComponent<NavMeshAgent>();
-        l_GameObject.AddComponent<Animator>();
-        l_GameObject.AddComponent<CapsuleCollider>();
-        T l_Enemy = l_GameObject.AddComponent<T>();
-        l_GameObject.transform.SetParent(room.transform);
-        RoomTestHelpers.Set(room, field, l_Enemy);
-        return l_Enemy;
+        room.transform.Find(enemy).position = new Vector3(100f, 0f, 100f);
     }
+
     /// <summary>
     /// A door of the room's layout: to a room, with its duplicate ID and the spot one comes in at.
     /// </summary>

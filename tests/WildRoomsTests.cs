@@ -57,7 +57,7 @@ public class WildRoomsTests
     {
         StringWriter l_Output = RoomTestHelpers.ContinueInto(RoomNames.Room_19_PuppetPatrol_b, s => s.Rooms[0].IsActiveCorkShot = true, l_Room =>
         {
-            RoomPlay.AddEnemy<Enemy_Puppet>(l_Room, "m_Enemy");
+            RoomPlay.PlaceAway(l_Room, "m_Enemy");
             RoomPlay.AddStand(l_Room);
         });
         RoomPlay.ShootFromTheStand();
@@ -71,7 +71,7 @@ public class WildRoomsTests
     public void Room20_WithTheMineKeyTheFacelessTriggerCompletesTheRoom()
     {
         RoomTestHelpers.ContinueInto(RoomNames.Room_20_GrievesPatrol_b, s => s.Stats.Keys.Add(29),
-            l_Room => RoomPlay.AddEnemy<Enemy_Puppet>(l_Room, "m_EnemyGrieves"));
+            l_Room => RoomPlay.PlaceAway(l_Room, "m_EnemyGrieves"));
         Assert.True(RoomPlay.Record(20).IsStarted);
         StandIn.Enter("m_FacelessEventTrigger");
         StandIn.Frame();

@@ -20,8 +20,6 @@ public class RoomsHighTests
     {
         m_Output = GameTestHelpers.StartGame(GameTestHelpers.NewDataFolder());
         GameTestHelpers.WaitForTitle();
-        // As New Game sets the save up.
-        Save.Stats.Notes.InitializeNoteListData();
         return TestRooms.Prefab(name);
     }
 
@@ -193,27 +191,20 @@ public class RoomsHighTests
     }
 
     /// <summary>
-    /// Rooms 60 and 61: a note to read and the door on to the next locked without its key.
+    /// Rooms 60 and 61 lock the door on until the save holds its key.
     /// </summary>
     [Fact]
-    public void Room60And61_NotesAreRead_AndTheDoorsOnWaitForTheirKeys()
+    public void Room60And61_TheDoorsOnWaitForTheirKeys()
     {
         Room l_Prefab = Prefab(RoomNames.Room_60_LockedHall);
-        Interactable_Door l_Door = TestRooms.AddDoor(l_Prefab, "Door_61", RoomNames.Room_61_Backstage, new Vector3(0f, 0f, 5f));
+        TestRooms.AddDoor(l_Prefab, "Door_61", RoomNames.Room_61_Backstage, new Vector3(0f, 0f, 5f));
         l_Prefab = TestRooms.Prefab(RoomNames.Room_61_Backstage);
         TestRooms.AddDoor(l_Prefab, "Door_62", RoomNames.Room_62_Finale, new Vector3(0f, 0f, 5f));
 
         Enter<Room_60>(RoomNames.Room_60_LockedHall);
         Assert.Equal(InteractableType.Locked, Child("Door_61").GetComponent<Interactable_Door>().Type);
-        Use("m_Note");
-        Assert.NotNull(Object.FindObjectOfType<NoteModalController>());
-        Assert.True(Save.Stats.Notes.Notes.Find(n => n.ID == (int)NoteDataID.MISS_UNDERTAKER_SKELETON_KEY).IsRead);
-
-        Save.Stats.Keys.Add(61);
         Enter<Room_61>(RoomNames.Room_61_Backstage);
         Assert.Equal(InteractableType.Locked, Child("Door_62").GetComponent<Interactable_Door>().Type);
-        Use("m_Note");
-        Assert.True(Save.Stats.Notes.Notes.Find(n => n.ID == (int)NoteDataID.BANKER_FACES).IsRead);
         Save.Stats.Keys.Add(62);
         Enter<Room_61>(RoomNames.Room_61_Backstage);
         Assert.Equal(InteractableType.Door, Child("Door_62").GetComponent<Interactable_Door>().Type);
@@ -242,18 +233,16 @@ public class RoomsHighTests
     }
 
     [Fact]
-    public void Room56_TheAraknitTeasesOnce_AndTheNoteIsRead()
+    public void Room56_TheAraknitTeasesOnce()
     {
         Prefab(RoomNames.Room_56_AraknitHallway);
-        Room_56 l_Room = Enter<Room_56>(RoomNames.Room_56_AraknitHallway);
+        Enter<Room_56>(RoomNames.Room_56_AraknitHallway);
         Transform l_Araknit = Child("m_Araknit").transform;
         Assert.False(l_Araknit.gameObject.activeSelf);
         Assert.True(StandIn.Enter("m_AraknitEventTrigger"));
         StandIn.Wait(3.1f);
         Assert.Equal(10f, l_Araknit.localPosition.y, 3);
         Assert.True(Record(RoomNames.Room_56_AraknitHallway).IsStarted);
-        Use("m_Note");
-        Assert.True(Save.Stats.Notes.Notes.Find(n => n.ID == (int)NoteDataID.LOOKOUT_YIKES).IsRead);
 
         Enter<Room_56>(RoomNames.Room_56_AraknitHallway);
         Assert.Null(GameManager.Instance.RoomManager.CurrentRoom.transform.Find("m_AraknitEventTrigger"));

@@ -9,6 +9,7 @@ using UnityEngine;
 public class Interactable : KMonoBehaviour
 {
     [SerializeField] protected InteractableType m_Type = InteractableType.Use;
+    [SerializeField] protected GameObject m_Sparkles;
 
     protected Collider m_Collider;
 
@@ -33,6 +34,14 @@ public class Interactable : KMonoBehaviour
     public virtual void SetActive(bool isActive)
     {
         m_Collider.enabled = isActive;
+    }
+
+    /// <summary>
+    /// The glitter that draws the eye to something new to use.
+    /// </summary>
+    public void SetSparklesActive(bool isActive)
+    {
+        m_Sparkles.SetActive(isActive);
     }
 
     private void OnTriggerEnter(Collider other)

@@ -20,7 +20,8 @@ public class MineCartTests
         RoomTestHelpers.Use("m_WamtorSparkblaster");
         RoomTestHelpers.Use("m_MineCartInteractable");
         StandIn.Wait(3.5f);
-        Assert.Equal(GameTestHelpers.Find<MineCart>("m_MineCart").BanditLocation, l_Player.transform.parent);
+        MineCart l_Cart = GameTestHelpers.Find<MineCart>("m_MineCart");
+        Assert.Equal(l_Cart.BanditLocation, l_Player.transform.parent);
         Assert.True(l_Player.CanShootWamtor);
 
         GameTestHelpers.Click("Target_0");
@@ -31,6 +32,6 @@ public class MineCartTests
 
         GameTestHelpers.WaitUntil(() => l_Output.ToString().Contains("[prefab] Rooms/Room_42_MineCart_a"), 6, "the ride's end");
         Assert.Null(l_Player.transform.parent);
-        Assert.Null(GameObject.Find("m_MineCart"));
+        Assert.True(l_Cart == null);
     }
 }

@@ -18,7 +18,7 @@ public class MineMadnessTests
 
         GameTestHelpers.WaitUntil(() => GameManager.Instance.RoomManager?.CurrentRoom != null, 15, "the bonus room");
         Assert.Contains("[prefab] Rooms/Room_68_MineMadness", l_Output.ToString());
-        Assert.StartsWith("Room_68_MineMadness", GameManager.Instance.RoomManager.CurrentRoom.name);
+        Assert.IsType<Room_MineMadnessMode>(GameManager.Instance.RoomManager.CurrentRoom);
         Assert.Equal(GameState.MINE_MADNESS, GameManager.Instance.CurrentState);
     }
 }

@@ -32,7 +32,6 @@ public class MineCartTests
 
         GameTestHelpers.WaitUntil(() => l_Output.ToString().Contains("[prefab] Rooms/Room_42_MineCart_a"), 6, "the ride's end");
         Assert.Null(l_Player.transform.parent);
-        // Room 42 is a ride with its cart of its own.
         Assert.True(l_Cart == null);
     }
 }

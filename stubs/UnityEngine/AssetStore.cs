@@ -179,15 +179,16 @@ namespace UnityEngine
 			return null;
 		} // AnyComponentClass
 
-		// Data (root only): "arrays" gives array fields N elements, "children" gives a field's placeholder N children of its type.
+		// Data (root only): "values" sets plain fields, "arrays" gives array fields N elements, "children" gives a field's placeholder N children of its type.
 		private static void Fill(object target, GameObject owner, int depth, JObject data, string tag)
 		{
-			JObject arrays = data?["arrays"] as JObject, children = data?["children"] as JObject;
+			JObject values = data?["values"] as JObject, arrays = data?["arrays"] as JObject, children = data?["children"] as JObject;
 			foreach (FieldInfo f in Clone.SerializedFields(target.GetType()))
 			{
 				Type t = f.FieldType;
 				object l_Value = f.GetValue(target);
-				if (t == typeof(string)) { if (l_Value == null) f.SetValue(target, ""); }
+				if (values?[f.Name] != null) f.SetValue(target, values[f.Name].ToObject(t));
+				else if (t == typeof(string)) { if (l_Value == null) f.SetValue(target, ""); }
 				else if (t.IsArray || (t.IsGenericType && t.GetGenericTypeDefinition() == typeof(List<>)))
 				{
 					Type l_Elem = t.IsArray ? t.GetElementType() : t.GetGenericArguments()[0];

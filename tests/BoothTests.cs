@@ -6,9 +6,9 @@ public class BoothTests
 {
     private static NPC_Booth AddBooth(Room prefab, NPCType type, Vector3 position)
     {
-        NPC_Booth l_Booth = TestRooms.AddPiece<NPC_Booth>(prefab, type.ToString(), position);
-        TestRooms.Set(l_Booth, "m_NPCType", type);
-        TestRooms.Set(l_Booth, "m_Animator", l_Booth.gameObject.AddComponent<Animator>());
+        NPC_Booth l_Booth = RoomTestHelpers.AddPiece<NPC_Booth>(prefab, type.ToString(), position);
+        RoomTestHelpers.Set(l_Booth, "m_NPCType", type);
+        RoomTestHelpers.Set(l_Booth, "m_Animator", l_Booth.gameObject.AddComponent<Animator>());
         return l_Booth;
     }
 
@@ -17,7 +17,7 @@ public class BoothTests
     /// </summary>
     private static string Talk(string booth)
     {
-        TestRooms.Use(booth);
+        RoomTestHelpers.Use(booth);
         string l_Subtitle = GameObject.Find("m_Subtitles")?.GetComponent<TMPro.TMP_Text>().text;
         GameTestHelpers.WaitUntil(() => GameObject.Find("m_OKButton") != null, 2, "the booth's prompt");
         StandIn.Wait(1);
@@ -30,10 +30,10 @@ public class BoothTests
         string l_Folder = GameTestHelpers.NewDataFolder();
         StringWriter l_Output = GameTestHelpers.StartGame(l_Folder);
         GameTestHelpers.WaitForTitle();
-        Room l_Prefab = TestRooms.Prefab(RoomNames.Room_11_DarkHallVertical_a);
+        Room l_Prefab = RoomTestHelpers.Prefab(RoomNames.Room_11_DarkHallVertical_a);
         AddBooth(l_Prefab, NPCType.Banker, new Vector3(2, 0, 0));
-        TestRooms.AddPiece<BoxCollider>(l_Prefab, "Floor", new Vector3(1, 0, 3));
-        TestRooms.Enter(RoomNames.Room_11_DarkHallVertical_a);
+        RoomTestHelpers.AddPiece<BoxCollider>(l_Prefab, "Floor", new Vector3(1, 0, 3));
+        RoomTestHelpers.Enter(RoomNames.Room_11_DarkHallVertical_a);
         GameTestHelpers.Click("Floor");
         StandIn.Wait(3);
 
@@ -46,7 +46,7 @@ public class BoothTests
 
         GameTestHelpers.StartGame(l_Folder);
         GameTestHelpers.WaitForTitle();
-        TestRooms.Prefab(RoomNames.Room_11_DarkHallVertical_a);
+        RoomTestHelpers.Prefab(RoomNames.Room_11_DarkHallVertical_a);
         GameTestHelpers.Click("m_ContinueButton");
         GameTestHelpers.WaitUntil(() => GameManager.Instance.RoomManager?.CurrentRoom != null, 30, "the saved room");
         StandIn.Wait(2);
@@ -59,10 +59,10 @@ public class BoothTests
     {
         GameTestHelpers.StartGame(GameTestHelpers.NewDataFolder());
         GameTestHelpers.WaitForTitle();
-        Room l_Prefab = TestRooms.Prefab(RoomNames.Room_11_DarkHallVertical_a);
+        Room l_Prefab = RoomTestHelpers.Prefab(RoomNames.Room_11_DarkHallVertical_a);
         AddBooth(l_Prefab, NPCType.Doc, new Vector3(2, 0, 0));
         AddBooth(l_Prefab, NPCType.Keyman, new Vector3(-2, 0, 0));
-        TestRooms.Enter(RoomNames.Room_11_DarkHallVertical_a);
+        RoomTestHelpers.Enter(RoomNames.Room_11_DarkHallVertical_a);
         Player l_Player = GameManager.Instance.Player;
 
         l_Player.OnHit(EnemyType.PUPPET);

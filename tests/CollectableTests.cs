@@ -9,9 +9,9 @@ public class CollectableTests
     {
         StringWriter l_Output = GameTestHelpers.StartGame(GameTestHelpers.NewDataFolder());
         GameTestHelpers.WaitForTitle();
-        Room l_Prefab = TestRooms.Prefab(RoomNames.Room_11_DarkHallVertical_a);
-        TestRooms.Set(TestRooms.AddPiece<Collectable>(l_Prefab, "BanditBuck", new Vector3(1, 0, 1)), "m_ID", 1101);
-        TestRooms.Enter(RoomNames.Room_11_DarkHallVertical_a);
+        Room l_Prefab = RoomTestHelpers.Prefab(RoomNames.Room_11_DarkHallVertical_a);
+        RoomTestHelpers.Set(RoomTestHelpers.AddPiece<Collectable>(l_Prefab, "BanditBuck", new Vector3(1, 0, 1)), "m_ID", 1101);
+        RoomTestHelpers.Enter(RoomNames.Room_11_DarkHallVertical_a);
         StatsDataVO l_Stats = GameManager.Instance.GameData.CurrentSaveFile.Stats;
 
         Assert.True(StandIn.Enter("BanditBuck"));

@@ -9,9 +9,9 @@ public class DeathTests
     {
         StringWriter l_Output = GameTestHelpers.StartGame(GameTestHelpers.NewDataFolder());
         GameTestHelpers.WaitForTitle();
-        Room l_Prefab = TestRooms.Prefab(RoomNames.Room_11_DarkHallVertical_a);
-        TestRooms.AddPiece<BoxCollider>(l_Prefab, "Floor", new Vector3(0, 0, 4));
-        TestRooms.Enter(RoomNames.Room_11_DarkHallVertical_a);
+        Room l_Prefab = RoomTestHelpers.Prefab(RoomNames.Room_11_DarkHallVertical_a);
+        RoomTestHelpers.AddPiece<BoxCollider>(l_Prefab, "Floor", new Vector3(0, 0, 4));
+        RoomTestHelpers.Enter(RoomNames.Room_11_DarkHallVertical_a);
         // As the Banker saves.
         SaveFileDataVO l_Save = GameManager.Instance.GameData.CurrentSaveFile;
         l_Save.CurrentRoomID = 11;
@@ -51,7 +51,7 @@ public class DeathTests
     {
         GameTestHelpers.StartGame(GameTestHelpers.NewDataFolder());
         GameTestHelpers.WaitForTitle();
-        TestRooms.Enter(RoomNames.Room_68_MineMadness);
+        RoomTestHelpers.Enter(RoomNames.Room_68_MineMadness);
         GameManager.Instance.SetGameState(GameState.MINE_MADNESS);
         Room l_Room = GameManager.Instance.RoomManager.CurrentRoom;
 

@@ -18,8 +18,8 @@ public class EnemyTests
     public void Room18_GrievesWalksItsPointsInTurn_AndOnReachingThePlayerTakesAString()
     {
         Vector3[] l_Route = { new Vector3(0f, 0f, 4f), new Vector3(4f, 0f, 4f), new Vector3(4f, 0f, 0f) };
-        RoomTestHelpers.ContinueInto(RoomNames.Room_18_GrievesPatrol_a, AgentRooms.PlayerAt(new Vector3(20f, 0f, 0f)),
-            r => AgentRooms.Points(r.transform.Find("m_EnemyPath").GetComponent<PatrolPoints>(), l_Route));
+        RoomTestHelpers.ContinueInto(RoomNames.Room_18_GrievesPatrol_a, RoomTestHelpers.PlayerAt(new Vector3(20f, 0f, 0f)),
+            r => RoomTestHelpers.Points(r.transform.Find("m_EnemyPath").GetComponent<PatrolPoints>(), l_Route));
         AbstractEnemy l_Grieves = Object.FindObjectOfType<AbstractEnemy>();
         foreach (Vector3 l_Point in new[] { l_Route[0], l_Route[1], l_Route[2], l_Route[0] })
         {
@@ -28,7 +28,7 @@ public class EnemyTests
         Assert.Equal(5, GameManager.Instance.Player.Health.HitPoints);
 
         // The player walks up to the patrol: the grieves sees, follows and hits once.
-        AgentRooms.WalkTo(new Vector3(6f, 0f, 2f));
+        RoomTestHelpers.WalkTo(new Vector3(6f, 0f, 2f));
         GameTestHelpers.WaitUntil(() => GameManager.Instance.Player.Health.HitPoints < 5, 20, "the hit");
         Assert.Equal(4, GameManager.Instance.GameData.CurrentSaveFile.Stats.Health);
         Assert.True(Vector3.Distance(l_Grieves.transform.position, GameManager.Instance.Player.transform.position) <= 1.01f);
@@ -37,12 +37,12 @@ public class EnemyTests
     [Fact]
     public void Room57_AraknitsSpawnAtTheirSpawners_AndPatrolTheRoomsPaths()
     {
-        StringWriter l_Output = RoomTestHelpers.ContinueInto(RoomNames.Room_57_AraknitsPatrol_a, AgentRooms.PlayerAt(new Vector3(30f, 0f, 0f)), r =>
+        StringWriter l_Output = RoomTestHelpers.ContinueInto(RoomNames.Room_57_AraknitsPatrol_a, RoomTestHelpers.PlayerAt(new Vector3(30f, 0f, 0f)), r =>
         {
             Spawner_Araknit l_Spawner = RoomTestHelpers.AddPiece<Spawner_Araknit>(r, "Spawner");
             l_Spawner.transform.position = new Vector3(-4f, 0f, 0f);
             RoomTestHelpers.Set(r, "m_SpawnerAraknits", new[] { l_Spawner });
-            RoomTestHelpers.Set(r, "m_PatrolPoints", new[] { AgentRooms.Points(RoomTestHelpers.AddPiece<PatrolPoints>(r, "Path"), new Vector3(-4f, 0f, 3f), new Vector3(-1f, 0f, 3f)) });
+            RoomTestHelpers.Set(r, "m_PatrolPoints", new[] { RoomTestHelpers.Points(RoomTestHelpers.AddPiece<PatrolPoints>(r, "Path"), new Vector3(-4f, 0f, 3f), new Vector3(-1f, 0f, 3f)) });
         });
         Assert.Contains("[prefab] Prefabs/Enemies/Enemy_Araknit", l_Output.ToString());
         AbstractEnemy l_Araknit = Object.FindObjectOfType<AbstractEnemy>();
@@ -60,11 +60,11 @@ public class EnemyTests
         StringWriter l_Output = RoomTestHelpers.ContinueInto(RoomNames.Room_18_GrievesPatrol_a, s =>
         {
             s.Rooms.Add(new RoomDataVO(false) { ID = 20, Name = "Room_20_GrievesPatrol_b", IsComplete = true });
-            AgentRooms.PlayerAt(new Vector3(20f, 0f, 20f))(s);
+            RoomTestHelpers.PlayerAt(new Vector3(20f, 0f, 20f))(s);
         }, r =>
         {
-            AgentRooms.AddDoor(r, RoomNames.Room_17_WildAtmosphere, new Vector3(-6f, 0f, 0f));
-            AgentRooms.AddDoor(r, RoomNames.Room_19_PuppetPatrol_b, new Vector3(6f, 0f, 0f));
+            RoomTestHelpers.AddDoor(r, "Door_17", RoomNames.Room_17_WildAtmosphere, new Vector3(-6f, 0f, 0f));
+            RoomTestHelpers.AddDoor(r, "Door_19", RoomNames.Room_19_PuppetPatrol_b, new Vector3(6f, 0f, 0f));
             RoomTestHelpers.Set(r.transform.Find("m_Enemy").GetComponent<AbstractEnemy>(), "m_EnemyType", EnemyType.GRIEVES);
         });
         Assert.NotNull(Object.FindObjectOfType<AbstractEnemy>());
@@ -99,7 +99,7 @@ public class EnemyTests
         // The player sets a trap every 1.5 steps on the way out.
         for (int i = 0; i < 3; i++)
         {
-            AgentRooms.WalkTo(new Vector3(0f, 0f, 1.5f * i));
+            RoomTestHelpers.WalkTo(new Vector3(0f, 0f, 1.5f * i));
             StandIn.Wait(1.1f);
             StandIn.PressKey(KeyCode.E);
             StandIn.Frame();
@@ -111,7 +111,7 @@ public class EnemyTests
         Object.FindObjectOfType<Target_Bell>().Hit();
         StandIn.Wait(5);
         Assert.Contains("[audio] MUS_WakingTheDead", l_Output.ToString());
-        AgentRooms.WalkTo(new Vector3(0f, 0f, 12f));
+        RoomTestHelpers.WalkTo(new Vector3(0f, 0f, 12f));
         HashSet<(Trap_Steel, Enemy_Zombie)> l_In = new HashSet<(Trap_Steel, Enemy_Zombie)>();
         GameTestHelpers.WaitUntil(() => StepInTraps(l_Traps, l_In) && l_Room.Data.IsComplete, 8, "the room complete");
         Assert.Equal(3, GameManager.Instance.GameData.CurrentSaveFile.Stats.ZombieKills);
@@ -155,8 +155,8 @@ public class EnemyTests
     [Fact]
     public void APingPongPatrolTurnsBackAtEachEnd_AndAnIncrementalOneStopsAtItsLastPoint()
     {
-        StandIn.Reset(GameTestHelpers.NewDataFolder());
-        PatrolPoints l_Points = AgentRooms.Points(new GameObject("Path").AddComponent<PatrolPoints>(), new Vector3(0f, 0f, 2f), new Vector3(2f, 0f, 2f), new Vector3(2f, 0f, 0f));
+        GameTestHelpers.NewWorld();
+        PatrolPoints l_Points = RoomTestHelpers.Points(new GameObject("Path").AddComponent<PatrolPoints>(), new Vector3(0f, 0f, 2f), new Vector3(2f, 0f, 2f), new Vector3(2f, 0f, 0f));
         AbstractEnemy l_PingPong = NewPuppet(AiWaypointMode.PingPing);
         AbstractEnemy l_Incremental = NewPuppet(AiWaypointMode.Incremental);
         int l_Completes = 0;

@@ -14,16 +14,34 @@ public static class GameTestHelpers
     }
 
     /// <summary>
-    /// A fresh world on the data folder with scene InitializeGame's start object in it; the
-    /// returned writer collects every line the player would see or hear.
+    /// A fresh world on the data folder (a new one if none is given); the returned writer collects
+    /// every line the player would see or hear, and fails the test at an exception the engine printed.
+    /// </summary>
+    public static StringWriter NewWorld(string dataFolder = null)
+    {
+        StandIn.Reset(dataFolder ?? NewDataFolder());
+        StringWriter l_Output = new CheckedOutput();
+        StandIn.Output = l_Output;
+        return l_Output;
+    }
+
+    /// <summary>
+    /// A fresh world with scene InitializeGame's start object in it.
     /// </summary>
     public static StringWriter StartGame(string dataFolder)
     {
-        StandIn.Reset(dataFolder);
-        StringWriter l_Output = new StringWriter();
-        StandIn.Output = l_Output;
+        StringWriter l_Output = NewWorld(dataFolder);
         new GameObject("GameInitializer").AddComponent<GameInitializer>();
         return l_Output;
+    }
+
+    private class CheckedOutput : StringWriter
+    {
+        public override void WriteLine(string value)
+        {
+            base.WriteLine(value);
+            Assert.False(value.StartsWith("[exception]"), value);
+        }
     }
 
     /// <summary>
@@ -67,21 +85,6 @@ public static class GameTestHelpers
         StringWriter l_Output = StartGame(dataFolder);
         WaitForTitle();
         return l_Output;
-    }
-
-    /// <summary>
-    /// From the title: a new game, and the first room's intro played out with its cutscene's cues
-    /// sent as its timeline sends them, until the room is complete and the player free.
-    /// </summary>
-    public static void NewGameThroughTheIntro()
-    {
-        Click("m_NewGameButton");
-        WaitUntil(() => UnityEngine.Object.FindObjectOfType<TitleModalController>() != null, 15, "the first room's title");
-        WaitUntil(() => UnityEngine.Object.FindObjectOfType<TitleModalController>() == null, 6, "the title going");
-        CutsceneSignalCues l_Cues = UnityEngine.Object.FindObjectOfType<CutsceneSignalCues>();
-        l_Cues.CutsceneStart();
-        l_Cues.CutsceneEnd();
-        WaitUntil(() => GameManager.Instance.RoomManager.CurrentRoom.Data.IsComplete, 8, "the intro's end");
     }
 
     public static void Click(string name)

@@ -35,9 +35,9 @@ public class GraveyardRoomsTests
 
         StandIn.Enter("m_UndertakerDialogueEventTrigger");
         StandIn.Frame();
-        Assert.False(RoomPlay.Record(50).IsStarted);
+        Assert.False(RoomTestHelpers.Record(50).IsStarted);
         StandIn.Wait(1.5f);
-        Assert.True(RoomPlay.Record(50).IsStarted);
+        Assert.True(RoomTestHelpers.Record(50).IsStarted);
         Assert.Contains("[audio] DIA_Undertaker_SkeletonKey", l_Output.ToString());
     }
 }

@@ -12,14 +12,14 @@ public class MineRoomsTests
     {
         System.Action<Room> l_Layout = l_Room =>
         {
-            RoomPlay.AddDoor(l_Room, "DoorA", RoomNames.Room_31_MineLobby, 0);
-            RoomPlay.AddDoor(l_Room, "DoorB", RoomNames.Room_31_MineLobby, 1);
+            RoomTestHelpers.AddDoor(l_Room, "DoorA", RoomNames.Room_31_MineLobby, Vector3.zero, duplicateID: 0);
+            RoomTestHelpers.AddDoor(l_Room, "DoorB", RoomNames.Room_31_MineLobby, Vector3.zero, duplicateID: 1);
         };
         PassCodeDataVO l_Code = new PassCodeDataVO { RoomID = 32, Code = new[] { 1, 0 } };
         RoomTestHelpers.ContinueInto(RoomNames.Room_32_DoorPuzzle, s => s.Stats.PassCodes.Add(l_Code), l_Layout);
-        Assert.Equal(new[] { -1, -1 }, RoomPlay.Record(32).PassCodeAttempt);
+        Assert.Equal(new[] { -1, -1 }, RoomTestHelpers.Record(32).PassCodeAttempt);
         RoomTestHelpers.Use("DoorB");
-        Assert.Equal(new[] { 1, -1 }, RoomPlay.Record(32).PassCodeAttempt);
+        Assert.Equal(new[] { 1, -1 }, RoomTestHelpers.Record(32).PassCodeAttempt);
 
         // Back in the room after a restart (the save brings back what was entered so far).
         StringWriter l_Output = RoomTestHelpers.ContinueInto(RoomNames.Room_32_DoorPuzzle, s =>
@@ -28,11 +28,11 @@ public class MineRoomsTests
             s.Rooms[0].PassCode = l_Code.Code;
             s.Rooms[0].PassCodeAttempt = new[] { 1, -1 };
         }, l_Layout);
-        Assert.False(RoomPlay.Record(32).IsComplete);
+        Assert.False(RoomTestHelpers.Record(32).IsComplete);
         RoomTestHelpers.Use("DoorA");
         StandIn.Wait(3);
-        RoomPlay.GoTo(RoomNames.Room_32_DoorPuzzle);
-        Assert.True(RoomPlay.Record(32).IsComplete);
+        RoomTestHelpers.GoTo(RoomNames.Room_32_DoorPuzzle);
+        Assert.True(RoomTestHelpers.Record(32).IsComplete);
         Assert.Contains("[audio] SFX_Puzzle_Succeed", l_Output.ToString());
     }
 
@@ -42,9 +42,9 @@ public class MineRoomsTests
         StringWriter l_Output = RoomTestHelpers.ContinueInto(RoomNames.Room_35_PennyPoster);
         StandIn.Enter("m_FrenzyEventTrigger");
         StandIn.Frame();
-        Assert.True(RoomPlay.Record(35).IsStarted);
+        Assert.True(RoomTestHelpers.Record(35).IsStarted);
         Assert.Contains("[audio] SFX_FrenzyDisappear", l_Output.ToString());
-        RoomPlay.GoTo(RoomNames.Room_35_PennyPoster);
+        RoomTestHelpers.GoTo(RoomNames.Room_35_PennyPoster);
         Assert.Null(GameObject.Find("m_Frenzy"));
     }
 
@@ -59,15 +59,15 @@ public class MineRoomsTests
             }));
         RoomTestHelpers.Use("Barrel1");
         RoomTestHelpers.Use("Barrel0");
-        Assert.False(RoomPlay.Record(36).IsStarted);
+        Assert.False(RoomTestHelpers.Record(36).IsStarted);
         RoomTestHelpers.Use("Barrel1");
-        Assert.True(RoomPlay.Record(36).IsStarted);
+        Assert.True(RoomTestHelpers.Record(36).IsStarted);
 
         StandIn.Wait(3.5f);
         RoomTestHelpers.Use("m_KeymanDoor");
-        Assert.Equal(50, RoomPlay.Save.Stats.TotalBanditBucks);
+        Assert.Equal(50, RoomTestHelpers.Save.Stats.TotalBanditBucks);
         StandIn.Wait(1.5f);
-        Assert.True(RoomPlay.Record(36).IsComplete);
+        Assert.True(RoomTestHelpers.Record(36).IsComplete);
         Assert.Equal(InteractableType.Door, GameTestHelpers.Find<Interactable_Door>("m_KeymanDoor").Type);
     }
 }

@@ -8,9 +8,9 @@ public class MovingTests
     {
         GameTestHelpers.StartGame(GameTestHelpers.NewDataFolder());
         GameTestHelpers.WaitForTitle();
-        Room l_Prefab = TestRooms.Prefab(RoomNames.Room_11_DarkHallVertical_a);
-        TestRooms.AddPiece<BoxCollider>(l_Prefab, "Floor", new Vector3(3, 0, 4));
-        TestRooms.Enter(RoomNames.Room_11_DarkHallVertical_a);
+        Room l_Prefab = RoomTestHelpers.Prefab(RoomNames.Room_11_DarkHallVertical_a);
+        RoomTestHelpers.AddPiece<BoxCollider>(l_Prefab, "Floor", new Vector3(3, 0, 4));
+        RoomTestHelpers.Enter(RoomNames.Room_11_DarkHallVertical_a);
         Player l_Player = GameManager.Instance.Player;
 
         GameTestHelpers.Click("Floor");

@@ -9,6 +9,7 @@ public class OutfitPackageTests
     {
         StringWriter l_Output = RoomTestHelpers.ContinueInto(RoomNames.Room_64_KeymansDen);
         Assert.True(GameManager.Instance.AchievementManager.GetAchievement(AchievementName.BACKSTAGE_SECRETS));
+        Assert.True(RoomTestHelpers.Record(64).IsStarted);
 
         RoomTestHelpers.Use("m_OutfitPackage");
         StandIn.Frame();

@@ -11,9 +11,9 @@ public class PauseTests
     {
         StringWriter l_Output = GameTestHelpers.StartGame(GameTestHelpers.NewDataFolder());
         GameTestHelpers.WaitForTitle();
-        Room l_Room = TestRooms.Prefab(RoomNames.Room_11_DarkHallVertical_a);
-        TestRooms.AddPiece<BoxCollider>(l_Room, "Floor", new Vector3(50, 0, 0));
-        TestRooms.Enter(RoomNames.Room_11_DarkHallVertical_a);
+        Room l_Room = RoomTestHelpers.Prefab(RoomNames.Room_11_DarkHallVertical_a);
+        RoomTestHelpers.AddPiece<BoxCollider>(l_Room, "Floor", new Vector3(50, 0, 0));
+        RoomTestHelpers.Enter(RoomNames.Room_11_DarkHallVertical_a);
         GameTestHelpers.Click("Floor");
         return l_Output;
     }
@@ -118,6 +118,8 @@ public class PauseTests
         GameTestHelpers.WaitUntil(() => l_Output.ToString().Contains("[scene] Reset"), 2, "scene Reset");
         GameTestHelpers.WaitForTitle();
         Assert.Equal(1f, Time.timeScale);
+        Assert.Single(Object.FindObjectsOfType<UIManager>());
+        Assert.Single(Object.FindObjectsOfType<TitleViewController>());
         Assert.Null(Object.FindObjectOfType<Player>());
         Assert.Null(Object.FindObjectOfType<Room>());
         Assert.False(GameManager.Instance.isPaused);

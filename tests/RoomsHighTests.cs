@@ -2,6 +2,7 @@ using System.IO;
 using DG.Tweening;
 using UnityEngine;
 using Xunit;
+using static RoomTestHelpers;
 
 /// <summary>
 /// Rooms 37 to 67, the bandits' hideout and the mine madness rides, entered from the title as the
@@ -11,27 +12,20 @@ public class RoomsHighTests
 {
     private static StringWriter m_Output;
 
-    private static SaveFileDataVO Save { get { return GameManager.Instance.GameData.CurrentSaveFile; } }
-
     /// <summary>
     /// At the title with a fresh save; the room's prefab with its ID and name.
     /// </summary>
-    private static Room Prefab(RoomNames name)
+    private static Room StartWithPrefab(RoomNames name)
     {
         m_Output = GameTestHelpers.StartGame(GameTestHelpers.NewDataFolder());
         GameTestHelpers.WaitForTitle();
-        return TestRooms.Prefab(name);
+        return Prefab(name);
     }
 
     private static T Enter<T>(RoomNames name) where T : Room
     {
-        TestRooms.Enter(name);
+        RoomTestHelpers.Enter(name);
         return (T)GameManager.Instance.RoomManager.CurrentRoom;
-    }
-
-    private static RoomDataVO Record(RoomNames name)
-    {
-        return Save.Rooms.Find(r => r.ID == (int)name + 1);
     }
 
     private static GameObject Child(string name)
@@ -45,54 +39,15 @@ public class RoomsHighTests
         {
             Assert.Contains("[audio] " + l_Clip, m_Output.ToString());
         }
-        Assert.DoesNotContain("[exception]", m_Output.ToString());
     }
-
-    /// <summary>
-    /// The player walks into the interactable and takes the HUD's offer.
-    /// </summary>
-    private static void Use(string name)
-    {
-        Assert.True(StandIn.Enter(name), "no active object " + name);
-        StandIn.Frame();
-        GameTestHelpers.Click("m_InteractionButton");
-        StandIn.Exit(name);
-    }
-
-
-    /// <summary>
-    /// The player takes up a cork-shot stand of the room (switched on as its lever would) and aims.
-    /// </summary>
-    private static void Aim(Room prefab)
-    {
-        TestRooms.AddPiece<Interactable_CorkShot>(prefab, "CorkShotStand", new Vector3(0f, 0f, -3f));
-    }
-
-    /// <summary>
-    /// In cork-shot aim, clicks the HUD's mark over the target.
-    /// </summary>
-    private static void Shoot(Component target)
-    {
-        if (!GameManager.Instance.Player.isInCorkShot)
-        {
-            Child("CorkShotStand").GetComponent<Interactable_CorkShot>().SetActive(true);
-            Use("CorkShotStand");
-            StandIn.Wait(1.5f);
-        }
-        UITarget l_Mark = System.Array.Find(Object.FindObjectsOfType<UITarget>(), u => u.Target == target);
-        Transform l_Button = l_Mark.transform.Find("m_TargetButton");
-        l_Button.name = "Shoot_" + target.name;
-        GameTestHelpers.Click(l_Button.name);
-    }
-
 
     /// <summary>
     /// A target of the ride, where the Sparkblaster can reach it from the track.
     /// </summary>
     private static Target_Projectile AddTarget(Room prefab, string name, Vector3 position)
     {
-        Target_Projectile l_Target = TestRooms.AddPiece<Target_Projectile>(prefab, name, position);
-        TestRooms.Set(prefab, "m_Targets", new[] { l_Target });
+        Target_Projectile l_Target = AddPiece<Target_Projectile>(prefab, name, position);
+        Set(prefab, "m_Targets", new[] { l_Target });
         return l_Target;
     }
 
@@ -101,7 +56,7 @@ public class RoomsHighTests
     /// </summary>
     private static DOTweenPath AddPath(Room prefab, string name, float duration)
     {
-        DOTweenPath l_Path = TestRooms.AddPiece<DOTweenPath>(prefab, name, Vector3.zero);
+        DOTweenPath l_Path = AddPiece<DOTweenPath>(prefab, name, Vector3.zero);
         l_Path.duration = duration;
         return l_Path;
     }
@@ -114,12 +69,12 @@ public class RoomsHighTests
         GameObject l_GameObject = new GameObject(name);
         l_GameObject.SetActive(false);
         Target_ProjectileWall l_Wall = l_GameObject.AddComponent<Target_ProjectileWall>();
-        Target_Projectile l_Target = TestRooms.AddPiece<Target_Projectile>(prefab, name + "_Target", position);
+        Target_Projectile l_Target = AddPiece<Target_Projectile>(prefab, name + "_Target", position);
         l_Target.transform.SetParent(l_Wall.transform);
         l_GameObject.transform.SetParent(prefab.transform);
         l_GameObject.SetActive(true);
-        TestRooms.Set(l_Wall, "m_Targets", new[] { l_Target });
-        TestRooms.Set(prefab, "m_TargetWalls", new[] { l_Wall });
+        Set(l_Wall, "m_Targets", new[] { l_Target });
+        Set(prefab, "m_TargetWalls", new[] { l_Wall });
     }
 
     private static void WaitForRoom(RoomNames name, float seconds)
@@ -130,7 +85,7 @@ public class RoomsHighTests
     [Fact]
     public void Room67_ThePuppetRunsInOnce_AndTheLittleGuyIsSmushed()
     {
-        Room l_Prefab = Prefab(RoomNames.Room_67_ChaseWarning);
+        Room l_Prefab = StartWithPrefab(RoomNames.Room_67_ChaseWarning);
         l_Prefab.transform.Find("m_BigPuppetEndLocation").position = new Vector3(0f, 0f, 9f);
 
         Enter<Room_67>(RoomNames.Room_67_ChaseWarning);
@@ -144,7 +99,7 @@ public class RoomsHighTests
         Assert.False(Child("m_LittleGuy").activeSelf);
         Assert.True(Child("m_PuppetExplode").activeSelf);
         Heard("SFX_TheBigOneAppears", "SFX_LittleGuySmushed");
-        Assert.True(Record(RoomNames.Room_67_ChaseWarning).IsStarted);
+        Assert.True(Record(67).IsStarted);
 
         Enter<Room_67>(RoomNames.Room_67_ChaseWarning);
         Assert.Null(Object.FindObjectOfType<Enemy_BigPuppet>());
@@ -152,19 +107,9 @@ public class RoomsHighTests
     }
 
     [Fact]
-    public void Room64_TheFirstVisitGivesBackstageSecrets()
-    {
-        Prefab(RoomNames.Room_64_KeymansDen);
-        Enter<Room_64>(RoomNames.Room_64_KeymansDen);
-        Assert.True(GameManager.Instance.AchievementManager.GetAchievement(AchievementName.BACKSTAGE_SECRETS));
-        Assert.True(Record(RoomNames.Room_64_KeymansDen).IsStarted);
-        Heard();
-    }
-
-    [Fact]
     public void Room62_SpotlightThenFinale_PlaysTheCutscene_AndTheUnlockCompletesTheGame()
     {
-        Room l_Prefab = Prefab(RoomNames.Room_62_Finale);
+        Room l_Prefab = StartWithPrefab(RoomNames.Room_62_Finale);
         l_Prefab.transform.Find("m_BanditEndLocation").position = new Vector3(2f, 0f, 6f);
 
         Enter<Room_62>(RoomNames.Room_62_Finale);
@@ -196,10 +141,10 @@ public class RoomsHighTests
     [Fact]
     public void Room60And61_TheDoorsOnWaitForTheirKeys()
     {
-        Room l_Prefab = Prefab(RoomNames.Room_60_LockedHall);
-        TestRooms.AddDoor(l_Prefab, "Door_61", RoomNames.Room_61_Backstage, new Vector3(0f, 0f, 5f));
-        l_Prefab = TestRooms.Prefab(RoomNames.Room_61_Backstage);
-        TestRooms.AddDoor(l_Prefab, "Door_62", RoomNames.Room_62_Finale, new Vector3(0f, 0f, 5f));
+        Room l_Prefab = StartWithPrefab(RoomNames.Room_60_LockedHall);
+        AddDoor(l_Prefab, "Door_61", RoomNames.Room_61_Backstage, new Vector3(0f, 0f, 5f));
+        l_Prefab = Prefab(RoomNames.Room_61_Backstage);
+        AddDoor(l_Prefab, "Door_62", RoomNames.Room_62_Finale, new Vector3(0f, 0f, 5f));
 
         Enter<Room_60>(RoomNames.Room_60_LockedHall);
         Assert.Equal(InteractableType.Locked, Child("Door_61").GetComponent<Interactable_Door>().Type);
@@ -208,14 +153,13 @@ public class RoomsHighTests
         Save.Stats.Keys.Add(62);
         Enter<Room_61>(RoomNames.Room_61_Backstage);
         Assert.Equal(InteractableType.Door, Child("Door_62").GetComponent<Interactable_Door>().Type);
-        Heard();
     }
 
     [Fact]
     public void Room59_TheSkeletonKeyOpensRooms27And62_AndCompletes27()
     {
-        Room l_Prefab = Prefab(RoomNames.Room_59_SkeletonKeyRoom);
-        TestRooms.AddDoor(l_Prefab, "Door_27", RoomNames.Room_27_LanternCouple, new Vector3(0f, 0f, 5f));
+        Room l_Prefab = StartWithPrefab(RoomNames.Room_59_SkeletonKeyRoom);
+        AddDoor(l_Prefab, "Door_27", RoomNames.Room_27_LanternCouple, new Vector3(0f, 0f, 5f));
 
         Enter<Room_59>(RoomNames.Room_59_SkeletonKeyRoom);
         Interactable_Door l_Door = Child("Door_27").GetComponent<Interactable_Door>();
@@ -224,8 +168,8 @@ public class RoomsHighTests
         Assert.Equal(InteractableType.Door, l_Door.Type);
         Assert.Contains(27, Save.Stats.Keys);
         Assert.Contains(62, Save.Stats.Keys);
-        Assert.True(Record(RoomNames.Room_27_LanternCouple).IsComplete);
-        Assert.True(Record(RoomNames.Room_59_SkeletonKeyRoom).IsStarted);
+        Assert.True(Record(27).IsComplete);
+        Assert.True(Record(59).IsStarted);
 
         Enter<Room_59>(RoomNames.Room_59_SkeletonKeyRoom);
         Assert.Null(Object.FindObjectOfType<Interactable_Key>());
@@ -235,14 +179,14 @@ public class RoomsHighTests
     [Fact]
     public void Room56_TheAraknitTeasesOnce()
     {
-        Prefab(RoomNames.Room_56_AraknitHallway);
+        StartWithPrefab(RoomNames.Room_56_AraknitHallway);
         Enter<Room_56>(RoomNames.Room_56_AraknitHallway);
         Transform l_Araknit = Child("m_Araknit").transform;
         Assert.False(l_Araknit.gameObject.activeSelf);
         Assert.True(StandIn.Enter("m_AraknitEventTrigger"));
         StandIn.Wait(3.1f);
         Assert.Equal(10f, l_Araknit.localPosition.y, 3);
-        Assert.True(Record(RoomNames.Room_56_AraknitHallway).IsStarted);
+        Assert.True(Record(56).IsStarted);
 
         Enter<Room_56>(RoomNames.Room_56_AraknitHallway);
         Assert.Null(GameManager.Instance.RoomManager.CurrentRoom.transform.Find("m_AraknitEventTrigger"));
@@ -252,16 +196,16 @@ public class RoomsHighTests
     [Fact]
     public void Room55_TheBellClearsTheDoorTo56_TheLookoutPopsUp_AndTheFrenzyRisesOnce()
     {
-        Room l_Prefab = Prefab(RoomNames.Room_55_AraknitEntrance);
-        Aim(l_Prefab);
-        TestRooms.AddDoor(l_Prefab, "Door_56", RoomNames.Room_56_AraknitHallway, new Vector3(0f, 0f, 5f));
+        Room l_Prefab = StartWithPrefab(RoomNames.Room_55_AraknitEntrance);
+        AddStand(l_Prefab);
+        AddDoor(l_Prefab, "Door_56", RoomNames.Room_56_AraknitHallway, new Vector3(0f, 0f, 5f));
         l_Prefab.transform.Find("m_LookoutEndLocation").position = new Vector3(3f, 0f, 8f);
         l_Prefab.transform.Find("m_EnemyGrieves").position = new Vector3(40f, 0f, 40f);
 
         Enter<Room_55>(RoomNames.Room_55_AraknitEntrance);
         Assert.True(StandIn.Enter("m_FrenzyEventTrigger"));
         StandIn.Frame();
-        Assert.True(Record(RoomNames.Room_55_AraknitEntrance).IsStarted);
+        Assert.True(Record(55).IsStarted);
         Interactable_Door l_Door = Child("Door_56").GetComponent<Interactable_Door>();
         Assert.Equal(InteractableType.Locked, l_Door.Type);
 
@@ -275,8 +219,7 @@ public class RoomsHighTests
         Heard("SFX_FrenzyDisappear", "SFX_BellRing", "SFX_WallGoesUp", "SFX_Cork_Impact");
         Assert.Contains(56, Save.Stats.Keys);
         Assert.Equal(InteractableType.Door, l_Door.Type);
-        Assert.True(Record(RoomNames.Room_55_AraknitEntrance).IsComplete);
-        Heard("SFX_FrenzyDisappear", "SFX_BellRing", "SFX_WallGoesUp", "SFX_Cork_Impact");
+        Assert.True(Record(55).IsComplete);
 
         Enter<Room_55>(RoomNames.Room_55_AraknitEntrance);
         Assert.Null(Object.FindObjectOfType<Enemy_Frenzy>());
@@ -286,21 +229,21 @@ public class RoomsHighTests
     [Fact]
     public void Room54_TheLookoutWalksOff_AndTheRustKeyOpens60AndCompletes()
     {
-        Room l_Prefab = Prefab(RoomNames.Room_54_BanjoBillGrave);
+        Room l_Prefab = StartWithPrefab(RoomNames.Room_54_BanjoBillGrave);
         l_Prefab.transform.Find("m_LookoutEndLocation").position = new Vector3(0f, 0f, 6f);
-        TestRooms.Set(l_Prefab.transform.Find("m_Lookout").GetComponent<NPC_Lookout>(), "m_SampleDistance", 1f);
+        Set(l_Prefab.transform.Find("m_Lookout").GetComponent<NPC_Lookout>(), "m_SampleDistance", 1f);
 
         Enter<Room_54>(RoomNames.Room_54_BanjoBillGrave);
         NPC_Lookout l_Lookout = Object.FindObjectOfType<NPC_Lookout>();
         Assert.True(StandIn.Enter("m_LookoutEventTrigger"));
         GameTestHelpers.WaitUntil(() => Vector3.Distance(l_Lookout.transform.position, new Vector3(0f, 0f, 6f)) < 0.1f, 10, "the lookout at the end");
-        Assert.True(Record(RoomNames.Room_54_BanjoBillGrave).IsStarted);
+        Assert.True(Record(54).IsStarted);
         Assert.True(StandIn.Enter("m_LookoutEndEventTrigger"));
         StandIn.Frame();
         Assert.Null(Object.FindObjectOfType<NPC_Lookout>());
         Use("m_RustKey");
         Assert.Contains(60, Save.Stats.Keys);
-        Assert.True(Record(RoomNames.Room_54_BanjoBillGrave).IsComplete);
+        Assert.True(Record(54).IsComplete);
 
         Enter<Room_54>(RoomNames.Room_54_BanjoBillGrave);
         Assert.Null(Object.FindObjectOfType<Interactable_Key>());
@@ -311,11 +254,11 @@ public class RoomsHighTests
     [Fact]
     public void Room53_TheFrenzyRisesOnce()
     {
-        Prefab(RoomNames.Room_53_Graves_b);
+        StartWithPrefab(RoomNames.Room_53_Graves_b);
         Enter<Room_53>(RoomNames.Room_53_Graves_b);
         Assert.True(StandIn.Enter("m_FrenzyEventTrigger"));
         StandIn.Frame();
-        Assert.True(Record(RoomNames.Room_53_Graves_b).IsStarted);
+        Assert.True(Record(53).IsStarted);
         Enter<Room_53>(RoomNames.Room_53_Graves_b);
         Assert.Null(Object.FindObjectOfType<Enemy_Frenzy>());
         Heard("SFX_FrenzyDisappear");
@@ -324,15 +267,15 @@ public class RoomsHighTests
     [Fact]
     public void Room40_TheTrapStationsTipStartsTheRoomWhenItGoes()
     {
-        Room l_Prefab = Prefab(RoomNames.Room_40_PuppetPatrol_d);
+        Room l_Prefab = StartWithPrefab(RoomNames.Room_40_PuppetPatrol_d);
         l_Prefab.transform.Find("m_EnemyPuppet").position = new Vector3(40f, 0f, 40f);
 
         Enter<Room_40>(RoomNames.Room_40_PuppetPatrol_d);
         Use("m_TrapStation");
         Assert.NotNull(Object.FindObjectOfType<Game.Modals.ToastModalController>());
-        Assert.False(Record(RoomNames.Room_40_PuppetPatrol_d).IsStarted);
+        Assert.False(Record(40).IsStarted);
         StandIn.Wait(6f);
-        Assert.True(Record(RoomNames.Room_40_PuppetPatrol_d).IsStarted);
+        Assert.True(Record(40).IsStarted);
         Assert.Equal(3, Save.Stats.Traps);
         Heard("SFX_PickUp_Trap");
     }
@@ -344,15 +287,15 @@ public class RoomsHighTests
     [Fact]
     public void Room38_PennysRevealCompletesTheRoom_AndAfterTheFinaleTheQRShowsItsTip()
     {
-        Room l_Prefab = Prefab(RoomNames.Room_38_PennyDeadEnd);
+        Room l_Prefab = StartWithPrefab(RoomNames.Room_38_PennyDeadEnd);
         l_Prefab.transform.Find("m_PennyEndLocation").position = new Vector3(0f, 0f, 3f);
-        TestRooms.Set(l_Prefab.transform.Find("m_Penny").GetComponent<NPC_Penny>(), "m_SampleDistance", 1f);
+        Set(l_Prefab.transform.Find("m_Penny").GetComponent<NPC_Penny>(), "m_SampleDistance", 1f);
 
         Enter<Room_38>(RoomNames.Room_38_PennyDeadEnd);
         Transform l_Penny = Child("m_Penny").transform;
         Assert.True(StandIn.Enter("m_PennyEventTrigger"));
         StandIn.Frame();
-        Assert.True(Record(RoomNames.Room_38_PennyDeadEnd).IsComplete);
+        Assert.True(Record(38).IsComplete);
         Assert.Equal(Child("m_CutsceneCameraContainer").transform, GameManager.Instance.GameCamera.Camera.transform.parent.parent);
         StandIn.Wait(13.5f);
         Assert.Equal(180f, l_Penny.localEulerAngles.y, 3);
@@ -377,26 +320,26 @@ public class RoomsHighTests
     [Fact]
     public void Room37_MrBodyAsksForHisHead_AndWithItTheWallOpensOnTheOutfit()
     {
-        Room l_Prefab = Prefab(RoomNames.Room_37_PuppetPatrol_c);
+        Room l_Prefab = StartWithPrefab(RoomNames.Room_37_PuppetPatrol_c);
         l_Prefab.transform.Find("m_EnemyGrieves").position = new Vector3(40f, 0f, 40f);
         l_Prefab.transform.Find("m_EnemyPuppet").position = new Vector3(-40f, 0f, 40f);
         l_Prefab.transform.Find("m_WallLocation").position = new Vector3(0f, 6f, 0f);
 
         Enter<Room_37>(RoomNames.Room_37_PuppetPatrol_c);
         Use("m_MrBody");
-        Assert.True(Record(RoomNames.Room_37_PuppetPatrol_c).IsStarted);
-        Assert.True(Record(RoomNames.Room_10_FirstNote).IsStarted);
+        Assert.True(Record(37).IsStarted);
+        Assert.True(Record(10).IsStarted);
         Heard("DIA_MrBody_BringMyHead");
 
         Enter<Room_37>(RoomNames.Room_37_PuppetPatrol_c);
         Assert.False(Child("m_MrBody").GetComponent<Collider>().enabled);
-        Record(RoomNames.Room_10_FirstNote).IsComplete = true;
+        Record(10).IsComplete = true;
         Enter<Room_37>(RoomNames.Room_37_PuppetPatrol_c);
         Use("m_MrBody");
         Assert.True(Child("m_MrBodyHead").activeSelf);
         StandIn.Wait(5.5f);
         Assert.Equal(new Vector3(0f, 6f, 0f), Child("m_Wall").transform.position);
-        Assert.True(Record(RoomNames.Room_37_PuppetPatrol_c).IsComplete);
+        Assert.True(Record(37).IsComplete);
         Use("m_OutfitPackage");
         Assert.Contains((int)OutfitPackageType.BENDY_CLASSIC, Save.Outfits);
         Assert.Single(Save.Rooms.FindAll(r => r.ID == 10));
@@ -412,17 +355,17 @@ public class RoomsHighTests
     [Fact]
     public void MineMadness_APerfectLapCompletesEachRoom_GivesTheOutfit_AndTheNextLapStarts()
     {
-        Room l_Hub = Prefab(RoomNames.Room_68_MineMadness);
-        TestRooms.Set(l_Hub, "m_Area", AreaType.MINE_MADNESS);
+        Room l_Hub = StartWithPrefab(RoomNames.Room_68_MineMadness);
+        Set(l_Hub, "m_Area", AreaType.MINE_MADNESS);
         l_Hub.transform.Find("m_TrackEndPoint").position = new Vector3(0f, 0f, 30f);
         AddTarget(l_Hub, "Target_68", new Vector3(2f, 1f, 20f));
-        Room l_Ride = TestRooms.Prefab(RoomNames.Room_42_MineCart_a);
-        TestRooms.Set(l_Ride, "m_TrackPath", AddPath(l_Ride, "Track_42", 4f));
-        TestRooms.Set(l_Ride, "m_NextRoom", RoomNames.Room_45_MineCart_d);
+        Room l_Ride = Prefab(RoomNames.Room_42_MineCart_a);
+        Set(l_Ride, "m_TrackPath", AddPath(l_Ride, "Track_42", 4f));
+        Set(l_Ride, "m_NextRoom", RoomNames.Room_45_MineCart_d);
         AddTarget(l_Ride, "Target_42", new Vector3(2f, 1f, 10f));
         AddWall(l_Ride, "Wall_42", new Vector3(-2f, 1f, 10f));
-        Room l_Last = TestRooms.Prefab(RoomNames.Room_45_MineCart_d);
-        TestRooms.Set(l_Last, "m_TrackPath", AddPath(l_Last, "Track_45", 4f));
+        Room l_Last = Prefab(RoomNames.Room_45_MineCart_d);
+        Set(l_Last, "m_TrackPath", AddPath(l_Last, "Track_45", 4f));
         AddTarget(l_Last, "Target_45", new Vector3(2f, 1f, 10f));
 
         Enter<Room_MineMadnessMode>(RoomNames.Room_68_MineMadness);
@@ -432,14 +375,14 @@ public class RoomsHighTests
         StandIn.Wait(3.5f);
         GameTestHelpers.Click("Target_68");
         StandIn.Wait(1f);
-        Assert.True(Record(RoomNames.Room_68_MineMadness).IsComplete);
+        Assert.True(Record(68).IsComplete);
 
         WaitForRoom(RoomNames.Room_42_MineCart_a, 8);
         StandIn.Wait(2.5f);
         GameTestHelpers.Click("Target_42");
         GameTestHelpers.Click("Wall_42_Target");
         StandIn.Wait(1f);
-        Assert.True(Record(RoomNames.Room_42_MineCart_a).IsComplete);
+        Assert.True(Record(42).IsComplete);
 
         WaitForRoom(RoomNames.Room_45_MineCart_d, 6);
         StandIn.Wait(2.5f);
@@ -451,7 +394,7 @@ public class RoomsHighTests
         Assert.NotNull(Object.FindObjectOfType<Game.Modals.ToastModalController>());
 
         // The hub, complete now, starts the next lap all the same.
-        Record(RoomNames.Room_68_MineMadness).IsComplete = true;
+        Record(68).IsComplete = true;
         GameManager.Instance.RoomManager.GoToRoomImmediate("Rooms/" + RoomNames.Room_68_MineMadness, true);
         StandIn.Wait(1f);
         Use("m_WamtorSparkblaster");
@@ -468,29 +411,32 @@ public class RoomsHighTests
     [Fact]
     public void Rooms41To46_APerfectRunGivesBanditDeadeye_TheCrash_AndTheOutfit()
     {
-        Room l_Start = Prefab(RoomNames.Room_41_MinecartEntrance);
+        Room l_Start = StartWithPrefab(RoomNames.Room_41_MinecartEntrance);
         l_Start.transform.Find("m_TrackEndPoint").position = new Vector3(0f, 0f, 24f);
         AddTarget(l_Start, "Target_41", new Vector3(2f, 1f, 15f));
-        Room l_Before = TestRooms.Prefab(RoomNames.Room_42_MineCart_a);
-        TestRooms.Set(l_Before, "m_TrackPath", AddPath(l_Before, "Track_42", 3f));
-        TestRooms.Set(l_Before, "m_NextRoom", RoomNames.Room_44_MineCart_c);
+        Room l_Before = Prefab(RoomNames.Room_42_MineCart_a);
+        Set(l_Before, "m_TrackPath", AddPath(l_Before, "Track_42", 3f));
+        Set(l_Before, "m_NextRoom", RoomNames.Room_44_MineCart_c);
         AddTarget(l_Before, "Target_42", new Vector3(2f, 1f, 10f));
-        Room l_Ride = TestRooms.Prefab(RoomNames.Room_44_MineCart_c);
-        TestRooms.Set(l_Ride, "m_TrackPaths", new[] { AddPath(l_Ride, "Track_44_0", 3f), AddPath(l_Ride, "Track_44_1", 3f) });
+        Room l_Ride = Prefab(RoomNames.Room_44_MineCart_c);
+        Set(l_Ride, "m_TrackPaths", new[] { AddPath(l_Ride, "Track_44_0", 3f), AddPath(l_Ride, "Track_44_1", 3f) });
         AddTarget(l_Ride, "Target_44", new Vector3(2f, 1f, 10f));
         AddWall(l_Ride, "Wall_44", new Vector3(-2f, 1f, 10f));
-        Room l_Last = TestRooms.Prefab(RoomNames.Room_45_MineCart_d);
-        TestRooms.Set(l_Last, "m_TrackPath", AddPath(l_Last, "Track_45", 4f));
+        Room l_Last = Prefab(RoomNames.Room_45_MineCart_d);
+        Set(l_Last, "m_TrackPath", AddPath(l_Last, "Track_45", 4f));
         AddTarget(l_Last, "Target_45", new Vector3(2f, 1f, 10f));
-        Room l_End = TestRooms.Prefab(RoomNames.Room_46_MinecartEnding);
+        Room l_End = Prefab(RoomNames.Room_46_MinecartEnding);
         l_End.transform.Find("m_TrackEndPoint").position = new Vector3(0f, 1f, 8f);
 
         Enter<Room_41>(RoomNames.Room_41_MinecartEntrance);
         Use("m_WamtorSparkblaster");
         Use("m_MineCartInteractable");
         StandIn.Wait(3.5f);
+        Assert.True(GameManager.Instance.Player.CanShootWamtor);
         GameTestHelpers.Click("Target_41");
         WaitForRoom(RoomNames.Room_42_MineCart_a, 8);
+        Assert.Contains("[prefab] Prefabs/Projectiles/Projectile_Firework", m_Output.ToString());
+        Assert.True(Record(41).IsComplete);
         StandIn.Wait(2.5f);
         GameTestHelpers.Click("Target_42");
         WaitForRoom(RoomNames.Room_44_MineCart_c, 6);
@@ -498,7 +444,7 @@ public class RoomsHighTests
         GameTestHelpers.Click("Target_44");
         GameTestHelpers.Click("Wall_44_Target");
         StandIn.Wait(1f);
-        Assert.True(Record(RoomNames.Room_44_MineCart_c).IsComplete);
+        Assert.True(Record(44).IsComplete);
         StandIn.Wait(3f);
         Heard("SFX_MineCart_Jump");
 
@@ -506,7 +452,7 @@ public class RoomsHighTests
         StandIn.Wait(2.5f);
         GameTestHelpers.Click("Target_45");
         StandIn.Wait(1f);
-        Assert.True(Record(RoomNames.Room_45_MineCart_d).IsComplete);
+        Assert.True(Record(45).IsComplete);
         Assert.True(GameManager.Instance.AchievementManager.GetAchievement(AchievementName.BANDIT_DEADEYE));
 
         WaitForRoom(RoomNames.Room_46_MinecartEnding, 6);
@@ -516,7 +462,7 @@ public class RoomsHighTests
         Assert.Null(l_Player.transform.parent);
         Assert.Equal(0f, l_Player.transform.position.y);
         Assert.Null(Object.FindObjectOfType<MineCart>());
-        Assert.True(Record(RoomNames.Room_46_MinecartEnding).IsStarted);
+        Assert.True(Record(46).IsStarted);
         StandIn.Wait(3f);
         Assert.Equal(-3f, Child("m_Wall").transform.position.y, 3);
         Assert.True(StandIn.Enter("m_OutfitCheckEventTrigger"));
@@ -533,10 +479,10 @@ public class RoomsHighTests
     [Fact]
     public void BanditsHideout_TheLeverShowsTheNextOutfit_TheSelectionPutsItOn()
     {
-        Room l_Den = Prefab(RoomNames.Room_64_KeymansDen);
-        TestRooms.AddDoor(l_Den, "DoorToHideout", RoomNames.Room_63_BanditsHideout, new Vector3(0f, 0f, 5f));
-        Room l_Hideout = TestRooms.Prefab(RoomNames.Room_63_BanditsHideout);
-        TestRooms.AddDoor(l_Hideout, "WayBack", RoomNames.Room_63_BanditsHideout, new Vector3(0f, 0f, -5f));
+        Room l_Den = StartWithPrefab(RoomNames.Room_64_KeymansDen);
+        AddDoor(l_Den, "DoorToHideout", RoomNames.Room_63_BanditsHideout, new Vector3(0f, 0f, 5f));
+        Room l_Hideout = Prefab(RoomNames.Room_63_BanditsHideout);
+        AddDoor(l_Hideout, "WayBack", RoomNames.Room_63_BanditsHideout, new Vector3(0f, 0f, -5f));
         OutfitChecker l_Checker = l_Hideout.transform.Find("m_OutfitChecker").GetComponent<OutfitChecker>();
         OutfitPackageType[] l_Types = { OutfitPackageType.NONE, OutfitPackageType.BENDY_CLASSIC, OutfitPackageType.UNFINISHED };
         OutfitChecker.Outfit[] l_Outfits = new OutfitChecker.Outfit[l_Types.Length];
@@ -546,7 +492,7 @@ public class RoomsHighTests
             l_Model.transform.SetParent(l_Checker.transform);
             l_Outfits[i] = new OutfitChecker.Outfit { Type = l_Types[i], Model = l_Model };
         }
-        TestRooms.Set(l_Checker, "m_Outfits", l_Outfits);
+        Set(l_Checker, "m_Outfits", l_Outfits);
         Save.Outfits.Add((int)OutfitPackageType.BENDY_CLASSIC);
 
         Enter<Room_64>(RoomNames.Room_64_KeymansDen);
@@ -558,7 +504,7 @@ public class RoomsHighTests
         Assert.True(StandIn.Enter("m_OutfitEventTrigger"));
         StandIn.Frame();
         Assert.NotNull(Object.FindObjectOfType<Game.Modals.ToastModalController>());
-        Assert.True(Record(RoomNames.Room_63_BanditsHideout).IsStarted);
+        Assert.True(Record(63).IsStarted);
 
         Save.Outfits.Add((int)OutfitPackageType.UNFINISHED);
         Use("m_Lever");
@@ -583,14 +529,14 @@ public class RoomsHighTests
     [Fact]
     public void Room50_TheCoffinsLine_AndTheFinalesKeyEndsTheRoom()
     {
-        Prefab(RoomNames.Room_50_UndertakerHouse);
+        StartWithPrefab(RoomNames.Room_50_UndertakerHouse);
         Enter<Room_50>(RoomNames.Room_50_UndertakerHouse);
         Use("m_Coffin");
         Heard("DIA_Undertaker_SillyBandit");
 
         Save.Stats.Keys.Add(62);
         Enter<Room_50>(RoomNames.Room_50_UndertakerHouse);
-        Assert.True(Record(RoomNames.Room_50_UndertakerHouse).IsComplete);
+        Assert.True(Record(50).IsComplete);
         Assert.False(Child("m_Undertaker").activeSelf);
     }
 
@@ -601,8 +547,8 @@ public class RoomsHighTests
     [Fact]
     public void Room41_SkippingTheRideGoesTo46_AndLeaves41Open()
     {
-        Prefab(RoomNames.Room_41_MinecartEntrance);
-        TestRooms.Prefab(RoomNames.Room_46_MinecartEnding);
+        StartWithPrefab(RoomNames.Room_41_MinecartEntrance);
+        Prefab(RoomNames.Room_46_MinecartEnding);
 
         Enter<Room_41>(RoomNames.Room_41_MinecartEntrance);
         Use("m_ShortcutDoor");
@@ -610,8 +556,8 @@ public class RoomsHighTests
         GameTestHelpers.Click("m_SkipBtn");
         WaitForRoom(RoomNames.Room_46_MinecartEnding, 5);
         StandIn.Wait(3f);
-        Assert.True(Record(RoomNames.Room_41_MinecartEntrance).IsStarted);
-        Assert.True(Record(RoomNames.Room_46_MinecartEnding).IsStarted);
+        Assert.True(Record(41).IsStarted);
+        Assert.True(Record(46).IsStarted);
         Assert.NotNull(Object.FindObjectOfType<MineCart>());
         Assert.Null(GameManager.Instance.Player.transform.parent);
 

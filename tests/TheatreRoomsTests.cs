@@ -14,8 +14,8 @@ public class TheatreRoomsTests
         Assert.Equal(InteractableType.Locked, GameTestHelpers.Find<Interactable_Door>("m_BlockedDoor").Type);
 
         RoomTestHelpers.Use("m_DeadBanditInteractable");
-        GameTestHelpers.WaitUntil(() => RoomPlay.Save.Stats.HasGun, 8, "the pistol");
-        GameTestHelpers.WaitUntil(() => RoomPlay.Record(2).IsComplete, 8, "the toast played out");
+        GameTestHelpers.WaitUntil(() => RoomTestHelpers.Save.Stats.HasGun, 8, "the pistol");
+        GameTestHelpers.WaitUntil(() => RoomTestHelpers.Record(2).IsComplete, 8, "the toast played out");
         Assert.Equal(InteractableType.Door, GameTestHelpers.Find<Interactable_Door>("m_BlockedDoor").Type);
         Assert.Contains("[audio] SFX_BanditPopPistolPickUp", l_Output.ToString());
     }
@@ -31,13 +31,13 @@ public class TheatreRoomsTests
         Assert.Equal(3f, l_Audience.z);
         StandIn.Enter("m_PosterLightsTrigger");
         StandIn.Frame();
-        Assert.True(RoomPlay.Record(3).IsComplete);
+        Assert.True(RoomTestHelpers.Record(3).IsComplete);
 
         RoomTestHelpers.ContinueInto(RoomNames.Room_03_AudienceShadows, s => { s.Rooms[0].IsComplete = true; s.Stats.Keys.Add(62); });
         Assert.False(GameObject.Find("m_BanditPoster"));
         StandIn.Enter("m_EasterEggEventTrigger");
         StandIn.Frame();
-        Assert.Contains((int)OutfitPackageType.THEMEATLY, RoomPlay.Save.Outfits);
+        Assert.Contains((int)OutfitPackageType.THEMEATLY, RoomTestHelpers.Save.Outfits);
         Assert.True(GameManager.Instance.AchievementManager.GetAchievement(AchievementName.FAMILIAR_FACES));
     }
 
@@ -47,7 +47,7 @@ public class TheatreRoomsTests
         StringWriter l_Output = RoomTestHelpers.ContinueInto(RoomNames.Room_05_HallwayJumpscare);
         StandIn.Enter("m_JumpScareEventTrigger");
         StandIn.Frame();
-        Assert.True(RoomPlay.Record(5).IsComplete);
+        Assert.True(RoomTestHelpers.Record(5).IsComplete);
         Assert.Contains("[audio] SFX_JumpScare_01", l_Output.ToString());
     }
 
@@ -60,8 +60,8 @@ public class TheatreRoomsTests
         StandIn.Frame();
 
         GameManager.Instance.GameDataManager.Load();
-        Assert.True(RoomPlay.Record(6).IsComplete);
-        Assert.Equal(new Vector3(3f, 0f, 4f), RoomPlay.Save.Player.Position.GetVector());
+        Assert.True(RoomTestHelpers.Record(6).IsComplete);
+        Assert.Equal(new Vector3(3f, 0f, 4f), RoomTestHelpers.Save.Player.Position.GetVector());
     }
 
     [Fact]
@@ -70,15 +70,15 @@ public class TheatreRoomsTests
         RoomTestHelpers.ContinueInto(RoomNames.Room_04_CorkShotToturial, s => s.Rooms[0].IsActiveCorkShot = true);
         StandIn.Enter("m_CorkShotTutorialEventTrigger");
         StandIn.Frame();
-        Assert.False(RoomPlay.Record(4).IsStarted);
+        Assert.False(RoomTestHelpers.Record(4).IsStarted);
         StandIn.Wait(2);
-        Assert.True(RoomPlay.Record(4).IsStarted);
+        Assert.True(RoomTestHelpers.Record(4).IsStarted);
 
         RoomTestHelpers.Use("m_CorkShot");
         StandIn.Wait(1.5f);
         GameTestHelpers.Click("m_TargetButton");
         Assert.False(GameManager.Instance.Player.isInCorkShot);
-        GameTestHelpers.WaitUntil(() => RoomPlay.Record(4).IsComplete, 10, "the cue-bells toast and the blockage");
+        GameTestHelpers.WaitUntil(() => RoomTestHelpers.Record(4).IsComplete, 10, "the cue-bells toast and the blockage");
         Assert.Equal(InteractableType.Door, GameTestHelpers.Find<Interactable_Door>("m_BlockedDoor").Type);
     }
 
@@ -89,7 +89,7 @@ public class TheatreRoomsTests
         Assert.False(GameTestHelpers.Find<BoxCollider>("m_BankerBooth").enabled);
         StandIn.Enter("m_BankerEventTrigger");
         StandIn.Frame();
-        Assert.True(RoomPlay.Record(8).IsComplete);
+        Assert.True(RoomTestHelpers.Record(8).IsComplete);
         GameTestHelpers.WaitUntil(() => GameTestHelpers.Find<BoxCollider>("m_BankerBooth").enabled, 15, "the booth open");
         Assert.Contains("[audio] DIA_Banker_Intro_01", l_Output.ToString());
     }
@@ -101,14 +101,14 @@ public class TheatreRoomsTests
         Assert.False(GameTestHelpers.Find<BoxCollider>("m_MrBodyHead").enabled);
         GameManager.Instance.RoomManager.GoToRoom("Rooms/Room_10_FirstNote");
         StandIn.Wait(3);
-        Assert.Single(RoomPlay.Save.Rooms, r => r.ID == 37);
+        Assert.Single(RoomTestHelpers.Save.Rooms, r => r.ID == 37);
 
-        RoomPlay.Record(37).IsStarted = true;
+        RoomTestHelpers.Record(37).IsStarted = true;
         GameManager.Instance.RoomManager.GoToRoom("Rooms/Room_10_FirstNote");
         StandIn.Wait(3);
         RoomTestHelpers.Use("m_MrBodyHead");
-        Assert.True(RoomPlay.Record(10).IsComplete);
-        Assert.Single(RoomPlay.Save.Rooms, r => r.ID == 37);
+        Assert.True(RoomTestHelpers.Record(10).IsComplete);
+        Assert.Single(RoomTestHelpers.Save.Rooms, r => r.ID == 37);
     }
 
     [Fact]
@@ -117,18 +117,18 @@ public class TheatreRoomsTests
         RoomTestHelpers.ContinueInto(RoomNames.Room_13_OfficeRoom_a);
         StandIn.Enter("m_TVEventTrigger");
         StandIn.Frame();
-        Assert.True(RoomPlay.Record(13).IsComplete);
+        Assert.True(RoomTestHelpers.Record(13).IsComplete);
     }
 
     [Fact]
     public void Room14_PostsTheBankersBounty_AndTheBellOpensTheWayToTheWild()
     {
-        RoomTestHelpers.ContinueInto(RoomNames.Room_14_FirstQuestRoom, s => s.Rooms[0].IsActiveCorkShot = true, RoomPlay.AddStand);
-        WantedBoardDataVO l_Board = RoomPlay.Save.WantedBoards.Find(b => b.ID == 101);
-        Assert.Contains(l_Board.Objective, RoomPlay.Save.Objectives);
+        RoomTestHelpers.ContinueInto(RoomNames.Room_14_FirstQuestRoom, s => s.Rooms[0].IsActiveCorkShot = true, RoomTestHelpers.AddStand);
+        WantedBoardDataVO l_Board = RoomTestHelpers.Save.WantedBoards.Find(b => b.ID == 101);
+        Assert.Contains(l_Board.Objective, RoomTestHelpers.Save.Objectives);
 
-        RoomPlay.ShootFromTheStand();
-        GameTestHelpers.WaitUntil(() => RoomPlay.Record(14).IsStarted, 5, "the blockage moved");
-        Assert.Contains(16, RoomPlay.Save.Stats.Keys);
+        RoomTestHelpers.Shoot();
+        GameTestHelpers.WaitUntil(() => RoomTestHelpers.Record(14).IsStarted, 5, "the blockage moved");
+        Assert.Contains(16, RoomTestHelpers.Save.Stats.Keys);
     }
 }

@@ -22,8 +22,8 @@ public class WildRoomsTests
         Trap_Steel l_Trap = new GameObject("Trap").AddComponent<Trap_Steel>();
         typeof(Trap_Steel).GetMethod("OnTriggerEnter", BindingFlags.Instance | BindingFlags.NonPublic)
             .Invoke(l_Trap, new object[] { GameTestHelpers.Find<Collider>("m_Puppet") });
-        GameTestHelpers.WaitUntil(() => RoomPlay.Record(7).IsStarted, 10, "the puppet dead");
-        Assert.Equal(1, RoomPlay.Save.Stats.PuppetKills);
+        GameTestHelpers.WaitUntil(() => RoomTestHelpers.Record(7).IsStarted, 10, "the puppet dead");
+        Assert.Equal(1, RoomTestHelpers.Save.Stats.PuppetKills);
     }
 
     [Fact]
@@ -32,7 +32,7 @@ public class WildRoomsTests
         RoomTestHelpers.ContinueInto(RoomNames.Room_09_FuneralRoomWithKeyAndGrieves);
         StandIn.Enter("m_GrievesEventTrigger");
         StandIn.Frame();
-        Assert.True(RoomPlay.Record(9).IsStarted);
+        Assert.True(RoomTestHelpers.Record(9).IsStarted);
         Assert.NotNull(GameObject.Find("m_Grieves"));
     }
 
@@ -40,16 +40,16 @@ public class WildRoomsTests
     public void Room17_StartsOnEntry_AndWithTheMineKeyCompletes()
     {
         RoomTestHelpers.ContinueInto(RoomNames.Room_17_WildAtmosphere);
-        Assert.True(RoomPlay.Record(17).IsStarted);
-        Assert.False(RoomPlay.Record(17).IsComplete);
+        Assert.True(RoomTestHelpers.Record(17).IsStarted);
+        Assert.False(RoomTestHelpers.Record(17).IsComplete);
         StandIn.Enter("m_StayAlertEventTrigger");
         StandIn.Frame();
         Assert.NotNull(Object.FindObjectOfType<Game.Modals.ToastModalController>());
 
-        RoomPlay.Save.Stats.Keys.Add(29);
+        RoomTestHelpers.Save.Stats.Keys.Add(29);
         GameManager.Instance.RoomManager.GoToRoom("Rooms/Room_17_WildAtmosphere");
         StandIn.Wait(3);
-        Assert.True(RoomPlay.Record(17).IsComplete);
+        Assert.True(RoomTestHelpers.Record(17).IsComplete);
     }
 
     [Fact]
@@ -57,11 +57,11 @@ public class WildRoomsTests
     {
         StringWriter l_Output = RoomTestHelpers.ContinueInto(RoomNames.Room_19_PuppetPatrol_b, s => s.Rooms[0].IsActiveCorkShot = true, l_Room =>
         {
-            RoomPlay.PlaceAway(l_Room, "m_Enemy");
-            RoomPlay.AddStand(l_Room);
+            RoomTestHelpers.PlaceAway(l_Room, "m_Enemy");
+            RoomTestHelpers.AddStand(l_Room);
         });
-        RoomPlay.ShootFromTheStand();
-        Assert.True(RoomPlay.Record(19).IsComplete);
+        RoomTestHelpers.Shoot();
+        Assert.True(RoomTestHelpers.Record(19).IsComplete);
         StandIn.Wait(3);
         Assert.Equal(4f, GameTestHelpers.Find<Transform>("m_WallTransform").position.y, 3);
         Assert.Contains("[audio] SFX_WallGoesUp", l_Output.ToString());
@@ -71,11 +71,11 @@ public class WildRoomsTests
     public void Room20_WithTheMineKeyTheFacelessTriggerCompletesTheRoom()
     {
         RoomTestHelpers.ContinueInto(RoomNames.Room_20_GrievesPatrol_b, s => s.Stats.Keys.Add(29),
-            l_Room => RoomPlay.PlaceAway(l_Room, "m_EnemyGrieves"));
-        Assert.True(RoomPlay.Record(20).IsStarted);
+            l_Room => RoomTestHelpers.PlaceAway(l_Room, "m_EnemyGrieves"));
+        Assert.True(RoomTestHelpers.Record(20).IsStarted);
         StandIn.Enter("m_FacelessEventTrigger");
         StandIn.Frame();
-        Assert.True(RoomPlay.Record(20).IsComplete);
+        Assert.True(RoomTestHelpers.Record(20).IsComplete);
     }
 
     [Fact]
@@ -85,7 +85,7 @@ public class WildRoomsTests
         Assert.False(GameTestHelpers.Find<BoxCollider>("m_DocBooth").enabled);
         StandIn.Enter("m_DocEventTrigger");
         StandIn.Frame();
-        Assert.True(RoomPlay.Record(24).IsStarted);
+        Assert.True(RoomTestHelpers.Record(24).IsStarted);
         GameTestHelpers.WaitUntil(() => GameTestHelpers.Find<BoxCollider>("m_DocBooth").enabled, 12, "the booth open");
         Assert.Contains("[audio] DIA_Doc_Intro_01", l_Output.ToString());
     }
@@ -97,18 +97,18 @@ public class WildRoomsTests
         {
             s.Rooms[0].IsActiveCorkShot = true;
             s.Rooms.Add(new RoomDataVO(false) { ID = 26, Name = "Room_26_SecondKey" });
-        }, RoomPlay.AddStand);
+        }, RoomTestHelpers.AddStand);
         StandIn.Enter("m_PennyLightEventTrigger");
         StandIn.Frame();
-        Assert.True(RoomPlay.Record(25).IsStarted);
-        RoomPlay.ShootFromTheStand();
-        Assert.True(RoomPlay.Record(26).IsStarted);
+        Assert.True(RoomTestHelpers.Record(25).IsStarted);
+        RoomTestHelpers.Shoot();
+        Assert.True(RoomTestHelpers.Record(26).IsStarted);
 
         GameManager.Instance.RoomManager.GoToRoom("Rooms/Room_25_PennyEncounter");
         StandIn.Wait(3);
         StandIn.Enter("m_PennyWalkEventTrigger");
         StandIn.Frame();
-        Assert.True(RoomPlay.Record(25).IsComplete);
+        Assert.True(RoomTestHelpers.Record(25).IsComplete);
         Assert.NotNull(GameObject.Find("m_Penny"));
         Assert.Contains("[audio] DIA_Penny_Creep_03", l_Output.ToString());
     }
@@ -122,11 +122,11 @@ public class WildRoomsTests
             s.Stats.Notes.Notes.Find(n => n.ID == 401).IsRead = true;
         });
         RoomTestHelpers.Use("m_Key");
-        Assert.Contains(29, RoomPlay.Save.Stats.Keys);
-        Assert.True(RoomPlay.Save.WantedBoards.Find(b => b.ID == 101).Objective.IsSuccess);
+        Assert.Contains(29, RoomTestHelpers.Save.Stats.Keys);
+        Assert.True(RoomTestHelpers.Save.WantedBoards.Find(b => b.ID == 101).Objective.IsSuccess);
 
         RoomTestHelpers.Use("m_Shelf");
-        Assert.True(RoomPlay.Record(26).IsComplete);
+        Assert.True(RoomTestHelpers.Record(26).IsComplete);
         StandIn.Wait(1.5f);
         Assert.Null(GameObject.Find("m_FakeDoor"));
         Assert.Equal(InteractableType.Door, GameTestHelpers.Find<Interactable_Door>("m_SecretDoor").Type);
@@ -136,7 +136,7 @@ public class WildRoomsTests
     public void Room27_WithTheFinaleKeyTheCoupleIsGone_AndTheRoomCompletes()
     {
         RoomTestHelpers.ContinueInto(RoomNames.Room_27_LanternCouple, s => s.Stats.Keys.Add(62));
-        Assert.True(RoomPlay.Record(27).IsComplete);
+        Assert.True(RoomTestHelpers.Record(27).IsComplete);
         Assert.Null(GameObject.Find("m_Couple"));
     }
 }

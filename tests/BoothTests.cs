@@ -57,12 +57,11 @@ public class BoothTests
     [Fact]
     public void TheDocMendsTheStringsToFullHealth_TheKeymansPromptHasNoTextOfItsOwn_NorSubtitlesWhenOff()
     {
-        GameTestHelpers.StartGame(GameTestHelpers.NewDataFolder());
-        GameTestHelpers.WaitForTitle();
-        Room l_Prefab = RoomTestHelpers.Prefab(RoomNames.Room_11_DarkHallVertical_a);
-        AddBooth(l_Prefab, NPCType.Doc, new Vector3(2, 0, 0));
-        AddBooth(l_Prefab, NPCType.Keyman, new Vector3(-2, 0, 0));
-        RoomTestHelpers.Enter(RoomNames.Room_11_DarkHallVertical_a);
+        RoomTestHelpers.ContinueInto(RoomNames.Room_11_DarkHallVertical_a, null, r =>
+        {
+            AddBooth(r, NPCType.Doc, new Vector3(2, 0, 0));
+            AddBooth(r, NPCType.Keyman, new Vector3(-2, 0, 0));
+        });
         Player l_Player = GameManager.Instance.Player;
 
         l_Player.OnHit(EnemyType.PUPPET);

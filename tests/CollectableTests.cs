@@ -7,11 +7,8 @@ public class CollectableTests
     [Fact]
     public void ABanditBuckAddsToTheSavesBucks_AndIsNotOfferedAgain()
     {
-        StringWriter l_Output = GameTestHelpers.StartGame(GameTestHelpers.NewDataFolder());
-        GameTestHelpers.WaitForTitle();
-        Room l_Prefab = RoomTestHelpers.Prefab(RoomNames.Room_11_DarkHallVertical_a);
-        RoomTestHelpers.Set(RoomTestHelpers.AddPiece<Collectable>(l_Prefab, "BanditBuck", new Vector3(1, 0, 1)), "m_ID", 1101);
-        RoomTestHelpers.Enter(RoomNames.Room_11_DarkHallVertical_a);
+        StringWriter l_Output = RoomTestHelpers.ContinueInto(RoomNames.Room_11_DarkHallVertical_a, null,
+            r => RoomTestHelpers.Set(RoomTestHelpers.AddPiece<Collectable>(r, "BanditBuck", new Vector3(1, 0, 1)), "m_ID", 1101));
         StatsDataVO l_Stats = GameManager.Instance.GameData.CurrentSaveFile.Stats;
 
         Assert.True(StandIn.Enter("BanditBuck"));
@@ -22,8 +19,7 @@ public class CollectableTests
         Assert.Equal("10", GameTestHelpers.Find<TMPro.TMP_Text>("m_BanditBucksCount").text);
         Assert.Null(GameObject.Find("BanditBuck"));
 
-        GameManager.Instance.RoomManager.GoToRoom("Rooms/" + RoomNames.Room_11_DarkHallVertical_a);
-        StandIn.Wait(3);
+        RoomTestHelpers.GoTo(RoomNames.Room_11_DarkHallVertical_a);
         Assert.Equal(11, GameManager.Instance.RoomManager.CurrentRoom.ID);
         Assert.Null(GameObject.Find("BanditBuck"));
         Assert.Equal(1, l_Stats.TotalBanditBucks);

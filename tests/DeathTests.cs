@@ -7,17 +7,9 @@ public class DeathTests
     [Fact]
     public void TheLastStringPlaysTheDeathScene_ThenTheSaveComesBackWithTheDeathCounted()
     {
-        StringWriter l_Output = GameTestHelpers.StartGame(GameTestHelpers.NewDataFolder());
-        GameTestHelpers.WaitForTitle();
-        Room l_Prefab = RoomTestHelpers.Prefab(RoomNames.Room_11_DarkHallVertical_a);
-        RoomTestHelpers.AddPiece<BoxCollider>(l_Prefab, "Floor", new Vector3(0, 0, 4));
-        RoomTestHelpers.Enter(RoomNames.Room_11_DarkHallVertical_a);
-        // As the Banker saves.
-        SaveFileDataVO l_Save = GameManager.Instance.GameData.CurrentSaveFile;
-        l_Save.CurrentRoomID = 11;
-        l_Save.Player.Position = new Vector3DataVO(new Vector3(2, 0, 1));
-        l_Save.Player.Rotation = new Vector3DataVO(new Vector3(0, 90, 0));
-        GameManager.Instance.GameDataManager.Save();
+        // Saved there as the Banker saves.
+        StringWriter l_Output = RoomTestHelpers.ContinueInto(RoomNames.Room_11_DarkHallVertical_a, RoomTestHelpers.PlayerAt(new Vector3(2, 0, 1)),
+            r => RoomTestHelpers.AddPiece<BoxCollider>(r, "Floor", new Vector3(0, 0, 4)));
         Room l_Room = GameManager.Instance.RoomManager.CurrentRoom;
         GameTestHelpers.Click("Floor");
 
@@ -43,23 +35,6 @@ public class DeathTests
         Assert.Equal(5, GameManager.Instance.Player.Health.HitPoints);
         Assert.Equal(1, GameManager.Instance.GameData.CurrentSaveFile.Stats.DeathCount);
         GameManager.Instance.GameDataManager.Load();
-        Assert.Equal(1, GameManager.Instance.GameData.CurrentSaveFile.Stats.DeathCount);
-    }
-
-    [Fact]
-    public void InTheBonusMode_TheBonusRoomRestarts()
-    {
-        GameTestHelpers.StartGame(GameTestHelpers.NewDataFolder());
-        GameTestHelpers.WaitForTitle();
-        RoomTestHelpers.Enter(RoomNames.Room_68_MineMadness);
-        GameManager.Instance.SetGameState(GameState.MINE_MADNESS);
-        Room l_Room = GameManager.Instance.RoomManager.CurrentRoom;
-
-        GameManager.Instance.Player.InstantKill(EnemyType.MINE_CART_WALL);
-        StandIn.Wait(3);
-
-        Assert.True(l_Room == null);
-        Assert.Equal("Room_68_MineMadness(Clone)", GameManager.Instance.RoomManager.CurrentRoom.name);
         Assert.Equal(1, GameManager.Instance.GameData.CurrentSaveFile.Stats.DeathCount);
     }
 }

@@ -13,16 +13,15 @@ public class DoorTests
     [Fact]
     public void ADoorLeadsToItsRoom_ALockedOneOnlyWithItsKey()
     {
-        StringWriter l_Output = GameTestHelpers.StartGame(GameTestHelpers.NewDataFolder());
-        GameTestHelpers.WaitForTitle();
-        Room l_Hall = RoomTestHelpers.Prefab(RoomNames.Room_11_DarkHallVertical_a);
-        RoomTestHelpers.AddDoor(l_Hall, "DoorToHallB", RoomNames.Room_12_DarkHallVertical_b, new Vector3(0, 0, 5));
-        Room l_HallB = RoomTestHelpers.Prefab(RoomNames.Room_12_DarkHallVertical_b);
-        RoomTestHelpers.Set(l_HallB, "m_Area", AreaType.HAPPY_MINE);
-        RoomTestHelpers.AddDoor(l_HallB, "DoorToWild", RoomNames.Room_16_IntoTheWildDoorHall, new Vector3(5, 0, 0), true);
-        RoomTestHelpers.AddDoor(l_HallB, "DoorToHallA", RoomNames.Room_11_DarkHallVertical_a, new Vector3(-5, 0, 1));
-        RoomTestHelpers.Prefab(RoomNames.Room_16_IntoTheWildDoorHall);
-        RoomTestHelpers.Enter(RoomNames.Room_11_DarkHallVertical_a);
+        StringWriter l_Output = RoomTestHelpers.ContinueInto(RoomNames.Room_11_DarkHallVertical_a, null, l_Hall =>
+        {
+            RoomTestHelpers.AddDoor(l_Hall, "DoorToHallB", RoomNames.Room_12_DarkHallVertical_b, new Vector3(0, 0, 5));
+            Room l_HallB = RoomTestHelpers.Prefab(RoomNames.Room_12_DarkHallVertical_b);
+            RoomTestHelpers.Set(l_HallB, "m_Area", AreaType.HAPPY_MINE);
+            RoomTestHelpers.AddDoor(l_HallB, "DoorToWild", RoomNames.Room_16_IntoTheWildDoorHall, new Vector3(5, 0, 0), true);
+            RoomTestHelpers.AddDoor(l_HallB, "DoorToHallA", RoomNames.Room_11_DarkHallVertical_a, new Vector3(-5, 0, 1));
+            RoomTestHelpers.Prefab(RoomNames.Room_16_IntoTheWildDoorHall);
+        });
         Room l_First = GameManager.Instance.RoomManager.CurrentRoom;
 
         Assert.True(StandIn.Enter("DoorToHallB"));

@@ -5,7 +5,7 @@ using Xunit;
 public class MineMadnessTests
 {
     [Fact]
-    public void MineMadness_OnlyAfterACompletedGame_LoadsItsRoomInThatState()
+    public void MineMadness_OnlyAfterACompletedGame_LoadsItsRoomInThatState_WhereADeathRestartsIt()
     {
         string l_Folder = GameTestHelpers.NewDataFolder();
         GameTestHelpers.StartGame(l_Folder);
@@ -20,5 +20,13 @@ public class MineMadnessTests
         Assert.Contains("[prefab] Rooms/Room_68_MineMadness", l_Output.ToString());
         Assert.IsType<Room_MineMadnessMode>(GameManager.Instance.RoomManager.CurrentRoom);
         Assert.Equal(GameState.MINE_MADNESS, GameManager.Instance.CurrentState);
+
+        Room l_Room = GameManager.Instance.RoomManager.CurrentRoom;
+        StandIn.Wait(2);
+        GameManager.Instance.Player.InstantKill(EnemyType.MINE_CART_WALL);
+        StandIn.Wait(3);
+        Assert.True(l_Room == null);
+        Assert.IsType<Room_MineMadnessMode>(GameManager.Instance.RoomManager.CurrentRoom);
+        Assert.Equal(1, RoomTestHelpers.Save.Stats.DeathCount);
     }
 }

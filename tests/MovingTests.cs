@@ -6,11 +6,8 @@ public class MovingTests
     [Fact]
     public void AClickOnTheFloorWalksThere_EPlacesASteelTrapWhileTheSaveHoldsTraps()
     {
-        GameTestHelpers.StartGame(GameTestHelpers.NewDataFolder());
-        GameTestHelpers.WaitForTitle();
-        Room l_Prefab = RoomTestHelpers.Prefab(RoomNames.Room_11_DarkHallVertical_a);
-        RoomTestHelpers.AddPiece<BoxCollider>(l_Prefab, "Floor", new Vector3(3, 0, 4));
-        RoomTestHelpers.Enter(RoomNames.Room_11_DarkHallVertical_a);
+        RoomTestHelpers.ContinueInto(RoomNames.Room_11_DarkHallVertical_a, null,
+            r => RoomTestHelpers.AddPiece<BoxCollider>(r, "Floor", new Vector3(3, 0, 4)));
         Player l_Player = GameManager.Instance.Player;
 
         GameTestHelpers.Click("Floor");

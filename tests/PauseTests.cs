@@ -9,11 +9,8 @@ public class PauseTests
     /// </summary>
     private static StringWriter EnterRoomWalking()
     {
-        StringWriter l_Output = GameTestHelpers.StartGame(GameTestHelpers.NewDataFolder());
-        GameTestHelpers.WaitForTitle();
-        Room l_Room = RoomTestHelpers.Prefab(RoomNames.Room_11_DarkHallVertical_a);
-        RoomTestHelpers.AddPiece<BoxCollider>(l_Room, "Floor", new Vector3(50, 0, 0));
-        RoomTestHelpers.Enter(RoomNames.Room_11_DarkHallVertical_a);
+        StringWriter l_Output = RoomTestHelpers.ContinueInto(RoomNames.Room_11_DarkHallVertical_a, null,
+            r => RoomTestHelpers.AddPiece<BoxCollider>(r, "Floor", new Vector3(50, 0, 0)));
         GameTestHelpers.Click("Floor");
         return l_Output;
     }

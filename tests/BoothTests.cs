@@ -1,14 +1,16 @@
 using System.IO;
 using UnityEngine;
 using Xunit;
+using static GameTestHelpers;
+using static RoomTestHelpers;
 
 public class BoothTests
 {
     private static NPC_Booth AddBooth(Room prefab, NPCType type, Vector3 position)
     {
-        NPC_Booth l_Booth = RoomTestHelpers.AddPiece<NPC_Booth>(prefab, type.ToString(), position);
-        RoomTestHelpers.Set(l_Booth, "m_NPCType", type);
-        RoomTestHelpers.Set(l_Booth, "m_Animator", l_Booth.gameObject.AddComponent<Animator>());
+        NPC_Booth l_Booth = AddPiece<NPC_Booth>(prefab, type.ToString(), position);
+        Set(l_Booth, "m_NPCType", type);
+        Set(l_Booth, "m_Animator", l_Booth.gameObject.AddComponent<Animator>());
         return l_Booth;
     }
 
@@ -17,9 +19,9 @@ public class BoothTests
     /// </summary>
     private static string Talk(string booth)
     {
-        RoomTestHelpers.Use(booth);
+        Use(booth);
         string l_Subtitle = GameObject.Find("m_Subtitles")?.GetComponent<TMPro.TMP_Text>().text;
-        GameTestHelpers.WaitUntil(() => GameObject.Find("m_OKButton") != null, 2, "the booth's prompt");
+        WaitUntil(() => GameObject.Find("m_OKButton") != null, 2, "the booth's prompt");
         StandIn.Wait(1);
         return l_Subtitle;
     }
@@ -27,28 +29,28 @@ public class BoothTests
     [Fact]
     public void YesAtTheBankerSaves_ContinueAfterARestartComesBackThere()
     {
-        string l_Folder = GameTestHelpers.NewDataFolder();
-        StringWriter l_Output = GameTestHelpers.StartGame(l_Folder);
-        GameTestHelpers.WaitForTitle();
-        Room l_Prefab = RoomTestHelpers.Prefab(RoomNames.Room_11_DarkHallVertical_a);
+        string l_Folder = NewDataFolder();
+        StringWriter l_Output = StartGame(l_Folder);
+        WaitForTitle();
+        Room l_Prefab = Prefab(RoomNames.Room_11_DarkHallVertical_a);
         AddBooth(l_Prefab, NPCType.Banker, new Vector3(2, 0, 0));
-        RoomTestHelpers.AddPiece<BoxCollider>(l_Prefab, "Floor", new Vector3(1, 0, 3));
-        RoomTestHelpers.Enter(RoomNames.Room_11_DarkHallVertical_a);
-        GameTestHelpers.Click("Floor");
+        AddPiece<BoxCollider>(l_Prefab, "Floor", new Vector3(1, 0, 3));
+        Enter(RoomNames.Room_11_DarkHallVertical_a);
+        Click("Floor");
         StandIn.Wait(3);
 
         Assert.Contains(Talk("Banker"), SubtitleConstants.BANKER_GREETINGS);
         Assert.Contains("[audio] DIA_Banker_Greeting_0", l_Output.ToString());
-        Assert.Equal("БАНКИР", GameTestHelpers.Find<TMPro.TMP_Text>("m_HeaderText").text);
-        GameTestHelpers.Click("m_OKButton");
+        Assert.Equal("БАНКИР", Find<TMPro.TMP_Text>("m_HeaderText").text);
+        Click("m_OKButton");
         StandIn.Wait(1);
         Assert.Null(Object.FindObjectOfType<GenericPromptController>());
 
-        GameTestHelpers.StartGame(l_Folder);
-        GameTestHelpers.WaitForTitle();
-        RoomTestHelpers.Prefab(RoomNames.Room_11_DarkHallVertical_a);
-        GameTestHelpers.Click("m_ContinueButton");
-        GameTestHelpers.WaitUntil(() => GameManager.Instance.RoomManager?.CurrentRoom != null, 30, "the saved room");
+        StartGame(l_Folder);
+        WaitForTitle();
+        Prefab(RoomNames.Room_11_DarkHallVertical_a);
+        Click("m_ContinueButton");
+        WaitUntil(() => GameManager.Instance.RoomManager?.CurrentRoom != null, 30, "the saved room");
         StandIn.Wait(2);
         Assert.Equal(11, GameManager.Instance.RoomManager.CurrentRoom.ID);
         Assert.Equal(new Vector3(1, 0, 3), GameManager.Instance.Player.transform.position);
@@ -57,7 +59,7 @@ public class BoothTests
     [Fact]
     public void TheDocMendsTheStringsToFullHealth_TheKeymansPromptHasNoTextOfItsOwn_NorSubtitlesWhenOff()
     {
-        RoomTestHelpers.ContinueInto(RoomNames.Room_11_DarkHallVertical_a, null, r =>
+        ContinueInto(RoomNames.Room_11_DarkHallVertical_a, null, r =>
         {
             AddBooth(r, NPCType.Doc, new Vector3(2, 0, 0));
             AddBooth(r, NPCType.Keyman, new Vector3(-2, 0, 0));
@@ -67,26 +69,26 @@ public class BoothTests
         l_Player.OnHit(EnemyType.PUPPET);
         l_Player.OnHit(EnemyType.PUPPET);
         StandIn.Frame();
-        Assert.True(GameTestHelpers.Find<UnityEngine.UI.Image>("m_HurtVignette").color.a > 0);
-        Assert.Equal("3", GameTestHelpers.Find<TMPro.TMP_Text>("m_HealthCount").text);
+        Assert.True(Find<UnityEngine.UI.Image>("m_HurtVignette").color.a > 0);
+        Assert.Equal("3", Find<TMPro.TMP_Text>("m_HealthCount").text);
         Assert.Null(GameObject.Find("m_Strings_3"));
         Assert.Equal(3, GameManager.Instance.GameData.CurrentSaveFile.Stats.Health);
 
         Talk("Doc");
-        Assert.Equal("ДОК КАРВЕР", GameTestHelpers.Find<TMPro.TMP_Text>("m_HeaderText").text);
-        GameTestHelpers.Click("m_OKButton");
+        Assert.Equal("ДОК КАРВЕР", Find<TMPro.TMP_Text>("m_HeaderText").text);
+        Click("m_OKButton");
         StandIn.Wait(1);
         Assert.Equal(5, l_Player.Health.HitPoints);
         Assert.Equal(5, GameManager.Instance.GameData.CurrentSaveFile.Stats.Health);
         Assert.NotNull(GameObject.Find("m_Strings_4"));
-        Assert.Equal("5", GameTestHelpers.Find<TMPro.TMP_Text>("m_HealthCount").text);
+        Assert.Equal("5", Find<TMPro.TMP_Text>("m_HealthCount").text);
 
         // With subtitles turned off, the greeting has none.
         GameManager.Instance.PlayerSettings.Subtitles = false;
         Assert.Null(Talk("Keyman"));
-        Assert.Equal("", GameTestHelpers.Find<TMPro.TMP_Text>("m_HeaderText").text);
-        Assert.Equal("", GameTestHelpers.Find<TMPro.TMP_Text>("m_MessageText").text);
-        GameTestHelpers.Click("m_OKButton");
+        Assert.Equal("", Find<TMPro.TMP_Text>("m_HeaderText").text);
+        Assert.Equal("", Find<TMPro.TMP_Text>("m_MessageText").text);
+        Click("m_OKButton");
         StandIn.Wait(1);
         Assert.Null(Object.FindObjectOfType<GenericPromptController>());
     }

@@ -1,14 +1,15 @@
 using System.IO;
 using UnityEngine;
 using Xunit;
+using static GameTestHelpers;
 
 public class ContinueTests
 {
     [Fact]
     public void Continue_LoadsTheSavedRoom_WithThePlayerWhereItWasSaved()
     {
-        string l_Folder = GameTestHelpers.NewDataFolder();
-        StringWriter l_Output = GameTestHelpers.StartWithSave(l_Folder, s =>
+        string l_Folder = NewDataFolder();
+        StringWriter l_Output = StartWithSave(l_Folder, s =>
         {
             s.Rooms.Add(new RoomDataVO(false) { ID = 1, Name = "Room_01_BanditWakeUp", IsComplete = true });
             s.CurrentRoomID = 1;
@@ -16,8 +17,8 @@ public class ContinueTests
             s.Player.Rotation = new Vector3DataVO(new Vector3(0f, 90f, 0f));
         });
 
-        GameTestHelpers.Click("m_ContinueButton");
-        GameTestHelpers.WaitUntil(() => GameManager.Instance.RoomManager?.CurrentRoom != null, 15, "the saved room");
+        Click("m_ContinueButton");
+        WaitUntil(() => GameManager.Instance.RoomManager?.CurrentRoom != null, 15, "the saved room");
 
         Assert.Contains("[prefab] Rooms/Room_01_BanditWakeUp", l_Output.ToString());
         Assert.Equal(GameState.GAME, GameManager.Instance.CurrentState);

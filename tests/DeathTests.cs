@@ -1,6 +1,8 @@
 using System.IO;
 using UnityEngine;
 using Xunit;
+using static GameTestHelpers;
+using static RoomTestHelpers;
 
 public class DeathTests
 {
@@ -8,10 +10,10 @@ public class DeathTests
     public void TheLastStringPlaysTheDeathScene_ThenTheSaveComesBackWithTheDeathCounted()
     {
         // Saved there as the Banker saves.
-        StringWriter l_Output = RoomTestHelpers.ContinueInto(RoomNames.Room_11_DarkHallVertical_a, RoomTestHelpers.PlayerAt(new Vector3(2, 0, 1)),
-            r => RoomTestHelpers.AddPiece<BoxCollider>(r, "Floor", new Vector3(0, 0, 4)));
+        StringWriter l_Output = ContinueInto(RoomNames.Room_11_DarkHallVertical_a, PlayerAt(new Vector3(2, 0, 1)),
+            r => AddPiece<BoxCollider>(r, "Floor", new Vector3(0, 0, 4)));
         Room l_Room = GameManager.Instance.RoomManager.CurrentRoom;
-        GameTestHelpers.Click("Floor");
+        Click("Floor");
 
         for (int i = 0; i < 4; i++)
         {
@@ -23,10 +25,10 @@ public class DeathTests
         Assert.Contains("[prefab] Prefabs/Death/DeathScene_Grieves", l_Output.ToString());
         Assert.Contains("[audio] SFX_Death_Grieves", l_Output.ToString());
         Assert.False(GameManager.Instance.Player.gameObject.activeSelf);
-        GameTestHelpers.WaitUntil(() => l_Output.ToString().Contains("[audio] SFX_Death_Jumpscare"), 2.1f, "the jumpscare");
-        GameTestHelpers.WaitUntil(() => Object.FindObjectOfType<Cutscene_Death>() == null, 1, "the death scene's end");
+        WaitUntil(() => l_Output.ToString().Contains("[audio] SFX_Death_Jumpscare"), 2.1f, "the jumpscare");
+        WaitUntil(() => Object.FindObjectOfType<Cutscene_Death>() == null, 1, "the death scene's end");
 
-        GameTestHelpers.WaitUntil(() => GameManager.Instance.RoomManager.CurrentRoom != null, 2, "the saved room");
+        WaitUntil(() => GameManager.Instance.RoomManager.CurrentRoom != null, 2, "the saved room");
         StandIn.Wait(2);
         Assert.True(l_Room == null);
         Assert.Equal(11, GameManager.Instance.RoomManager.CurrentRoom.ID);

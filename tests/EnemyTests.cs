@@ -3,6 +3,8 @@ using System.IO;
 using System.Reflection;
 using UnityEngine;
 using Xunit;
+using static GameTestHelpers;
+using static RoomTestHelpers;
 
 /// <summary>
 /// The stage's enemies in the rooms that place them: patrols, araknit spawners and the faceless.
@@ -18,18 +20,18 @@ public class EnemyTests
     public void Room18_GrievesWalksItsPointsInTurn_AndOnReachingThePlayerTakesAString()
     {
         Vector3[] l_Route = { new Vector3(0f, 0f, 4f), new Vector3(4f, 0f, 4f), new Vector3(4f, 0f, 0f) };
-        RoomTestHelpers.ContinueInto(RoomNames.Room_18_GrievesPatrol_a, RoomTestHelpers.PlayerAt(new Vector3(20f, 0f, 0f)),
-            r => RoomTestHelpers.Points(r.transform.Find("m_EnemyPath").GetComponent<PatrolPoints>(), l_Route));
+        ContinueInto(RoomNames.Room_18_GrievesPatrol_a, PlayerAt(new Vector3(20f, 0f, 0f)),
+            r => Points(r.transform.Find("m_EnemyPath").GetComponent<PatrolPoints>(), l_Route));
         AbstractEnemy l_Grieves = Object.FindObjectOfType<AbstractEnemy>();
         foreach (Vector3 l_Point in new[] { l_Route[0], l_Route[1], l_Route[2], l_Route[0] })
         {
-            GameTestHelpers.WaitUntil(() => IsAt(l_Grieves, l_Point), 5, "the grieves at " + l_Point);
+            WaitUntil(() => IsAt(l_Grieves, l_Point), 5, "the grieves at " + l_Point);
         }
         Assert.Equal(5, GameManager.Instance.Player.Health.HitPoints);
 
         // The player walks up to the patrol: the grieves sees, follows and hits once.
-        RoomTestHelpers.WalkTo(new Vector3(6f, 0f, 2f));
-        GameTestHelpers.WaitUntil(() => GameManager.Instance.Player.Health.HitPoints < 5, 20, "the hit");
+        WalkTo(new Vector3(6f, 0f, 2f));
+        WaitUntil(() => GameManager.Instance.Player.Health.HitPoints < 5, 20, "the hit");
         Assert.Equal(4, GameManager.Instance.GameData.CurrentSaveFile.Stats.Health);
         Assert.True(Vector3.Distance(l_Grieves.transform.position, GameManager.Instance.Player.transform.position) <= 1.01f);
     }
@@ -37,19 +39,19 @@ public class EnemyTests
     [Fact]
     public void Room57_AraknitsSpawnAtTheirSpawners_AndPatrolTheRoomsPaths()
     {
-        StringWriter l_Output = RoomTestHelpers.ContinueInto(RoomNames.Room_57_AraknitsPatrol_a, RoomTestHelpers.PlayerAt(new Vector3(30f, 0f, 0f)), r =>
+        StringWriter l_Output = ContinueInto(RoomNames.Room_57_AraknitsPatrol_a, PlayerAt(new Vector3(30f, 0f, 0f)), r =>
         {
-            Spawner_Araknit l_Spawner = RoomTestHelpers.AddPiece<Spawner_Araknit>(r, "Spawner");
+            Spawner_Araknit l_Spawner = AddPiece<Spawner_Araknit>(r, "Spawner");
             l_Spawner.transform.position = new Vector3(-4f, 0f, 0f);
-            RoomTestHelpers.Set(r, "m_SpawnerAraknits", new[] { l_Spawner });
-            RoomTestHelpers.Set(r, "m_PatrolPoints", new[] { RoomTestHelpers.Points(RoomTestHelpers.AddPiece<PatrolPoints>(r, "Path"), new Vector3(-4f, 0f, 3f), new Vector3(-1f, 0f, 3f)) });
+            Set(r, "m_SpawnerAraknits", new[] { l_Spawner });
+            Set(r, "m_PatrolPoints", new[] { Points(AddPiece<PatrolPoints>(r, "Path"), new Vector3(-4f, 0f, 3f), new Vector3(-1f, 0f, 3f)) });
         });
         Assert.Contains("[prefab] Prefabs/Enemies/Enemy_Araknit", l_Output.ToString());
         AbstractEnemy l_Araknit = Object.FindObjectOfType<AbstractEnemy>();
         Assert.Equal("Spawner", l_Araknit.transform.parent.name);
-        GameTestHelpers.WaitUntil(() => IsAt(l_Araknit, new Vector3(-4f, 0f, 3f)), 3, "the araknit at its first point");
-        GameTestHelpers.WaitUntil(() => IsAt(l_Araknit, new Vector3(-1f, 0f, 3f)), 3, "the araknit at its second point");
-        GameTestHelpers.WaitUntil(() => IsAt(l_Araknit, new Vector3(-4f, 0f, 3f)), 3, "the araknit back at its first point");
+        WaitUntil(() => IsAt(l_Araknit, new Vector3(-4f, 0f, 3f)), 3, "the araknit at its first point");
+        WaitUntil(() => IsAt(l_Araknit, new Vector3(-1f, 0f, 3f)), 3, "the araknit at its second point");
+        WaitUntil(() => IsAt(l_Araknit, new Vector3(-4f, 0f, 3f)), 3, "the araknit back at its first point");
         Assert.Single(Object.FindObjectsOfType<AbstractEnemy>());
     }
 
@@ -57,19 +59,19 @@ public class EnemyTests
     public void Room18_AfterTheBellTheFacelessComesInAtOneDoor_AndLeavesAtTheOther()
     {
         // Room 20's encounter is over, so the bell's timer runs in the faceless' rooms.
-        StringWriter l_Output = RoomTestHelpers.ContinueInto(RoomNames.Room_18_GrievesPatrol_a, s =>
+        StringWriter l_Output = ContinueInto(RoomNames.Room_18_GrievesPatrol_a, s =>
         {
             s.Rooms.Add(new RoomDataVO(false) { ID = 20, Name = "Room_20_GrievesPatrol_b", IsComplete = true });
-            RoomTestHelpers.PlayerAt(new Vector3(20f, 0f, 20f))(s);
+            PlayerAt(new Vector3(20f, 0f, 20f))(s);
         }, r =>
         {
-            RoomTestHelpers.AddDoor(r, "Door_17", RoomNames.Room_17_WildAtmosphere, new Vector3(-6f, 0f, 0f));
-            RoomTestHelpers.AddDoor(r, "Door_19", RoomNames.Room_19_PuppetPatrol_b, new Vector3(6f, 0f, 0f));
-            RoomTestHelpers.Set(r.transform.Find("m_Enemy").GetComponent<AbstractEnemy>(), "m_EnemyType", EnemyType.GRIEVES);
+            AddDoor(r, "Door_17", RoomNames.Room_17_WildAtmosphere, new Vector3(-6f, 0f, 0f));
+            AddDoor(r, "Door_19", RoomNames.Room_19_PuppetPatrol_b, new Vector3(6f, 0f, 0f));
+            Set(r.transform.Find("m_Enemy").GetComponent<AbstractEnemy>(), "m_EnemyType", EnemyType.GRIEVES);
         });
         Assert.NotNull(Object.FindObjectOfType<AbstractEnemy>());
-        GameTestHelpers.WaitUntil(() => l_Output.ToString().Contains("[audio] SFX_FacelessBell"), 241, "the bell");
-        GameTestHelpers.WaitUntil(() => Object.FindObjectOfType<Enemy_Faceless>() != null, 2, "the faceless");
+        WaitUntil(() => l_Output.ToString().Contains("[audio] SFX_FacelessBell"), 241, "the bell");
+        WaitUntil(() => Object.FindObjectOfType<Enemy_Faceless>() != null, 2, "the faceless");
         Enemy_Faceless l_Faceless = Object.FindObjectOfType<Enemy_Faceless>();
         // The grieves gives way to him.
         StandIn.Frame();
@@ -78,8 +80,8 @@ public class EnemyTests
         l_Exit.x = Mathf.Round(l_Exit.x);
         Assert.Equal(6f, Mathf.Abs(l_Exit.x));
 
-        GameTestHelpers.WaitUntil(() => IsAt(l_Faceless, l_Exit), 10, "the faceless at the other door");
-        GameTestHelpers.WaitUntil(() => l_Faceless == null, 1, "the faceless gone");
+        WaitUntil(() => IsAt(l_Faceless, l_Exit), 10, "the faceless at the other door");
+        WaitUntil(() => l_Faceless == null, 1, "the faceless gone");
         Assert.Contains("[audio] SFX_FacelessExit", l_Output.ToString());
         Assert.True(GameManager.Instance.Player.gameObject.activeSelf);
     }
@@ -87,7 +89,7 @@ public class EnemyTests
     [Fact]
     public void Room49_TheBellRaisesTheZombies_AndTheirDeathsInTrapsCompleteTheRoom()
     {
-        StringWriter l_Output = RoomTestHelpers.ContinueInto(RoomNames.Room_49_GraveyardGate, s => s.Stats.Traps = 3, r =>
+        StringWriter l_Output = ContinueInto(RoomNames.Room_49_GraveyardGate, s => s.Stats.Traps = 3, r =>
         {
             for (int i = 0; i < 3; i++)
             {
@@ -99,7 +101,7 @@ public class EnemyTests
         // The player sets a trap every 1.5 steps on the way out.
         for (int i = 0; i < 3; i++)
         {
-            RoomTestHelpers.WalkTo(new Vector3(0f, 0f, 1.5f * i));
+            WalkTo(new Vector3(0f, 0f, 1.5f * i));
             StandIn.Wait(1.1f);
             StandIn.PressKey(KeyCode.E);
             StandIn.Frame();
@@ -111,9 +113,9 @@ public class EnemyTests
         Object.FindObjectOfType<Target_Bell>().Hit();
         StandIn.Wait(5);
         Assert.Contains("[audio] MUS_WakingTheDead", l_Output.ToString());
-        RoomTestHelpers.WalkTo(new Vector3(0f, 0f, 12f));
+        WalkTo(new Vector3(0f, 0f, 12f));
         HashSet<(Trap_Steel, Enemy_Zombie)> l_In = new HashSet<(Trap_Steel, Enemy_Zombie)>();
-        GameTestHelpers.WaitUntil(() => StepInTraps(l_Traps, l_In) && l_Room.Data.IsComplete, 8, "the room complete");
+        WaitUntil(() => StepInTraps(l_Traps, l_In) && l_Room.Data.IsComplete, 8, "the room complete");
         Assert.Equal(3, GameManager.Instance.GameData.CurrentSaveFile.Stats.ZombieKills);
         Assert.Empty(Object.FindObjectsOfType<Enemy_Zombie>());
         Assert.Equal(5, GameManager.Instance.Player.Health.HitPoints);
@@ -147,16 +149,16 @@ public class EnemyTests
         l_GameObject.AddComponent<UnityEngine.AI.NavMeshAgent>();
         l_GameObject.AddComponent<Animator>();
         AbstractEnemy l_Puppet = l_GameObject.AddComponent<Enemy_Puppet>();
-        RoomTestHelpers.Set(l_Puppet, "m_Movement", new AgentMovement());
-        RoomTestHelpers.Set(l_Puppet, "m_WaypointMode", mode);
+        Set(l_Puppet, "m_Movement", new AgentMovement());
+        Set(l_Puppet, "m_WaypointMode", mode);
         return l_Puppet;
     }
 
     [Fact]
     public void APingPongPatrolTurnsBackAtEachEnd_AndAnIncrementalOneStopsAtItsLastPoint()
     {
-        GameTestHelpers.NewWorld();
-        PatrolPoints l_Points = RoomTestHelpers.Points(new GameObject("Path").AddComponent<PatrolPoints>(), new Vector3(0f, 0f, 2f), new Vector3(2f, 0f, 2f), new Vector3(2f, 0f, 0f));
+        NewWorld();
+        PatrolPoints l_Points = Points(new GameObject("Path").AddComponent<PatrolPoints>(), new Vector3(0f, 0f, 2f), new Vector3(2f, 0f, 2f), new Vector3(2f, 0f, 0f));
         AbstractEnemy l_PingPong = NewPuppet(AiWaypointMode.PingPing);
         AbstractEnemy l_Incremental = NewPuppet(AiWaypointMode.Incremental);
         int l_Completes = 0;
@@ -166,7 +168,7 @@ public class EnemyTests
 
         foreach (int i in new[] { 0, 1, 2, 1, 0, 1 })
         {
-            GameTestHelpers.WaitUntil(() => IsAt(l_PingPong, l_Points.Points[i].position), 3, "the ping-pong at point " + i);
+            WaitUntil(() => IsAt(l_PingPong, l_Points.Points[i].position), 3, "the ping-pong at point " + i);
         }
         Assert.Equal(1, l_Completes);
         Assert.True(IsAt(l_Incremental, l_Points.Points[2].position));

@@ -1,16 +1,17 @@
 using System.IO;
 using UnityEngine;
 using Xunit;
+using static RoomTestHelpers;
 
 public class KeyTests
 {
     [Fact]
     public void TakingAKey_UnlocksItsRoomAndCompletesTheKeyRoom()
     {
-        StringWriter l_Output = RoomTestHelpers.ContinueInto(RoomNames.Room_09_FuneralRoomWithKeyAndGrieves, null,
-            l_Room => RoomTestHelpers.Set(l_Room, "m_KeyRoomUnlock", RoomNames.Room_29_MineEntry));
+        StringWriter l_Output = ContinueInto(RoomNames.Room_09_FuneralRoomWithKeyAndGrieves, null,
+            l_Room => Set(l_Room, "m_KeyRoomUnlock", RoomNames.Room_29_MineEntry));
 
-        RoomTestHelpers.Use("m_Key");
+        Use("m_Key");
 
         SaveFileDataVO l_Save = GameManager.Instance.GameData.CurrentSaveFile;
         Assert.Contains(29, l_Save.Stats.Keys);

@@ -1,22 +1,24 @@
 using System.IO;
 using UnityEngine;
 using Xunit;
+using static GameTestHelpers;
+using static RoomTestHelpers;
 
 public class MineMadnessTests
 {
     [Fact]
     public void MineMadness_OnlyAfterACompletedGame_LoadsItsRoomInThatState_WhereADeathRestartsIt()
     {
-        string l_Folder = GameTestHelpers.NewDataFolder();
-        GameTestHelpers.StartGame(l_Folder);
-        GameTestHelpers.WaitForTitle();
+        string l_Folder = NewDataFolder();
+        StartGame(l_Folder);
+        WaitForTitle();
         Assert.Null(GameObject.Find("m_MineMadnessButton"));
 
-        StringWriter l_Output = GameTestHelpers.StartWithSave(l_Folder, s => s.Stats.HasCompletedGame = true);
-        GameTestHelpers.Click("m_MineMadnessButton");
+        StringWriter l_Output = StartWithSave(l_Folder, s => s.Stats.HasCompletedGame = true);
+        Click("m_MineMadnessButton");
         Assert.Equal(GameState.MINE_MADNESS, GameManager.Instance.CurrentState);
 
-        GameTestHelpers.WaitUntil(() => GameManager.Instance.RoomManager?.CurrentRoom != null, 15, "the bonus room");
+        WaitUntil(() => GameManager.Instance.RoomManager?.CurrentRoom != null, 15, "the bonus room");
         Assert.Contains("[prefab] Rooms/Room_68_MineMadness", l_Output.ToString());
         Assert.IsType<Room_MineMadnessMode>(GameManager.Instance.RoomManager.CurrentRoom);
         Assert.Equal(GameState.MINE_MADNESS, GameManager.Instance.CurrentState);
@@ -27,6 +29,6 @@ public class MineMadnessTests
         StandIn.Wait(3);
         Assert.True(l_Room == null);
         Assert.IsType<Room_MineMadnessMode>(GameManager.Instance.RoomManager.CurrentRoom);
-        Assert.Equal(1, RoomTestHelpers.Save.Stats.DeathCount);
+        Assert.Equal(1, Save.Stats.DeathCount);
     }
 }

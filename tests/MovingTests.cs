@@ -1,16 +1,18 @@
 using UnityEngine;
 using Xunit;
+using static GameTestHelpers;
+using static RoomTestHelpers;
 
 public class MovingTests
 {
     [Fact]
     public void AClickOnTheFloorWalksThere_EPlacesASteelTrapWhileTheSaveHoldsTraps()
     {
-        RoomTestHelpers.ContinueInto(RoomNames.Room_11_DarkHallVertical_a, null,
-            r => RoomTestHelpers.AddPiece<BoxCollider>(r, "Floor", new Vector3(3, 0, 4)));
+        ContinueInto(RoomNames.Room_11_DarkHallVertical_a, null,
+            r => AddPiece<BoxCollider>(r, "Floor", new Vector3(3, 0, 4)));
         Player l_Player = GameManager.Instance.Player;
 
-        GameTestHelpers.Click("Floor");
+        Click("Floor");
         GameObject l_Marker = GameObject.Find("m_MovementMarkerPrefab(Clone)");
         Assert.Equal(new Vector3(3, 0, 4), l_Marker.transform.position);
         StandIn.Wait(5);

@@ -1,6 +1,7 @@
 using System.IO;
 using UnityEngine;
 using Xunit;
+using static RoomTestHelpers;
 
 /// <summary>
 /// The stage's characters and the big puppet in the rooms that place them.
@@ -11,10 +12,10 @@ public class NPCTests
     public void Room50_TheUndertakerGreetsWhenUsed_AndIsReadyForTheNextGreetingWhenHeHasSpoken()
     {
         // The execution cutscene has played on an earlier visit.
-        StringWriter l_Output = RoomTestHelpers.ContinueInto(RoomNames.Room_50_UndertakerHouse, s => s.Rooms[0].IsStarted = true);
+        StringWriter l_Output = ContinueInto(RoomNames.Room_50_UndertakerHouse, s => s.Rooms[0].IsStarted = true);
         Animator l_Animator = Object.FindObjectOfType<NPC_Undertaker>().GetComponent<Animator>();
 
-        RoomTestHelpers.Use("m_GreetingInteractable");
+        Use("m_GreetingInteractable");
         Assert.True(l_Animator.GetBool("Talk"));
         string l_Seen = l_Output.ToString();
         int l_First = l_Seen.LastIndexOf("[audio] DIA_Undertaker_Greeting_0");
@@ -25,7 +26,7 @@ public class NPCTests
         // The line is over: he goes idle and can be greeted again, with another line.
         StandIn.Wait(1.1f);
         Assert.True(l_Animator.GetBool("Idle"));
-        RoomTestHelpers.Use("m_GreetingInteractable");
+        Use("m_GreetingInteractable");
         l_Seen = l_Output.ToString();
         Assert.NotEqual(l_Greeting, l_Seen.Substring(l_Seen.LastIndexOf("[audio] DIA_Undertaker_Greeting_0"), 34));
     }
@@ -33,7 +34,7 @@ public class NPCTests
     [Fact]
     public void Room33_TheBigPuppetRunsPathAWhenItsTriggerIsEntered_ThenWaitsAtPathB()
     {
-        RoomTestHelpers.ContinueInto(RoomNames.Room_33_ChaseRoom_a, null, r => r.transform.Find("m_Path_B").position = new Vector3(8f, 0f, 0f));
+        ContinueInto(RoomNames.Room_33_ChaseRoom_a, null, r => r.transform.Find("m_Path_B").position = new Vector3(8f, 0f, 0f));
         Enemy_BigPuppet l_BigPuppet = Object.FindObjectOfType<Enemy_BigPuppet>();
         Assert.Equal("m_Path_A", l_BigPuppet.transform.parent.name);
 

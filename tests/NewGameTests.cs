@@ -1,6 +1,7 @@
 using System.IO;
 using UnityEngine;
 using Xunit;
+using static GameTestHelpers;
 
 public class NewGameTests
 {
@@ -9,21 +10,21 @@ public class NewGameTests
     [Fact]
     public void NewGameWithoutProgress_StartsAtOnce_AndRoomOneEndsItsIntroComplete()
     {
-        string l_Folder = GameTestHelpers.NewDataFolder();
-        StringWriter l_Output = GameTestHelpers.StartGame(l_Folder);
-        GameTestHelpers.WaitForTitle();
+        string l_Folder = NewDataFolder();
+        StringWriter l_Output = StartGame(l_Folder);
+        WaitForTitle();
         // What the room's prefab holds: where the player starts and where the cutscene leaves it.
         Room l_Prefab = Resources.Load<Room>(ROOM_01);
         l_Prefab.DefaultStartLocation.position = new Vector3(2f, 0f, 5f);
         l_Prefab.transform.Find("m_PlayerLocation").position = new Vector3(-3f, 0f, 1f);
 
-        GameTestHelpers.Click("m_NewGameButton");
+        Click("m_NewGameButton");
         Assert.Null(Object.FindObjectOfType<GenericPromptController>());
         Assert.Single(GameManager.Instance.GameData.SaveFiles);
         Assert.NotEmpty(GameManager.Instance.GameData.CurrentSaveFile.Stats.Notes.Notes);
         Assert.True(File.Exists(Path.Combine(l_Folder, "GameData.json")));
 
-        GameTestHelpers.WaitUntil(() => GameManager.Instance.RoomManager?.CurrentRoom != null, 15, "the first room");
+        WaitUntil(() => GameManager.Instance.RoomManager?.CurrentRoom != null, 15, "the first room");
         string l_Seen = l_Output.ToString();
         Assert.True(l_Seen.IndexOf("[scene] Empty") < l_Seen.IndexOf("[prefab] Prefabs/UI/Views/StageLoaderViewController"));
         Assert.Contains("[prefab] Prefabs/Core/Player", l_Seen);
@@ -32,8 +33,8 @@ public class NewGameTests
         Assert.Equal(new Vector3(2f, 0f, 5f), GameManager.Instance.Player.transform.position);
 
         // The title card, then the cutscene's cues as its timeline sends them.
-        GameTestHelpers.WaitUntil(() => Object.FindObjectOfType<TitleModalController>() != null, 1, "the title card");
-        GameTestHelpers.WaitUntil(() => Object.FindObjectOfType<TitleModalController>() == null, 6, "the title card going");
+        WaitUntil(() => Object.FindObjectOfType<TitleModalController>() != null, 1, "the title card");
+        WaitUntil(() => Object.FindObjectOfType<TitleModalController>() == null, 6, "the title card going");
         Assert.False(GameManager.Instance.Player.gameObject.activeSelf);
         CutsceneSignalCues l_Cues = Object.FindObjectOfType<CutsceneSignalCues>();
         l_Cues.CutsceneStart();
@@ -42,30 +43,30 @@ public class NewGameTests
 
         Assert.True(GameManager.Instance.Player.gameObject.activeSelf);
         Assert.Equal(new Vector3(-3f, 0f, 1f), GameManager.Instance.Player.transform.position);
-        GameTestHelpers.WaitUntil(() => Object.FindObjectOfType<Game.Modals.ToastModalController>() != null, 3, "the first-steps toast");
+        WaitUntil(() => Object.FindObjectOfType<Game.Modals.ToastModalController>() != null, 3, "the first-steps toast");
         Assert.False(l_Room.Data.IsComplete);
-        GameTestHelpers.WaitUntil(() => l_Room.Data.IsComplete, 6, "the room complete");
+        WaitUntil(() => l_Room.Data.IsComplete, 6, "the room complete");
         Assert.Contains("[audio] SFX_LightSwitch", l_Output.ToString());
     }
 
     [Fact]
     public void NewGameOverProgress_AsksFirst_NoKeepsTheMenu_YesStartsAfresh()
     {
-        string l_Folder = GameTestHelpers.NewDataFolder();
-        StringWriter l_Output = GameTestHelpers.StartWithSave(l_Folder, s => s.Rooms.Add(new RoomDataVO(false) { ID = 5, Name = "Room_05_Saloon" }));
+        string l_Folder = NewDataFolder();
+        StringWriter l_Output = StartWithSave(l_Folder, s => s.Rooms.Add(new RoomDataVO(false) { ID = 5, Name = "Room_05_Saloon" }));
 
-        GameTestHelpers.Click("m_NewGameButton");
-        GameTestHelpers.WaitUntil(() => Object.FindObjectOfType<GenericPromptController>() != null, 1, "the prompt");
+        Click("m_NewGameButton");
+        WaitUntil(() => Object.FindObjectOfType<GenericPromptController>() != null, 1, "the prompt");
         StandIn.Wait(1);
-        GameTestHelpers.Click("m_CancelButton");
-        GameTestHelpers.WaitUntil(() => Object.FindObjectOfType<GenericPromptController>() == null, 2, "the prompt going");
+        Click("m_CancelButton");
+        WaitUntil(() => Object.FindObjectOfType<GenericPromptController>() == null, 2, "the prompt going");
         Assert.Single(GameManager.Instance.GameData.CurrentSaveFile.Rooms);
 
-        GameTestHelpers.Click("m_NewGameButton");
-        GameTestHelpers.WaitUntil(() => Object.FindObjectOfType<GenericPromptController>() != null, 1, "the prompt again");
+        Click("m_NewGameButton");
+        WaitUntil(() => Object.FindObjectOfType<GenericPromptController>() != null, 1, "the prompt again");
         StandIn.Wait(1);
-        GameTestHelpers.Click("m_OKButton");
-        GameTestHelpers.WaitUntil(() => l_Output.ToString().Contains("[scene] Empty"), 5, "the game starting");
+        Click("m_OKButton");
+        WaitUntil(() => l_Output.ToString().Contains("[scene] Empty"), 5, "the game starting");
         Assert.Empty(GameManager.Instance.GameData.CurrentSaveFile.Rooms);
         GameManager.Instance.GameDataManager.Load();
         Assert.Empty(GameManager.Instance.GameData.CurrentSaveFile.Rooms);

@@ -1,17 +1,18 @@
 using System.IO;
 using UnityEngine;
 using Xunit;
+using static RoomTestHelpers;
 
 public class OutfitPackageTests
 {
     [Fact]
     public void TakingTheOutfitPackage_AddsTheOutfitToTheSave()
     {
-        StringWriter l_Output = RoomTestHelpers.ContinueInto(RoomNames.Room_64_KeymansDen);
+        StringWriter l_Output = ContinueInto(RoomNames.Room_64_KeymansDen);
         Assert.True(GameManager.Instance.AchievementManager.GetAchievement(AchievementName.BACKSTAGE_SECRETS));
-        Assert.True(RoomTestHelpers.Record(64).IsStarted);
+        Assert.True(Record(64).IsStarted);
 
-        RoomTestHelpers.Use("m_OutfitPackage");
+        Use("m_OutfitPackage");
         StandIn.Frame();
 
         Assert.Contains((int)OutfitPackageType.DEAD_SERVANT, GameManager.Instance.GameData.CurrentSaveFile.Outfits);

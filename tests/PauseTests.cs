@@ -1,6 +1,8 @@
 using System.IO;
 using UnityEngine;
 using Xunit;
+using static GameTestHelpers;
+using static RoomTestHelpers;
 
 public class PauseTests
 {
@@ -9,9 +11,9 @@ public class PauseTests
     /// </summary>
     private static StringWriter EnterRoomWalking()
     {
-        StringWriter l_Output = RoomTestHelpers.ContinueInto(RoomNames.Room_11_DarkHallVertical_a, null,
-            r => RoomTestHelpers.AddPiece<BoxCollider>(r, "Floor", new Vector3(50, 0, 0)));
-        GameTestHelpers.Click("Floor");
+        StringWriter l_Output = ContinueInto(RoomNames.Room_11_DarkHallVertical_a, null,
+            r => AddPiece<BoxCollider>(r, "Floor", new Vector3(50, 0, 0)));
+        Click("Floor");
         return l_Output;
     }
 
@@ -43,10 +45,10 @@ public class PauseTests
         StandIn.Wait(1);
         Assert.Equal(l_Y, l_Piece.localPosition.y);
         // The menu shows the counters and the strings left.
-        Assert.Equal("30", GameTestHelpers.Find<TMPro.TMP_Text>("m_BanditBucksCount").text);
-        Assert.Equal("2", GameTestHelpers.Find<TMPro.TMP_Text>("m_TrapsCount").text);
+        Assert.Equal("30", Find<TMPro.TMP_Text>("m_BanditBucksCount").text);
+        Assert.Equal("2", Find<TMPro.TMP_Text>("m_TrapsCount").text);
         Assert.Equal(0f, GameObject.Find("m_BanditBucks").transform.localPosition.x);
-        Assert.Equal("5", GameTestHelpers.Find<TMPro.TMP_Text>("m_HealthCount").text);
+        Assert.Equal("5", Find<TMPro.TMP_Text>("m_HealthCount").text);
         Assert.Contains("[audio] SFX_Pause", l_Output.ToString());
 
         StandIn.PressKey(KeyCode.Escape);
@@ -59,7 +61,7 @@ public class PauseTests
         StandIn.PressKey(KeyCode.Escape);
         StandIn.Wait(1);
         AssertPaused(true);
-        GameTestHelpers.Click("m_ResumeBtn");
+        Click("m_ResumeBtn");
         StandIn.Wait(1);
         AssertPaused(false);
         Assert.Null(GameObject.Find("m_BanditBucksCount"));
@@ -72,21 +74,21 @@ public class PauseTests
         StandIn.PressKey(KeyCode.Escape);
         StandIn.Wait(1);
 
-        GameTestHelpers.Click("m_OptionsBtn");
-        GameTestHelpers.WaitUntil(() => GameObject.Find("m_BackBtn") != null, 2, "the options");
+        Click("m_OptionsBtn");
+        WaitUntil(() => GameObject.Find("m_BackBtn") != null, 2, "the options");
         StandIn.Wait(1);
-        GameTestHelpers.Click("m_SubtitleToggle");
+        Click("m_SubtitleToggle");
         Assert.False(GameManager.Instance.PlayerSettings.Subtitles);
         // Escape does not close the pause menu under the options.
         StandIn.PressKey(KeyCode.Escape);
         StandIn.Wait(1);
         Assert.True(GameManager.Instance.isPaused);
 
-        GameTestHelpers.Click("m_BackBtn");
+        Click("m_BackBtn");
         StandIn.Wait(2);
         Assert.Null(Object.FindObjectOfType<OptionsModalController>());
         AssertPaused(true);
-        GameTestHelpers.Click("m_ResumeBtn");
+        Click("m_ResumeBtn");
         StandIn.Wait(1);
         AssertPaused(false);
     }
@@ -98,22 +100,22 @@ public class PauseTests
         StandIn.PressKey(KeyCode.Escape);
         StandIn.Wait(1);
 
-        GameTestHelpers.Click("m_QuitBtn");
+        Click("m_QuitBtn");
         StandIn.Wait(1);
-        Assert.Equal("ВЫЙТИ?", GameTestHelpers.Find<TMPro.TMP_Text>("m_HeaderText").text);
-        GameTestHelpers.Click("m_CancelButton");
+        Assert.Equal("ВЫЙТИ?", Find<TMPro.TMP_Text>("m_HeaderText").text);
+        Click("m_CancelButton");
         StandIn.Wait(1);
         Assert.Null(Object.FindObjectOfType<GenericPromptController>());
         Assert.True(GameManager.Instance.isPaused);
 
-        GameTestHelpers.Click("m_QuitBtn");
+        Click("m_QuitBtn");
         StandIn.Wait(1);
-        GameTestHelpers.Click("m_OKButton");
+        Click("m_OKButton");
         // The screen fades out first.
-        GameTestHelpers.WaitUntil(() => Object.FindObjectOfType<GameBlockerController>()?.transform.Find("m_Blocker").GetComponent<UnityEngine.UI.Image>().color.a == 1f, 1.1f, "the fade out");
+        WaitUntil(() => Object.FindObjectOfType<GameBlockerController>()?.transform.Find("m_Blocker").GetComponent<UnityEngine.UI.Image>().color.a == 1f, 1.1f, "the fade out");
         Assert.DoesNotContain("[scene] Reset", l_Output.ToString());
-        GameTestHelpers.WaitUntil(() => l_Output.ToString().Contains("[scene] Reset"), 2, "scene Reset");
-        GameTestHelpers.WaitForTitle();
+        WaitUntil(() => l_Output.ToString().Contains("[scene] Reset"), 2, "scene Reset");
+        WaitForTitle();
         Assert.Equal(1f, Time.timeScale);
         Assert.Single(Object.FindObjectsOfType<UIManager>());
         Assert.Single(Object.FindObjectsOfType<TitleViewController>());

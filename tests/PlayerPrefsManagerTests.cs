@@ -1,18 +1,19 @@
 using UnityEngine;
 using Xunit;
+using static GameTestHelpers;
 
 public class PlayerPrefsManagerTests
 {
 	[Fact]
 	public void MissingNumberAndStringKeysAreWrittenAsZeroOrEmpty()
 	{
-		string l_Dir = GameTestHelpers.NewDataFolder();
-		GameTestHelpers.NewWorld(l_Dir);
+		string l_Dir = NewDataFolder();
+		NewWorld(l_Dir);
 		Assert.Equal(0f, PlayerPrefsManager.GetFloat("Volume"));
 		Assert.Equal(0, PlayerPrefsManager.GetInt("Quality"));
 		Assert.Equal("", PlayerPrefsManager.GetString("Name"));
 
-		GameTestHelpers.NewWorld(l_Dir);
+		NewWorld(l_Dir);
 		Assert.True(PlayerPrefs.HasKey("Volume"));
 		Assert.True(PlayerPrefs.HasKey("Quality"));
 		Assert.True(PlayerPrefs.HasKey("Name"));
@@ -21,7 +22,7 @@ public class PlayerPrefsManagerTests
 	[Fact]
 	public void ABoolIsTrueOnlyAboveZero_AndAMissingOneReadsFalseUnwritten()
 	{
-		GameTestHelpers.NewWorld();
+		NewWorld();
 		Assert.False(PlayerPrefsManager.GetBool("Subtitles"));
 		Assert.False(PlayerPrefs.HasKey("Subtitles"));
 

@@ -1,16 +1,17 @@
 using UnityEngine;
 using Xunit;
+using static GameTestHelpers;
 
 public class QuitTests
 {
     [Fact]
     public void QuitFromTheTitle_EndsTheProgram()
     {
-        GameTestHelpers.StartGame(GameTestHelpers.NewDataFolder());
-        GameTestHelpers.WaitForTitle();
+        StartGame(NewDataFolder());
+        WaitForTitle();
 
         Assert.False(StandIn.QuitRequested);
-        GameTestHelpers.Click("m_QuitButton");
+        Click("m_QuitButton");
 
         Assert.True(StandIn.QuitRequested);
     }

@@ -2,11 +2,13 @@ using System.IO;
 using DG.Tweening;
 using UnityEngine;
 using Xunit;
+using static GameTestHelpers;
 using static RoomTestHelpers;
 
 /// <summary>
 /// Rooms 37 to 67, the bandits' hideout and the mine madness rides, entered from the title as the
-/// stage loader does and driven as the player would.
+/// stage loader does (or by Continue) and driven as the player would; room 50's execution with the
+/// animation events sent as its animation sends them.
 /// </summary>
 public class RoomsHighTests
 {
@@ -17,8 +19,8 @@ public class RoomsHighTests
     /// </summary>
     private static Room StartWithPrefab(RoomNames name)
     {
-        m_Output = GameTestHelpers.StartGame(GameTestHelpers.NewDataFolder());
-        GameTestHelpers.WaitForTitle();
+        m_Output = StartGame(NewDataFolder());
+        WaitForTitle();
         return Prefab(name);
     }
 
@@ -79,7 +81,7 @@ public class RoomsHighTests
 
     private static void WaitForRoom(RoomNames name, float seconds)
     {
-        GameTestHelpers.WaitUntil(() => GameManager.Instance.RoomManager.CurrentRoom.RoomName == name, seconds, name.ToString());
+        WaitUntil(() => GameManager.Instance.RoomManager.CurrentRoom.RoomName == name, seconds, name.ToString());
     }
 
     [Fact]
@@ -130,7 +132,7 @@ public class RoomsHighTests
         StandIn.Wait(9.5f);
         Assert.True(Child("m_Hand").activeSelf);
         Assert.NotNull(Object.FindObjectOfType<FinaleViewController>());
-        GameTestHelpers.WaitUntil(() => Object.FindObjectOfType<FinaleUnlockModalController>() != null, 12, "the unlock modal");
+        WaitUntil(() => Object.FindObjectOfType<FinaleUnlockModalController>() != null, 12, "the unlock modal");
         Assert.True(Save.Stats.HasCompletedGame);
         Heard("SFX_LightSwitch", "Cutscene_Finale");
     }
@@ -236,7 +238,7 @@ public class RoomsHighTests
         Enter<Room_54>(RoomNames.Room_54_BanjoBillGrave);
         NPC_Lookout l_Lookout = Object.FindObjectOfType<NPC_Lookout>();
         Assert.True(StandIn.Enter("m_LookoutEventTrigger"));
-        GameTestHelpers.WaitUntil(() => Vector3.Distance(l_Lookout.transform.position, new Vector3(0f, 0f, 6f)) < 0.1f, 10, "the lookout at the end");
+        WaitUntil(() => Vector3.Distance(l_Lookout.transform.position, new Vector3(0f, 0f, 6f)) < 0.1f, 10, "the lookout at the end");
         Assert.True(Record(54).IsStarted);
         Assert.True(StandIn.Enter("m_LookoutEndEventTrigger"));
         StandIn.Frame();
@@ -300,7 +302,7 @@ public class RoomsHighTests
         StandIn.Wait(13.5f);
         Assert.Equal(180f, l_Penny.localEulerAngles.y, 3);
         Assert.NotEqual(Child("m_CutsceneCameraContainer").transform, GameManager.Instance.GameCamera.Camera.transform.parent.parent);
-        GameTestHelpers.WaitUntil(() => l_Penny.position.z > 2.9f, 5, "Penny at her end");
+        WaitUntil(() => l_Penny.position.z > 2.9f, 5, "Penny at her end");
         Assert.True(StandIn.Enter("m_PennyEndEventTrigger"));
         StandIn.Frame();
         Assert.Null(Object.FindObjectOfType<NPC_Penny>());
@@ -373,20 +375,20 @@ public class RoomsHighTests
         Use("m_WamtorSparkblaster");
         Use("m_MineCartInteractable");
         StandIn.Wait(3.5f);
-        GameTestHelpers.Click("Target_68");
+        Click("Target_68");
         StandIn.Wait(1f);
         Assert.True(Record(68).IsComplete);
 
         WaitForRoom(RoomNames.Room_42_MineCart_a, 8);
         StandIn.Wait(2.5f);
-        GameTestHelpers.Click("Target_42");
-        GameTestHelpers.Click("Wall_42_Target");
+        Click("Target_42");
+        Click("Wall_42_Target");
         StandIn.Wait(1f);
         Assert.True(Record(42).IsComplete);
 
         WaitForRoom(RoomNames.Room_45_MineCart_d, 6);
         StandIn.Wait(2.5f);
-        GameTestHelpers.Click("Target_45");
+        Click("Target_45");
         StandIn.Wait(1f);
         Assert.True(GameManager.Instance.AchievementManager.GetAchievement(AchievementName.BANDIT_DEADEYE));
         WaitForRoom(RoomNames.Room_68_MineMadness, 6);
@@ -433,16 +435,16 @@ public class RoomsHighTests
         Use("m_MineCartInteractable");
         StandIn.Wait(3.5f);
         Assert.True(GameManager.Instance.Player.CanShootWamtor);
-        GameTestHelpers.Click("Target_41");
+        Click("Target_41");
         WaitForRoom(RoomNames.Room_42_MineCart_a, 8);
         Assert.Contains("[prefab] Prefabs/Projectiles/Projectile_Firework", m_Output.ToString());
         Assert.True(Record(41).IsComplete);
         StandIn.Wait(2.5f);
-        GameTestHelpers.Click("Target_42");
+        Click("Target_42");
         WaitForRoom(RoomNames.Room_44_MineCart_c, 6);
         StandIn.Wait(2.5f);
-        GameTestHelpers.Click("Target_44");
-        GameTestHelpers.Click("Wall_44_Target");
+        Click("Target_44");
+        Click("Wall_44_Target");
         StandIn.Wait(1f);
         Assert.True(Record(44).IsComplete);
         StandIn.Wait(3f);
@@ -450,7 +452,7 @@ public class RoomsHighTests
 
         WaitForRoom(RoomNames.Room_45_MineCart_d, 6);
         StandIn.Wait(2.5f);
-        GameTestHelpers.Click("Target_45");
+        Click("Target_45");
         StandIn.Wait(1f);
         Assert.True(Record(45).IsComplete);
         Assert.True(GameManager.Instance.AchievementManager.GetAchievement(AchievementName.BANDIT_DEADEYE));
@@ -522,8 +524,41 @@ public class RoomsHighTests
         Heard("SFX_Outfit_Cycle", "SFX_Pickup_Generic_01");
     }
 
+    [Fact]
+    public void Room50_TheExecutionPlaysOnItsAnimationEvents_OnceEach_AndTheQuestTalkStartsTheRoom()
+    {
+        StringWriter l_Output = ContinueInto(RoomNames.Room_50_UndertakerHouse);
+        Camera l_Camera = GameManager.Instance.GameCamera.Camera;
+        StandIn.Enter("m_CutsceneEventTrigger");
+        StandIn.Frame();
+        StandIn.Enter("m_UndertakerEventTrigger");
+        StandIn.Wait(2.5f);
+        Assert.Contains("[audio] SFX_Undertaker_SkeletonKey", l_Output.ToString());
+
+        CutsceneEvents l_Events = Object.FindObjectOfType<CutsceneEvents>();
+        l_Events.UndertakerGrabShovel();
+        StandIn.Wait(0.5f);
+        Assert.Equal(30f, l_Camera.fieldOfView, 2);
+        l_Events.UndertakerPullShovel();
+        StandIn.Wait(0.5f);
+        l_Events.UndertakerGrabShovel();
+        StandIn.Wait(0.5f);
+        Assert.Equal(24f, l_Camera.fieldOfView, 2);
+        l_Events.UndertakerSwingShovel();
+        StandIn.Wait(1);
+        l_Events.CutsceneComplete();
+        StandIn.Frame();
+
+        StandIn.Enter("m_UndertakerDialogueEventTrigger");
+        StandIn.Frame();
+        Assert.False(Record(50).IsStarted);
+        StandIn.Wait(1.5f);
+        Assert.True(Record(50).IsStarted);
+        Assert.Contains("[audio] DIA_Undertaker_SkeletonKey", l_Output.ToString());
+    }
+
     /// <summary>
-    /// Room 50 besides its execution (GraveyardRoomsTests): the coffin's line, and with the
+    /// Room 50 besides its execution: the coffin's line, and with the
     /// finale's key the room is done and the undertaker gone.
     /// </summary>
     [Fact]
@@ -553,7 +588,7 @@ public class RoomsHighTests
         Enter<Room_41>(RoomNames.Room_41_MinecartEntrance);
         Use("m_ShortcutDoor");
         StandIn.Wait(1f);
-        GameTestHelpers.Click("m_SkipBtn");
+        Click("m_SkipBtn");
         WaitForRoom(RoomNames.Room_46_MinecartEnding, 5);
         StandIn.Wait(3f);
         Assert.True(Record(41).IsStarted);

@@ -1,6 +1,7 @@
 using TMPro;
 using UnityEngine;
 using Xunit;
+using static GameTestHelpers;
 
 public class SubtitleTests
 {
@@ -11,7 +12,7 @@ public class SubtitleTests
     [Fact]
     public void TrimmedSubtitlesGivenTogetherShowOneAfterAnother()
     {
-        GameTestHelpers.NewWorld();
+        NewWorld();
         GameManager l_GameManager = GameManager.Instance;
         l_GameManager.PlayerSettings = PlayerSettings.Create();
         l_GameManager.AssetManager = AssetManager.Create();

@@ -3,36 +3,38 @@ using System.Reflection;
 using UnityEngine;
 using UnityEngine.AI;
 using Xunit;
+using static GameTestHelpers;
+using static RoomTestHelpers;
 
 public class TrapTests
 {
     [Fact]
     public void TheTrapStationGivesTraps_AndTheRoomsTrapCatchesTheEnemy()
     {
-        StringWriter l_Output = RoomTestHelpers.ContinueInto(RoomNames.Room_39_TrapIntro, null, l_Room =>
+        StringWriter l_Output = ContinueInto(RoomNames.Room_39_TrapIntro, null, l_Room =>
         {
-            RoomTestHelpers.AddPiece<Interactable_Trap>(l_Room, "TrapStation");
+            AddPiece<Interactable_Trap>(l_Room, "TrapStation");
             GameObject l_Enemy = new GameObject("Enemy");
             l_Enemy.AddComponent<NavMeshAgent>();
             l_Enemy.AddComponent<Animator>();
             l_Enemy.AddComponent<CapsuleCollider>();
             l_Enemy.transform.SetParent(l_Room.transform);
-            RoomTestHelpers.Set(l_Room, "m_Enemy", l_Enemy.AddComponent<Enemy_Faceless>());
+            Set(l_Room, "m_Enemy", l_Enemy.AddComponent<Enemy_Faceless>());
         });
         SaveFileDataVO l_Save = GameManager.Instance.GameData.CurrentSaveFile;
 
-        RoomTestHelpers.Use("TrapStation");
+        Use("TrapStation");
         Assert.Equal(3, l_Save.Stats.Traps);
         Assert.Contains("[audio] SFX_PickUp_Trap", l_Output.ToString());
 
         StandIn.Enter("m_TrapEventTrigger");
         StandIn.Frame();
-        AbstractEnemy l_Enemy = GameTestHelpers.Find<AbstractEnemy>("Enemy");
+        AbstractEnemy l_Enemy = Find<AbstractEnemy>("Enemy");
         Assert.True(l_Enemy.GetComponent<NavMeshAgent>().enabled);
 
         // The physics engine, as the enemy's collider comes into the trap's.
         typeof(Trap_Steel).GetMethod("OnTriggerEnter", BindingFlags.Instance | BindingFlags.NonPublic)
-            .Invoke(GameTestHelpers.Find<Trap_Steel>("m_Trap"), new object[] { l_Enemy.GetComponent<Collider>() });
+            .Invoke(Find<Trap_Steel>("m_Trap"), new object[] { l_Enemy.GetComponent<Collider>() });
 
         Assert.False(l_Enemy.GetComponent<NavMeshAgent>().enabled);
         Assert.Contains("[audio] SFX_Trap_Steel_Close_01", l_Output.ToString());

@@ -1,19 +1,21 @@
 using System.IO;
 using UnityEngine;
 using Xunit;
+using static GameTestHelpers;
+using static RoomTestHelpers;
 
 public class WantedBoardTests
 {
     [Fact]
     public void AMetBountysBoard_GivesItsRewardAndIsMarkedComplete()
     {
-        StringWriter l_Output = RoomTestHelpers.ContinueInto(RoomNames.Room_51_GraveyardHub, l_Save => l_Save.Stats.AraknitKills = 10);
+        StringWriter l_Output = ContinueInto(RoomNames.Room_51_GraveyardHub, l_Save => l_Save.Stats.AraknitKills = 10);
         SaveFileDataVO l_Save = GameManager.Instance.GameData.CurrentSaveFile;
 
-        RoomTestHelpers.Use("m_WantedBoard");
+        Use("m_WantedBoard");
         StandIn.Wait(1);
 
-        Assert.Contains("УБЕЙТЕ 10 АРАКНИТОВ", GameTestHelpers.Find<TMPro.TMP_Text>("m_BodyLbl").text);
+        Assert.Contains("УБЕЙТЕ 10 АРАКНИТОВ", Find<TMPro.TMP_Text>("m_BodyLbl").text);
         Assert.True(GameManager.Instance.AchievementManager.GetAchievement(AchievementName.PEST_CONTROL));
         Assert.Contains((int)OutfitPackageType.GREEN_EYES, l_Save.Outfits);
         Assert.NotNull(Object.FindObjectOfType<Game.Modals.ToastModalController>());

@@ -29,13 +29,13 @@ public class BoothTests
     [Fact]
     public void YesAtTheBankerSaves_ContinueAfterARestartComesBackThere()
     {
-        string l_Folder = NewDataFolder();
-        StringWriter l_Output = StartGame(l_Folder);
-        WaitForTitle();
-        Room l_Prefab = Prefab(RoomNames.Room_11_DarkHallVertical_a);
-        AddBooth(l_Prefab, NPCType.Banker, new Vector3(2, 0, 0));
-        AddPiece<BoxCollider>(l_Prefab, "Floor", new Vector3(1, 0, 3));
-        Enter(RoomNames.Room_11_DarkHallVertical_a);
+        StringWriter l_Output = ContinueInto(RoomNames.Room_11_DarkHallVertical_a, null, r =>
+        {
+            AddBooth(r, NPCType.Banker, new Vector3(2, 0, 0));
+            AddPiece<BoxCollider>(r, "Floor", new Vector3(1, 0, 3));
+        });
+        // Till the Banker saves, the save holds another room.
+        Save.CurrentRoomID = 5;
         Click("Floor");
         StandIn.Wait(3);
 
@@ -46,7 +46,7 @@ public class BoothTests
         StandIn.Wait(1);
         Assert.Null(Object.FindObjectOfType<GenericPromptController>());
 
-        StartGame(l_Folder);
+        StartGame(Application.persistentDataPath);
         WaitForTitle();
         Prefab(RoomNames.Room_11_DarkHallVertical_a);
         Click("m_ContinueButton");

@@ -6,12 +6,6 @@ using static RoomTestHelpers;
 
 public class DoorTests
 {
-    private static void UseAndWait(string name)
-    {
-        Use(name);
-        StandIn.Wait(3);
-    }
-
     [Fact]
     public void ADoorLeadsToItsRoom_ALockedOneOnlyWithItsKey()
     {
@@ -47,14 +41,16 @@ public class DoorTests
         // Locked: it says so and stays.
         int l_Locked = 0;
         l_Room.Doors[0].Door.OnLocked += (sender, e) => l_Locked++;
-        UseAndWait("DoorToWild");
+        Use("DoorToWild");
+        StandIn.Wait(3);
         Assert.Equal(1, l_Locked);
         Assert.Contains("[audio] SFX_Interaction_Locked", l_Output.ToString());
         Assert.Equal(12, GameManager.Instance.RoomManager.CurrentRoom.ID);
 
         // With its key in the save, as picking the key up does.
         l_Room.UnlockRoom(RoomNames.Room_16_IntoTheWildDoorHall);
-        UseAndWait("DoorToWild");
+        Use("DoorToWild");
+        StandIn.Wait(3);
         Assert.Equal(1, l_Locked);
         Assert.Equal(16, GameManager.Instance.RoomManager.CurrentRoom.ID);
     }

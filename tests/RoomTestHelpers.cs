@@ -40,22 +40,6 @@ public static class RoomTestHelpers
     }
 
     /// <summary>
-    /// From the title, what its stage loader does at the end: a RoomManager going to the room.
-    /// Waits until the player has landed.
-    /// </summary>
-    public static void Enter(RoomNames room)
-    {
-        Prefab(room);
-        GameManager.Instance.GameSceneManager.LoadScene("Empty");
-        StandIn.Frame();
-        GameManager.Instance.UIManager.ClearAllLayers();
-        GameManager.Instance.SetGameState(GameState.GAME);
-        GameManager.Instance.RoomManager = new RoomManager();
-        GameManager.Instance.RoomManager.GoToRoom("Rooms/" + room);
-        StandIn.Wait(2);
-    }
-
-    /// <summary>
     /// Goes on to a room as a door would, and waits until it is in.
     /// </summary>
     public static void GoTo(RoomNames room)

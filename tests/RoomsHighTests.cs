@@ -14,22 +14,6 @@ public class RoomsHighTests
 {
     private static StringWriter m_Output;
 
-    /// <summary>
-    /// At the title with a fresh save; the room's prefab with its ID and name.
-    /// </summary>
-    private static Room StartWithPrefab(RoomNames name)
-    {
-        m_Output = StartGame(NewDataFolder());
-        WaitForTitle();
-        return Prefab(name);
-    }
-
-    private static T Enter<T>(RoomNames name) where T : Room
-    {
-        RoomTestHelpers.Enter(name);
-        return (T)GameManager.Instance.RoomManager.CurrentRoom;
-    }
-
     private static GameObject Child(string name)
     {
         return GameManager.Instance.RoomManager.CurrentRoom.transform.Find(name).gameObject;
@@ -87,10 +71,10 @@ public class RoomsHighTests
     [Fact]
     public void Room67_ThePuppetRunsInOnce_AndTheLittleGuyIsSmushed()
     {
-        Room l_Prefab = StartWithPrefab(RoomNames.Room_67_ChaseWarning);
-        l_Prefab.transform.Find("m_BigPuppetEndLocation").position = new Vector3(0f, 0f, 9f);
-
-        Enter<Room_67>(RoomNames.Room_67_ChaseWarning);
+        m_Output = ContinueInto(RoomNames.Room_67_ChaseWarning, null, l_Prefab =>
+        {
+            l_Prefab.transform.Find("m_BigPuppetEndLocation").position = new Vector3(0f, 0f, 9f);
+        });
         GameObject l_Puppet = Child("m_BigPuppet");
         Assert.False(l_Puppet.activeSelf);
         Assert.True(StandIn.Enter("m_BigPuppetEventTrigger"));
@@ -103,7 +87,7 @@ public class RoomsHighTests
         Heard("SFX_TheBigOneAppears", "SFX_LittleGuySmushed");
         Assert.True(Record(67).IsStarted);
 
-        Enter<Room_67>(RoomNames.Room_67_ChaseWarning);
+        GoTo(RoomNames.Room_67_ChaseWarning);
         Assert.Null(Object.FindObjectOfType<Enemy_BigPuppet>());
         Assert.False(Child("m_LittleGuy").activeSelf);
     }
@@ -111,10 +95,10 @@ public class RoomsHighTests
     [Fact]
     public void Room62_SpotlightThenFinale_PlaysTheCutscene_AndTheUnlockCompletesTheGame()
     {
-        Room l_Prefab = StartWithPrefab(RoomNames.Room_62_Finale);
-        l_Prefab.transform.Find("m_BanditEndLocation").position = new Vector3(2f, 0f, 6f);
-
-        Enter<Room_62>(RoomNames.Room_62_Finale);
+        m_Output = ContinueInto(RoomNames.Room_62_Finale, null, l_Prefab =>
+        {
+            l_Prefab.transform.Find("m_BanditEndLocation").position = new Vector3(2f, 0f, 6f);
+        });
         Assert.True(StandIn.Enter("m_FinaleEventTrigger"));
         StandIn.Frame();
         Assert.False(Child("m_Audience").activeSelf);
@@ -143,27 +127,27 @@ public class RoomsHighTests
     [Fact]
     public void Room60And61_TheDoorsOnWaitForTheirKeys()
     {
-        Room l_Prefab = StartWithPrefab(RoomNames.Room_60_LockedHall);
-        AddDoor(l_Prefab, "Door_61", RoomNames.Room_61_Backstage, new Vector3(0f, 0f, 5f));
-        l_Prefab = Prefab(RoomNames.Room_61_Backstage);
-        AddDoor(l_Prefab, "Door_62", RoomNames.Room_62_Finale, new Vector3(0f, 0f, 5f));
-
-        Enter<Room_60>(RoomNames.Room_60_LockedHall);
+        m_Output = ContinueInto(RoomNames.Room_60_LockedHall, null, l_Prefab =>
+        {
+            AddDoor(l_Prefab, "Door_61", RoomNames.Room_61_Backstage, new Vector3(0f, 0f, 5f));
+            l_Prefab = Prefab(RoomNames.Room_61_Backstage);
+            AddDoor(l_Prefab, "Door_62", RoomNames.Room_62_Finale, new Vector3(0f, 0f, 5f));
+        });
         Assert.Equal(InteractableType.Locked, Child("Door_61").GetComponent<Interactable_Door>().Type);
-        Enter<Room_61>(RoomNames.Room_61_Backstage);
+        GoTo(RoomNames.Room_61_Backstage);
         Assert.Equal(InteractableType.Locked, Child("Door_62").GetComponent<Interactable_Door>().Type);
         Save.Stats.Keys.Add(62);
-        Enter<Room_61>(RoomNames.Room_61_Backstage);
+        GoTo(RoomNames.Room_61_Backstage);
         Assert.Equal(InteractableType.Door, Child("Door_62").GetComponent<Interactable_Door>().Type);
     }
 
     [Fact]
     public void Room59_TheSkeletonKeyOpensRooms27And62_AndCompletes27()
     {
-        Room l_Prefab = StartWithPrefab(RoomNames.Room_59_SkeletonKeyRoom);
-        AddDoor(l_Prefab, "Door_27", RoomNames.Room_27_LanternCouple, new Vector3(0f, 0f, 5f));
-
-        Enter<Room_59>(RoomNames.Room_59_SkeletonKeyRoom);
+        m_Output = ContinueInto(RoomNames.Room_59_SkeletonKeyRoom, null, l_Prefab =>
+        {
+            AddDoor(l_Prefab, "Door_27", RoomNames.Room_27_LanternCouple, new Vector3(0f, 0f, 5f));
+        });
         Interactable_Door l_Door = Child("Door_27").GetComponent<Interactable_Door>();
         Assert.Equal(InteractableType.Locked, l_Door.Type);
         Use("m_SkeletonKey");
@@ -173,7 +157,7 @@ public class RoomsHighTests
         Assert.True(Record(27).IsComplete);
         Assert.True(Record(59).IsStarted);
 
-        Enter<Room_59>(RoomNames.Room_59_SkeletonKeyRoom);
+        GoTo(RoomNames.Room_59_SkeletonKeyRoom);
         Assert.Null(Object.FindObjectOfType<Interactable_Key>());
         Heard("SFX_PickUp_Keys_03");
     }
@@ -181,8 +165,7 @@ public class RoomsHighTests
     [Fact]
     public void Room56_TheAraknitTeasesOnce()
     {
-        StartWithPrefab(RoomNames.Room_56_AraknitHallway);
-        Enter<Room_56>(RoomNames.Room_56_AraknitHallway);
+        m_Output = ContinueInto(RoomNames.Room_56_AraknitHallway);
         Transform l_Araknit = Child("m_Araknit").transform;
         Assert.False(l_Araknit.gameObject.activeSelf);
         Assert.True(StandIn.Enter("m_AraknitEventTrigger"));
@@ -190,7 +173,7 @@ public class RoomsHighTests
         Assert.Equal(10f, l_Araknit.localPosition.y, 3);
         Assert.True(Record(56).IsStarted);
 
-        Enter<Room_56>(RoomNames.Room_56_AraknitHallway);
+        GoTo(RoomNames.Room_56_AraknitHallway);
         Assert.Null(GameManager.Instance.RoomManager.CurrentRoom.transform.Find("m_AraknitEventTrigger"));
         Heard("SFX_AraknitTease");
     }
@@ -198,13 +181,13 @@ public class RoomsHighTests
     [Fact]
     public void Room55_TheBellClearsTheDoorTo56_TheLookoutPopsUp_AndTheFrenzyRisesOnce()
     {
-        Room l_Prefab = StartWithPrefab(RoomNames.Room_55_AraknitEntrance);
-        AddStand(l_Prefab);
-        AddDoor(l_Prefab, "Door_56", RoomNames.Room_56_AraknitHallway, new Vector3(0f, 0f, 5f));
-        l_Prefab.transform.Find("m_LookoutEndLocation").position = new Vector3(3f, 0f, 8f);
-        l_Prefab.transform.Find("m_EnemyGrieves").position = new Vector3(40f, 0f, 40f);
-
-        Enter<Room_55>(RoomNames.Room_55_AraknitEntrance);
+        m_Output = ContinueInto(RoomNames.Room_55_AraknitEntrance, null, l_Prefab =>
+        {
+            AddStand(l_Prefab);
+            AddDoor(l_Prefab, "Door_56", RoomNames.Room_56_AraknitHallway, new Vector3(0f, 0f, 5f));
+            l_Prefab.transform.Find("m_LookoutEndLocation").position = new Vector3(3f, 0f, 8f);
+            l_Prefab.transform.Find("m_EnemyGrieves").position = new Vector3(40f, 0f, 40f);
+        });
         Assert.True(StandIn.Enter("m_FrenzyEventTrigger"));
         StandIn.Frame();
         Assert.True(Record(55).IsStarted);
@@ -223,7 +206,7 @@ public class RoomsHighTests
         Assert.Equal(InteractableType.Door, l_Door.Type);
         Assert.True(Record(55).IsComplete);
 
-        Enter<Room_55>(RoomNames.Room_55_AraknitEntrance);
+        GoTo(RoomNames.Room_55_AraknitEntrance);
         Assert.Null(Object.FindObjectOfType<Enemy_Frenzy>());
         Assert.Null(Object.FindObjectOfType<Target_Bell>());
     }
@@ -231,11 +214,11 @@ public class RoomsHighTests
     [Fact]
     public void Room54_TheLookoutWalksOff_AndTheRustKeyOpens60AndCompletes()
     {
-        Room l_Prefab = StartWithPrefab(RoomNames.Room_54_BanjoBillGrave);
-        l_Prefab.transform.Find("m_LookoutEndLocation").position = new Vector3(0f, 0f, 6f);
-        Set(l_Prefab.transform.Find("m_Lookout").GetComponent<NPC_Lookout>(), "m_SampleDistance", 1f);
-
-        Enter<Room_54>(RoomNames.Room_54_BanjoBillGrave);
+        m_Output = ContinueInto(RoomNames.Room_54_BanjoBillGrave, null, l_Prefab =>
+        {
+            l_Prefab.transform.Find("m_LookoutEndLocation").position = new Vector3(0f, 0f, 6f);
+            Set(l_Prefab.transform.Find("m_Lookout").GetComponent<NPC_Lookout>(), "m_SampleDistance", 1f);
+        });
         NPC_Lookout l_Lookout = Object.FindObjectOfType<NPC_Lookout>();
         Assert.True(StandIn.Enter("m_LookoutEventTrigger"));
         WaitUntil(() => Vector3.Distance(l_Lookout.transform.position, new Vector3(0f, 0f, 6f)) < 0.1f, 10, "the lookout at the end");
@@ -247,7 +230,7 @@ public class RoomsHighTests
         Assert.Contains(60, Save.Stats.Keys);
         Assert.True(Record(54).IsComplete);
 
-        Enter<Room_54>(RoomNames.Room_54_BanjoBillGrave);
+        GoTo(RoomNames.Room_54_BanjoBillGrave);
         Assert.Null(Object.FindObjectOfType<Interactable_Key>());
         Assert.Null(Object.FindObjectOfType<NPC_Lookout>());
         Heard("SFX_PickUp_Keys_03");
@@ -256,12 +239,11 @@ public class RoomsHighTests
     [Fact]
     public void Room53_TheFrenzyRisesOnce()
     {
-        StartWithPrefab(RoomNames.Room_53_Graves_b);
-        Enter<Room_53>(RoomNames.Room_53_Graves_b);
+        m_Output = ContinueInto(RoomNames.Room_53_Graves_b);
         Assert.True(StandIn.Enter("m_FrenzyEventTrigger"));
         StandIn.Frame();
         Assert.True(Record(53).IsStarted);
-        Enter<Room_53>(RoomNames.Room_53_Graves_b);
+        GoTo(RoomNames.Room_53_Graves_b);
         Assert.Null(Object.FindObjectOfType<Enemy_Frenzy>());
         Heard("SFX_FrenzyDisappear");
     }
@@ -269,10 +251,10 @@ public class RoomsHighTests
     [Fact]
     public void Room40_TheTrapStationsTipStartsTheRoomWhenItGoes()
     {
-        Room l_Prefab = StartWithPrefab(RoomNames.Room_40_PuppetPatrol_d);
-        l_Prefab.transform.Find("m_EnemyPuppet").position = new Vector3(40f, 0f, 40f);
-
-        Enter<Room_40>(RoomNames.Room_40_PuppetPatrol_d);
+        m_Output = ContinueInto(RoomNames.Room_40_PuppetPatrol_d, null, l_Prefab =>
+        {
+            l_Prefab.transform.Find("m_EnemyPuppet").position = new Vector3(40f, 0f, 40f);
+        });
         Use("m_TrapStation");
         Assert.NotNull(Object.FindObjectOfType<Game.Modals.ToastModalController>());
         Assert.False(Record(40).IsStarted);
@@ -289,11 +271,11 @@ public class RoomsHighTests
     [Fact]
     public void Room38_PennysRevealCompletesTheRoom_AndAfterTheFinaleTheQRShowsItsTip()
     {
-        Room l_Prefab = StartWithPrefab(RoomNames.Room_38_PennyDeadEnd);
-        l_Prefab.transform.Find("m_PennyEndLocation").position = new Vector3(0f, 0f, 3f);
-        Set(l_Prefab.transform.Find("m_Penny").GetComponent<NPC_Penny>(), "m_SampleDistance", 1f);
-
-        Enter<Room_38>(RoomNames.Room_38_PennyDeadEnd);
+        m_Output = ContinueInto(RoomNames.Room_38_PennyDeadEnd, null, l_Prefab =>
+        {
+            l_Prefab.transform.Find("m_PennyEndLocation").position = new Vector3(0f, 0f, 3f);
+            Set(l_Prefab.transform.Find("m_Penny").GetComponent<NPC_Penny>(), "m_SampleDistance", 1f);
+        });
         Transform l_Penny = Child("m_Penny").transform;
         Assert.True(StandIn.Enter("m_PennyEventTrigger"));
         StandIn.Frame();
@@ -309,7 +291,7 @@ public class RoomsHighTests
         Heard("DIA_Penny_Reveal", "MUS_Penny_Reveal");
 
         Save.Stats.HasCompletedGame = true;
-        Enter<Room_38>(RoomNames.Room_38_PennyDeadEnd);
+        GoTo(RoomNames.Room_38_PennyDeadEnd);
         Assert.Null(Object.FindObjectOfType<NPC_Penny>());
         Use("m_QR");
         Assert.NotNull(Object.FindObjectOfType<Game.Modals.ToastModalController>());
@@ -322,21 +304,21 @@ public class RoomsHighTests
     [Fact]
     public void Room37_MrBodyAsksForHisHead_AndWithItTheWallOpensOnTheOutfit()
     {
-        Room l_Prefab = StartWithPrefab(RoomNames.Room_37_PuppetPatrol_c);
-        l_Prefab.transform.Find("m_EnemyGrieves").position = new Vector3(40f, 0f, 40f);
-        l_Prefab.transform.Find("m_EnemyPuppet").position = new Vector3(-40f, 0f, 40f);
-        l_Prefab.transform.Find("m_WallLocation").position = new Vector3(0f, 6f, 0f);
-
-        Enter<Room_37>(RoomNames.Room_37_PuppetPatrol_c);
+        m_Output = ContinueInto(RoomNames.Room_37_PuppetPatrol_c, null, l_Prefab =>
+        {
+            l_Prefab.transform.Find("m_EnemyGrieves").position = new Vector3(40f, 0f, 40f);
+            l_Prefab.transform.Find("m_EnemyPuppet").position = new Vector3(-40f, 0f, 40f);
+            l_Prefab.transform.Find("m_WallLocation").position = new Vector3(0f, 6f, 0f);
+        });
         Use("m_MrBody");
         Assert.True(Record(37).IsStarted);
         Assert.True(Record(10).IsStarted);
         Heard("DIA_MrBody_BringMyHead");
 
-        Enter<Room_37>(RoomNames.Room_37_PuppetPatrol_c);
+        GoTo(RoomNames.Room_37_PuppetPatrol_c);
         Assert.False(Child("m_MrBody").GetComponent<Collider>().enabled);
         Record(10).IsComplete = true;
-        Enter<Room_37>(RoomNames.Room_37_PuppetPatrol_c);
+        GoTo(RoomNames.Room_37_PuppetPatrol_c);
         Use("m_MrBody");
         Assert.True(Child("m_MrBodyHead").activeSelf);
         StandIn.Wait(5.5f);
@@ -357,20 +339,20 @@ public class RoomsHighTests
     [Fact]
     public void MineMadness_APerfectLapCompletesEachRoom_GivesTheOutfit_AndTheNextLapStarts()
     {
-        Room l_Hub = StartWithPrefab(RoomNames.Room_68_MineMadness);
-        Set(l_Hub, "m_Area", AreaType.MINE_MADNESS);
-        l_Hub.transform.Find("m_TrackEndPoint").position = new Vector3(0f, 0f, 30f);
-        AddTarget(l_Hub, "Target_68", new Vector3(2f, 1f, 20f));
-        Room l_Ride = Prefab(RoomNames.Room_42_MineCart_a);
-        Set(l_Ride, "m_TrackPath", AddPath(l_Ride, "Track_42", 4f));
-        Set(l_Ride, "m_NextRoom", RoomNames.Room_45_MineCart_d);
-        AddTarget(l_Ride, "Target_42", new Vector3(2f, 1f, 10f));
-        AddWall(l_Ride, "Wall_42", new Vector3(-2f, 1f, 10f));
-        Room l_Last = Prefab(RoomNames.Room_45_MineCart_d);
-        Set(l_Last, "m_TrackPath", AddPath(l_Last, "Track_45", 4f));
-        AddTarget(l_Last, "Target_45", new Vector3(2f, 1f, 10f));
-
-        Enter<Room_MineMadnessMode>(RoomNames.Room_68_MineMadness);
+        m_Output = ContinueInto(RoomNames.Room_68_MineMadness, null, l_Hub =>
+        {
+            Set(l_Hub, "m_Area", AreaType.MINE_MADNESS);
+            l_Hub.transform.Find("m_TrackEndPoint").position = new Vector3(0f, 0f, 30f);
+            AddTarget(l_Hub, "Target_68", new Vector3(2f, 1f, 20f));
+            Room l_Ride = Prefab(RoomNames.Room_42_MineCart_a);
+            Set(l_Ride, "m_TrackPath", AddPath(l_Ride, "Track_42", 4f));
+            Set(l_Ride, "m_NextRoom", RoomNames.Room_45_MineCart_d);
+            AddTarget(l_Ride, "Target_42", new Vector3(2f, 1f, 10f));
+            AddWall(l_Ride, "Wall_42", new Vector3(-2f, 1f, 10f));
+            Room l_Last = Prefab(RoomNames.Room_45_MineCart_d);
+            Set(l_Last, "m_TrackPath", AddPath(l_Last, "Track_45", 4f));
+            AddTarget(l_Last, "Target_45", new Vector3(2f, 1f, 10f));
+        });
         Assert.Equal(GameState.MINE_MADNESS, GameManager.Instance.CurrentState);
         Use("m_WamtorSparkblaster");
         Use("m_MineCartInteractable");
@@ -413,24 +395,24 @@ public class RoomsHighTests
     [Fact]
     public void Rooms41To46_APerfectRunGivesBanditDeadeye_TheCrash_AndTheOutfit()
     {
-        Room l_Start = StartWithPrefab(RoomNames.Room_41_MinecartEntrance);
-        l_Start.transform.Find("m_TrackEndPoint").position = new Vector3(0f, 0f, 24f);
-        AddTarget(l_Start, "Target_41", new Vector3(2f, 1f, 15f));
-        Room l_Before = Prefab(RoomNames.Room_42_MineCart_a);
-        Set(l_Before, "m_TrackPath", AddPath(l_Before, "Track_42", 3f));
-        Set(l_Before, "m_NextRoom", RoomNames.Room_44_MineCart_c);
-        AddTarget(l_Before, "Target_42", new Vector3(2f, 1f, 10f));
-        Room l_Ride = Prefab(RoomNames.Room_44_MineCart_c);
-        Set(l_Ride, "m_TrackPaths", new[] { AddPath(l_Ride, "Track_44_0", 3f), AddPath(l_Ride, "Track_44_1", 3f) });
-        AddTarget(l_Ride, "Target_44", new Vector3(2f, 1f, 10f));
-        AddWall(l_Ride, "Wall_44", new Vector3(-2f, 1f, 10f));
-        Room l_Last = Prefab(RoomNames.Room_45_MineCart_d);
-        Set(l_Last, "m_TrackPath", AddPath(l_Last, "Track_45", 4f));
-        AddTarget(l_Last, "Target_45", new Vector3(2f, 1f, 10f));
-        Room l_End = Prefab(RoomNames.Room_46_MinecartEnding);
-        l_End.transform.Find("m_TrackEndPoint").position = new Vector3(0f, 1f, 8f);
-
-        Enter<Room_41>(RoomNames.Room_41_MinecartEntrance);
+        m_Output = ContinueInto(RoomNames.Room_41_MinecartEntrance, null, l_Start =>
+        {
+            l_Start.transform.Find("m_TrackEndPoint").position = new Vector3(0f, 0f, 24f);
+            AddTarget(l_Start, "Target_41", new Vector3(2f, 1f, 15f));
+            Room l_Before = Prefab(RoomNames.Room_42_MineCart_a);
+            Set(l_Before, "m_TrackPath", AddPath(l_Before, "Track_42", 3f));
+            Set(l_Before, "m_NextRoom", RoomNames.Room_44_MineCart_c);
+            AddTarget(l_Before, "Target_42", new Vector3(2f, 1f, 10f));
+            Room l_Ride = Prefab(RoomNames.Room_44_MineCart_c);
+            Set(l_Ride, "m_TrackPaths", new[] { AddPath(l_Ride, "Track_44_0", 3f), AddPath(l_Ride, "Track_44_1", 3f) });
+            AddTarget(l_Ride, "Target_44", new Vector3(2f, 1f, 10f));
+            AddWall(l_Ride, "Wall_44", new Vector3(-2f, 1f, 10f));
+            Room l_Last = Prefab(RoomNames.Room_45_MineCart_d);
+            Set(l_Last, "m_TrackPath", AddPath(l_Last, "Track_45", 4f));
+            AddTarget(l_Last, "Target_45", new Vector3(2f, 1f, 10f));
+            Room l_End = Prefab(RoomNames.Room_46_MinecartEnding);
+            l_End.transform.Find("m_TrackEndPoint").position = new Vector3(0f, 1f, 8f);
+        });
         Use("m_WamtorSparkblaster");
         Use("m_MineCartInteractable");
         StandIn.Wait(3.5f);
@@ -481,23 +463,23 @@ public class RoomsHighTests
     [Fact]
     public void BanditsHideout_TheLeverShowsTheNextOutfit_TheSelectionPutsItOn()
     {
-        Room l_Den = StartWithPrefab(RoomNames.Room_64_KeymansDen);
-        AddDoor(l_Den, "DoorToHideout", RoomNames.Room_63_BanditsHideout, new Vector3(0f, 0f, 5f));
-        Room l_Hideout = Prefab(RoomNames.Room_63_BanditsHideout);
-        AddDoor(l_Hideout, "WayBack", RoomNames.Room_63_BanditsHideout, new Vector3(0f, 0f, -5f));
-        OutfitChecker l_Checker = l_Hideout.transform.Find("m_OutfitChecker").GetComponent<OutfitChecker>();
-        OutfitPackageType[] l_Types = { OutfitPackageType.NONE, OutfitPackageType.BENDY_CLASSIC, OutfitPackageType.UNFINISHED };
-        OutfitChecker.Outfit[] l_Outfits = new OutfitChecker.Outfit[l_Types.Length];
-        for (int i = 0; i < l_Types.Length; i++)
+        Room l_Hideout = null;
+        m_Output = ContinueInto(RoomNames.Room_64_KeymansDen, s => s.Outfits.Add((int)OutfitPackageType.BENDY_CLASSIC), l_Den =>
         {
-            GameObject l_Model = new GameObject("Model_" + l_Types[i]);
-            l_Model.transform.SetParent(l_Checker.transform);
-            l_Outfits[i] = new OutfitChecker.Outfit { Type = l_Types[i], Model = l_Model };
-        }
-        Set(l_Checker, "m_Outfits", l_Outfits);
-        Save.Outfits.Add((int)OutfitPackageType.BENDY_CLASSIC);
-
-        Enter<Room_64>(RoomNames.Room_64_KeymansDen);
+            AddDoor(l_Den, "DoorToHideout", RoomNames.Room_63_BanditsHideout, new Vector3(0f, 0f, 5f));
+            l_Hideout = Prefab(RoomNames.Room_63_BanditsHideout);
+            AddDoor(l_Hideout, "WayBack", RoomNames.Room_63_BanditsHideout, new Vector3(0f, 0f, -5f));
+            OutfitChecker l_Checker = l_Hideout.transform.Find("m_OutfitChecker").GetComponent<OutfitChecker>();
+            OutfitPackageType[] l_Types = { OutfitPackageType.NONE, OutfitPackageType.BENDY_CLASSIC, OutfitPackageType.UNFINISHED };
+            OutfitChecker.Outfit[] l_Outfits = new OutfitChecker.Outfit[l_Types.Length];
+            for (int i = 0; i < l_Types.Length; i++)
+            {
+                GameObject l_Model = new GameObject("Model_" + l_Types[i]);
+                l_Model.transform.SetParent(l_Checker.transform);
+                l_Outfits[i] = new OutfitChecker.Outfit { Type = l_Types[i], Model = l_Model };
+            }
+            Set(l_Checker, "m_Outfits", l_Outfits);
+        });
         Use("DoorToHideout");
         StandIn.Wait(3f);
         Room l_Room = GameManager.Instance.RoomManager.CurrentRoom;
@@ -564,13 +546,12 @@ public class RoomsHighTests
     [Fact]
     public void Room50_TheCoffinsLine_AndTheFinalesKeyEndsTheRoom()
     {
-        StartWithPrefab(RoomNames.Room_50_UndertakerHouse);
-        Enter<Room_50>(RoomNames.Room_50_UndertakerHouse);
+        m_Output = ContinueInto(RoomNames.Room_50_UndertakerHouse);
         Use("m_Coffin");
         Heard("DIA_Undertaker_SillyBandit");
 
         Save.Stats.Keys.Add(62);
-        Enter<Room_50>(RoomNames.Room_50_UndertakerHouse);
+        GoTo(RoomNames.Room_50_UndertakerHouse);
         Assert.True(Record(50).IsComplete);
         Assert.False(Child("m_Undertaker").activeSelf);
     }
@@ -582,10 +563,10 @@ public class RoomsHighTests
     [Fact]
     public void Room41_SkippingTheRideGoesTo46_AndLeaves41Open()
     {
-        StartWithPrefab(RoomNames.Room_41_MinecartEntrance);
-        Prefab(RoomNames.Room_46_MinecartEnding);
-
-        Enter<Room_41>(RoomNames.Room_41_MinecartEntrance);
+        m_Output = ContinueInto(RoomNames.Room_41_MinecartEntrance, null, l_Prefab =>
+        {
+            Prefab(RoomNames.Room_46_MinecartEnding);
+        });
         Use("m_ShortcutDoor");
         StandIn.Wait(1f);
         Click("m_SkipBtn");
@@ -596,7 +577,7 @@ public class RoomsHighTests
         Assert.NotNull(Object.FindObjectOfType<MineCart>());
         Assert.Null(GameManager.Instance.Player.transform.parent);
 
-        Enter<Room_41>(RoomNames.Room_41_MinecartEntrance);
+        GoTo(RoomNames.Room_41_MinecartEntrance);
         Assert.Equal(InteractableType.Door, Child("m_ShortcutDoor").GetComponent<Interactable_Door>().Type);
         Assert.False(Child("m_ShortcutBlockage").activeSelf);
         Assert.Null(Object.FindObjectOfType<MineCart>());

@@ -9,7 +9,7 @@ public class CreditsTests
     [Fact]
     public void Credits_PlayTheirMusic_AndTheirButtonBringsTheTitleMusicBack()
     {
-        StringWriter l_Output = StartGame(NewDataFolder());
+        StringWriter l_Output = StartGame();
         WaitForTitle();
 
         Click("m_CreditsButton");

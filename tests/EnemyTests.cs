@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.IO;
-using System.Reflection;
 using UnityEngine;
 using Xunit;
 using static GameTestHelpers;
@@ -132,8 +131,7 @@ public class EnemyTests
             {
                 if (Vector3.Distance(l_Zombie.transform.position, l_Trap.transform.position) < 0.5f && inside.Add((l_Trap, l_Zombie)))
                 {
-                    typeof(Trap_Steel).GetMethod("OnTriggerEnter", BindingFlags.Instance | BindingFlags.NonPublic)
-                        .Invoke(l_Trap, new object[] { l_Zombie.GetComponent<Collider>() });
+                    CatchInTrap(l_Trap, l_Zombie);
                 }
             }
         }

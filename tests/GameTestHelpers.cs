@@ -28,7 +28,7 @@ public static class GameTestHelpers
     /// <summary>
     /// A fresh world with scene InitializeGame's start object in it.
     /// </summary>
-    public static StringWriter StartGame(string dataFolder)
+    public static StringWriter StartGame(string dataFolder = null)
     {
         StringWriter l_Output = NewWorld(dataFolder);
         new GameObject("GameInitializer").AddComponent<GameInitializer>();

@@ -7,7 +7,7 @@ public class QuitTests
     [Fact]
     public void QuitFromTheTitle_EndsTheProgram()
     {
-        StartGame(NewDataFolder());
+        StartGame();
         WaitForTitle();
 
         Assert.False(StandIn.QuitRequested);

@@ -167,6 +167,15 @@ public static class RoomTestHelpers
     }
 
     /// <summary>
+    /// What the physics engine does when an enemy's collider comes into a trap's.
+    /// </summary>
+    public static void CatchInTrap(Trap_Steel trap, Component enemy)
+    {
+        typeof(Trap_Steel).GetMethod("OnTriggerEnter", BindingFlags.Instance | BindingFlags.NonPublic)
+            .Invoke(trap, new object[] { enemy.GetComponent<Collider>() });
+    }
+
+    /// <summary>
     /// A cork-shot stand in the room, to shoot the room's targets from.
     /// </summary>
     public static void AddStand(Room room)

@@ -1,5 +1,4 @@
 using System.IO;
-using System.Reflection;
 using UnityEngine;
 using UnityEngine.AI;
 using Xunit;
@@ -32,9 +31,7 @@ public class TrapTests
         AbstractEnemy l_Enemy = Find<AbstractEnemy>("Enemy");
         Assert.True(l_Enemy.GetComponent<NavMeshAgent>().enabled);
 
-        // The physics engine, as the enemy's collider comes into the trap's.
-        typeof(Trap_Steel).GetMethod("OnTriggerEnter", BindingFlags.Instance | BindingFlags.NonPublic)
-            .Invoke(Find<Trap_Steel>("m_Trap"), new object[] { l_Enemy.GetComponent<Collider>() });
+        CatchInTrap(Find<Trap_Steel>("m_Trap"), l_Enemy);
 
         Assert.False(l_Enemy.GetComponent<NavMeshAgent>().enabled);
         Assert.Contains("[audio] SFX_Trap_Steel_Close_01", l_Output.ToString());

@@ -1,5 +1,4 @@
 using System.IO;
-using System.Reflection;
 using UnityEngine;
 using UnityEngine.AI;
 using Xunit;
@@ -20,10 +19,8 @@ public class WildRoomsTests
         Assert.Contains("[audio] AMB_Default_the_Darkest_Posse", l_Output.ToString());
         Assert.True(Find<NavMeshAgent>("m_Puppet").enabled);
 
-        // The physics engine, as the puppet walks into a trap the player set.
-        Trap_Steel l_Trap = new GameObject("Trap").AddComponent<Trap_Steel>();
-        typeof(Trap_Steel).GetMethod("OnTriggerEnter", BindingFlags.Instance | BindingFlags.NonPublic)
-            .Invoke(l_Trap, new object[] { Find<Collider>("m_Puppet") });
+        // The puppet walks into a trap the player set.
+        CatchInTrap(new GameObject("Trap").AddComponent<Trap_Steel>(), Find<Collider>("m_Puppet"));
         WaitUntil(() => Record(7).IsStarted, 10, "the puppet dead");
         Assert.Equal(1, Save.Stats.PuppetKills);
     }

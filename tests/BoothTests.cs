@@ -72,14 +72,14 @@ public class BoothTests
         Assert.True(Find<UnityEngine.UI.Image>("m_HurtVignette").color.a > 0);
         Assert.Equal("3", Find<TMPro.TMP_Text>("m_HealthCount").text);
         Assert.Null(GameObject.Find("m_Strings_3"));
-        Assert.Equal(3, GameManager.Instance.GameData.CurrentSaveFile.Stats.Health);
+        Assert.Equal(3, Save.Stats.Health);
 
         Talk("Doc");
         Assert.Equal("ДОК КАРВЕР", Find<TMPro.TMP_Text>("m_HeaderText").text);
         Click("m_OKButton");
         StandIn.Wait(1);
         Assert.Equal(5, l_Player.Health.HitPoints);
-        Assert.Equal(5, GameManager.Instance.GameData.CurrentSaveFile.Stats.Health);
+        Assert.Equal(5, Save.Stats.Health);
         Assert.NotNull(GameObject.Find("m_Strings_4"));
         Assert.Equal("5", Find<TMPro.TMP_Text>("m_HealthCount").text);
 

@@ -11,7 +11,7 @@ public class CollectableTests
     {
         StringWriter l_Output = ContinueInto(RoomNames.Room_11_DarkHallVertical_a, null,
             r => Set(AddPiece<Collectable>(r, "BanditBuck", new Vector3(1, 0, 1)), "m_ID", 1101));
-        StatsDataVO l_Stats = GameManager.Instance.GameData.CurrentSaveFile.Stats;
+        StatsDataVO l_Stats = Save.Stats;
 
         Assert.True(StandIn.Enter("BanditBuck"));
         StandIn.Wait(1);

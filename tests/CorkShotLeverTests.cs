@@ -15,7 +15,7 @@ public class CorkShotLeverTests
         Use("m_Lever");
         StandIn.Wait(1);
 
-        SaveFileDataVO l_Save = GameManager.Instance.GameData.CurrentSaveFile;
+        SaveFileDataVO l_Save = Save;
         Assert.True(l_Save.Rooms.Find(r => r.ID == 4).IsActiveCorkShotLever);
         Assert.True(l_Save.Rooms.Find(r => r.ID == 4).IsActiveCorkShot);
         Assert.True(l_Save.Rooms.Find(r => r.ID == 29).IsActiveCorkShot);

@@ -35,8 +35,8 @@ public class DeathTests
         Assert.True(GameManager.Instance.Player.gameObject.activeInHierarchy);
         Assert.Equal(new Vector3(2, 0, 1), GameManager.Instance.Player.transform.position);
         Assert.Equal(5, GameManager.Instance.Player.Health.HitPoints);
-        Assert.Equal(1, GameManager.Instance.GameData.CurrentSaveFile.Stats.DeathCount);
+        Assert.Equal(1, Save.Stats.DeathCount);
         GameManager.Instance.GameDataManager.Load();
-        Assert.Equal(1, GameManager.Instance.GameData.CurrentSaveFile.Stats.DeathCount);
+        Assert.Equal(1, Save.Stats.DeathCount);
     }
 }

@@ -31,7 +31,7 @@ public class EnemyTests
         // The player walks up to the patrol: the grieves sees, follows and hits once.
         WalkTo(new Vector3(6f, 0f, 2f));
         WaitUntil(() => GameManager.Instance.Player.Health.HitPoints < 5, 20, "the hit");
-        Assert.Equal(4, GameManager.Instance.GameData.CurrentSaveFile.Stats.Health);
+        Assert.Equal(4, Save.Stats.Health);
         Assert.True(Vector3.Distance(l_Grieves.transform.position, GameManager.Instance.Player.transform.position) <= 1.01f);
     }
 
@@ -115,7 +115,7 @@ public class EnemyTests
         WalkTo(new Vector3(0f, 0f, 12f));
         HashSet<(Trap_Steel, Enemy_Zombie)> l_In = new HashSet<(Trap_Steel, Enemy_Zombie)>();
         WaitUntil(() => StepInTraps(l_Traps, l_In) && l_Room.Data.IsComplete, 8, "the room complete");
-        Assert.Equal(3, GameManager.Instance.GameData.CurrentSaveFile.Stats.ZombieKills);
+        Assert.Equal(3, Save.Stats.ZombieKills);
         Assert.Empty(Object.FindObjectsOfType<Enemy_Zombie>());
         Assert.Equal(5, GameManager.Instance.Player.Health.HitPoints);
     }

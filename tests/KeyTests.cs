@@ -13,7 +13,7 @@ public class KeyTests
 
         Use("m_Key");
 
-        SaveFileDataVO l_Save = GameManager.Instance.GameData.CurrentSaveFile;
+        SaveFileDataVO l_Save = Save;
         Assert.Contains(29, l_Save.Stats.Keys);
         Assert.True(l_Save.Rooms.Find(r => r.ID == 9).IsComplete);
         Assert.Null(GameObject.Find("m_Key"));

@@ -19,7 +19,7 @@ public class MovingTests
         Assert.Equal(new Vector3(3, 0, 4), l_Player.transform.position);
         Assert.False(l_Marker.activeSelf);
 
-        GameManager.Instance.GameData.CurrentSaveFile.Stats.Traps = 1;
+        Save.Stats.Traps = 1;
         StandIn.PressKey(KeyCode.E);
         StandIn.Frame();
         StandIn.PressKey(KeyCode.E);
@@ -27,6 +27,6 @@ public class MovingTests
         Trap_Steel l_Trap = Assert.Single(Object.FindObjectsOfType<Trap_Steel>());
         Assert.Equal(new Vector3(3, 0, 4), l_Trap.transform.position);
         Assert.Equal(GameManager.Instance.RoomManager.CurrentRoom.GetSlideInParent, l_Trap.transform.parent);
-        Assert.Equal(0, GameManager.Instance.GameData.CurrentSaveFile.Stats.Traps);
+        Assert.Equal(0, Save.Stats.Traps);
     }
 }

@@ -15,7 +15,7 @@ public class OutfitPackageTests
         Use("m_OutfitPackage");
         StandIn.Frame();
 
-        Assert.Contains((int)OutfitPackageType.DEAD_SERVANT, GameManager.Instance.GameData.CurrentSaveFile.Outfits);
+        Assert.Contains((int)OutfitPackageType.DEAD_SERVANT, Save.Outfits);
         Assert.Null(GameObject.Find("m_OutfitPackage"));
         Assert.Contains("[audio] SFX_PickUp_Outfit", l_Output.ToString());
         Assert.NotNull(Object.FindObjectOfType<Game.Modals.ToastModalController>());

@@ -31,8 +31,8 @@ public class PauseTests
     public void EscapePausesTimeTweensAndAudio_EscapeOrResumeGoesBack()
     {
         StringWriter l_Output = EnterRoomWalking();
-        GameManager.Instance.GameData.CurrentSaveFile.Stats.TotalBanditBucks = 3;
-        GameManager.Instance.GameData.CurrentSaveFile.Stats.Traps = 2;
+        Save.Stats.TotalBanditBucks = 3;
+        Save.Stats.Traps = 2;
         AudioSource l_Ambience = GameObject.Find("[Audio] MUSIC - AMB_Default_Before_the_Show").GetComponent<AudioSource>();
         Transform l_Piece = Object.FindObjectOfType<Room>().transform.Find("m_PropDropInParent").GetChild(0);
         DG.Tweening.ShortcutExtensions.DOLocalMoveY(l_Piece, 10, 3);

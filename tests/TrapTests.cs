@@ -20,7 +20,7 @@ public class TrapTests
             l_Enemy.transform.SetParent(l_Room.transform);
             Set(l_Room, "m_Enemy", l_Enemy.AddComponent<Enemy_Faceless>());
         });
-        SaveFileDataVO l_Save = GameManager.Instance.GameData.CurrentSaveFile;
+        SaveFileDataVO l_Save = Save;
 
         Use("TrapStation");
         Assert.Equal(3, l_Save.Stats.Traps);

@@ -10,7 +10,7 @@ public class WantedBoardTests
     public void AMetBountysBoard_GivesItsRewardAndIsMarkedComplete()
     {
         StringWriter l_Output = ContinueInto(RoomNames.Room_51_GraveyardHub, l_Save => l_Save.Stats.AraknitKills = 10);
-        SaveFileDataVO l_Save = GameManager.Instance.GameData.CurrentSaveFile;
+        SaveFileDataVO l_Save = Save;
 
         Use("m_WantedBoard");
         StandIn.Wait(1);

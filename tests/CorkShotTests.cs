@@ -21,9 +21,8 @@ public class CorkShotTests
         Assert.False(l_Player.CanShoot);
         Assert.Contains("[audio] SFX_BellRing", l_Output.ToString());
         StandIn.Wait(2.5f);
-        SaveFileDataVO l_Save = Save;
-        Assert.Contains(30, l_Save.Stats.Keys);
-        Assert.True(l_Save.Rooms.Find(r => r.ID == 29).IsComplete);
+        Assert.Contains(30, Save.Stats.Keys);
+        Assert.True(Record(29).IsComplete);
         StandIn.Wait(1);
         Assert.True(l_Player.CanShoot);
 

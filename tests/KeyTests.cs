@@ -13,9 +13,8 @@ public class KeyTests
 
         Use("m_Key");
 
-        SaveFileDataVO l_Save = Save;
-        Assert.Contains(29, l_Save.Stats.Keys);
-        Assert.True(l_Save.Rooms.Find(r => r.ID == 9).IsComplete);
+        Assert.Contains(29, Save.Stats.Keys);
+        Assert.True(Record(9).IsComplete);
         Assert.Null(GameObject.Find("m_Key"));
         Assert.Contains("[audio] SFX_PickUp_Keys_03", l_Output.ToString());
     }

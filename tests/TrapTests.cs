@@ -20,10 +20,9 @@ public class TrapTests
             l_Enemy.transform.SetParent(l_Room.transform);
             Set(l_Room, "m_Enemy", l_Enemy.AddComponent<Enemy_Faceless>());
         });
-        SaveFileDataVO l_Save = Save;
 
         Use("TrapStation");
-        Assert.Equal(3, l_Save.Stats.Traps);
+        Assert.Equal(3, Save.Stats.Traps);
         Assert.Contains("[audio] SFX_PickUp_Trap", l_Output.ToString());
 
         StandIn.Enter("m_TrapEventTrigger");
@@ -35,6 +34,6 @@ public class TrapTests
 
         Assert.False(l_Enemy.GetComponent<NavMeshAgent>().enabled);
         Assert.Contains("[audio] SFX_Trap_Steel_Close_01", l_Output.ToString());
-        Assert.True(l_Save.Rooms.Find(r => r.ID == 39).IsStarted);
+        Assert.True(Record(39).IsStarted);
     }
 }

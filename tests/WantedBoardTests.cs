@@ -10,16 +10,15 @@ public class WantedBoardTests
     public void AMetBountysBoard_GivesItsRewardAndIsMarkedComplete()
     {
         StringWriter l_Output = ContinueInto(RoomNames.Room_51_GraveyardHub, l_Save => l_Save.Stats.AraknitKills = 10);
-        SaveFileDataVO l_Save = Save;
 
         Use("m_WantedBoard");
         StandIn.Wait(1);
 
         Assert.Contains("УБЕЙТЕ 10 АРАКНИТОВ", Find<TMPro.TMP_Text>("m_BodyLbl").text);
         Assert.True(GameManager.Instance.AchievementManager.GetAchievement(AchievementName.PEST_CONTROL));
-        Assert.Contains((int)OutfitPackageType.GREEN_EYES, l_Save.Outfits);
+        Assert.Contains((int)OutfitPackageType.GREEN_EYES, Save.Outfits);
         Assert.NotNull(Object.FindObjectOfType<Game.Modals.ToastModalController>());
-        Assert.True(l_Save.WantedBoards.Find(b => b.ID == 201).Objective.IsComplete);
+        Assert.True(Save.WantedBoards.Find(b => b.ID == 201).Objective.IsComplete);
 
     }
 }

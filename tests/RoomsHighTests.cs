@@ -6,9 +6,9 @@ using static GameTestHelpers;
 using static RoomTestHelpers;
 
 /// <summary>
-/// Rooms 37 to 67, the bandits' hideout and the mine madness rides, entered from the title as the
-/// stage loader does (or by Continue) and driven as the player would; room 50's execution with the
-/// animation events sent as its animation sends them.
+/// Rooms 37 to 67, the bandits' hideout and the mine madness rides, come into by Continue and
+/// driven as the player would; room 50's execution with the animation events sent as its animation
+/// sends them.
 /// </summary>
 public class RoomsHighTests
 {

@@ -1,4 +1,3 @@
-using System.IO;
 using UnityEngine;
 using Xunit;
 using static GameTestHelpers;
@@ -9,7 +8,7 @@ public class WantedBoardTests
     [Fact]
     public void AMetBountysBoard_GivesItsRewardAndIsMarkedComplete()
     {
-        StringWriter l_Output = ContinueInto(RoomNames.Room_51_GraveyardHub, l_Save => l_Save.Stats.AraknitKills = 10);
+        ContinueInto(RoomNames.Room_51_GraveyardHub, l_Save => l_Save.Stats.AraknitKills = 10);
 
         Use("m_WantedBoard");
         StandIn.Wait(1);
@@ -19,6 +18,5 @@ public class WantedBoardTests
         Assert.Contains((int)OutfitPackageType.GREEN_EYES, Save.Outfits);
         Assert.NotNull(Object.FindObjectOfType<Game.Modals.ToastModalController>());
         Assert.True(Save.WantedBoards.Find(b => b.ID == 201).Objective.IsComplete);
-
     }
 }

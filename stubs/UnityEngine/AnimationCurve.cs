@@ -22,17 +22,12 @@ namespace UnityEngine
 		private readonly List<Keyframe> m_Keys = new List<Keyframe>();
 
 		public AnimationCurve() { }
-		public AnimationCurve(params Keyframe[] keys) { this.keys = keys; }
 
 		public Keyframe[] keys
 		{
 			get => m_Keys.ToArray();
 			set { m_Keys.Clear(); m_Keys.AddRange(value); m_Keys.Sort((a, b) => a.time.CompareTo(b.time)); }
 		}
-
-		public int length => m_Keys.Count;
-
-		public Keyframe this[int index] => m_Keys[index];
 
 		public int AddKey(float time, float value) => AddKey(new Keyframe(time, value));
 
@@ -56,14 +51,5 @@ namespace UnityEngine
 			float l_Dt = b.time - a.time, t = (time - a.time) / l_Dt, t2 = t * t, t3 = t2 * t;
 			return (2 * t3 - 3 * t2 + 1) * a.value + (t3 - 2 * t2 + t) * a.outTangent * l_Dt + (-2 * t3 + 3 * t2) * b.value + (t3 - t2) * b.inTangent * l_Dt;
 		} // Evaluate
-
-		public static AnimationCurve Linear(float timeStart, float valueStart, float timeEnd, float valueEnd)
-		{
-			float l_Tan = (valueEnd - valueStart) / (timeEnd - timeStart);
-			return new AnimationCurve(new Keyframe(timeStart, valueStart, 0f, l_Tan), new Keyframe(timeEnd, valueEnd, l_Tan, 0f));
-		} // Linear
-
-		public static AnimationCurve EaseInOut(float timeStart, float valueStart, float timeEnd, float valueEnd) =>
-			new AnimationCurve(new Keyframe(timeStart, valueStart), new Keyframe(timeEnd, valueEnd));
 	}
 }

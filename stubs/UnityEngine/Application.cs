@@ -7,7 +7,6 @@ namespace UnityEngine
 	{
 		public static bool isPlaying => true;
 		public static string persistentDataPath { get; internal set; } = System.IO.Path.GetTempPath();
-		public static int targetFrameRate { get; set; } = -1;
 		public static void Quit() { StandIn.QuitRequested = true; }
 	}
 
@@ -23,7 +22,6 @@ namespace UnityEngine
 		public static int width { get; private set; } = 1920;
 		public static int height { get; private set; } = 1080;
 		public static bool fullScreen { get; set; } = true;
-		public static Resolution currentResolution => new Resolution { width = width, height = height };
 		public static Resolution[] resolutions => new[] { new Resolution { width = 1280, height = 720 }, new Resolution { width = 1920, height = 1080 } };
 
 		public static void SetResolution(int width, int height, bool fullscreen)
@@ -36,7 +34,6 @@ namespace UnityEngine
 
 	public static class QualitySettings
 	{
-		public static string[] names => new[] { "Low", "Medium", "High" };
 		public static int GetQualityLevel() => s_Level;
 		public static void SetQualityLevel(int index) => s_Level = index;
 		public static void SetQualityLevel(int index, bool applyExpensiveChanges) => s_Level = index;

@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine's asset types that Resources hands out (AudioClip, Texture, Texture2D, Sprite, Material, Shader, TextAsset, ...): blank placeholders.
+// Stand-in for UnityEngine's asset types that Resources hands out (AudioClip, Texture, Texture2D, Sprite, Material, Shader, ...): blank placeholders.
 using System.Collections.Generic;
 
 namespace UnityEngine
@@ -7,27 +7,16 @@ namespace UnityEngine
 	{
 		internal float m_Length = 1f;
 		public float length => m_Length;
-		public int samples => (int)(m_Length * frequency);
-		public int frequency => 44100;
-		public int channels => 2;
 	}
 
-	public class Texture : Object
-	{
-		public virtual int width { get; set; } = 1;
-		public virtual int height { get; set; } = 1;
-	}
+	public class Texture : Object { }
 
 	public class Texture2D : Texture
 	{
-		public Texture2D(int width, int height) { this.width = width; this.height = height; }
 		private Texture2D() { }
 	}
 
-	public class Sprite : Object
-	{
-		public Texture2D texture { get; internal set; }
-	}
+	public class Sprite : Object { }
 
 	public class Shader : Object
 	{
@@ -50,21 +39,7 @@ namespace UnityEngine
 
 	public class Material : Object
 	{
-		private readonly Dictionary<string, object> m_Values = new Dictionary<string, object>();
-
-		public Shader shader { get; set; }
-		public Color color { get => GetColor("_Color"); set => SetColor("_Color", value); }
-
-		public Material(Shader shader) { this.shader = shader; }
-		public Material(Material source) { shader = source.shader; m_Values = new Dictionary<string, object>(source.m_Values); }
 		private Material() { }
-
-		public void SetFloat(string name, float value) => m_Values[name] = value;
-		public float GetFloat(string name) => m_Values.TryGetValue(name, out object v) ? (float)v : 0f;
-		public void SetColor(string name, Color value) => m_Values[name] = value;
-		public Color GetColor(string name) => m_Values.TryGetValue(name, out object v) ? (Color)v : Color.white;
-		public void EnableKeyword(string keyword) { }
-		public void DisableKeyword(string keyword) { }
 	}
 
 	public sealed class MaterialPropertyBlock
@@ -73,16 +48,5 @@ namespace UnityEngine
 		public void SetFloat(string name, float value) => m_Values[name] = value;
 		public void SetFloat(int nameID, float value) => m_Values[nameID] = value;
 		public void SetInt(string name, int value) => m_Values[name] = value;
-		public void SetInt(int nameID, int value) => m_Values[nameID] = value;
-		public void SetColor(string name, Color value) => m_Values[name] = value;
-		public float GetFloat(string name) => m_Values.TryGetValue(name, out object v) ? (float)v : 0f;
 	}
-
-	public class TextAsset : Object
-	{
-		public string text => "";
-		public byte[] bytes => new byte[0];
-	}
-
-	public class Mesh : Object { }
 }

@@ -6,11 +6,6 @@ namespace UnityEngine
 		[SerializeField] private float m_FieldOfView = 60f;
 
 		public float fieldOfView { get => m_FieldOfView; set => m_FieldOfView = value; }
-		public float nearClipPlane { get; set; } = 0.3f;
-		public float farClipPlane { get; set; } = 1000f;
-		public bool orthographic { get; set; }
-		public float orthographicSize { get; set; } = 5f;
-		public Color backgroundColor { get; set; }
 
 		public static Camera main
 		{

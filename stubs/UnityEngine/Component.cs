@@ -16,13 +16,8 @@ namespace UnityEngine
 
 		public bool CompareTag(string tag) => m_GameObject.CompareTag(tag);
 		public T GetComponent<T>() => m_GameObject.GetComponent<T>();
-		public Component GetComponent(Type type) => m_GameObject.GetComponent(type);
-		public bool TryGetComponent<T>(out T component) => m_GameObject.TryGetComponent(out component);
-		public T[] GetComponents<T>() => m_GameObject.GetComponents<T>();
 		public T GetComponentInChildren<T>() => m_GameObject.GetComponentInChildren<T>(false);
-		public T GetComponentInChildren<T>(bool includeInactive) => m_GameObject.GetComponentInChildren<T>(includeInactive);
 		public T[] GetComponentsInChildren<T>() => m_GameObject.GetComponentsInChildren<T>(false);
-		public T[] GetComponentsInChildren<T>(bool includeInactive) => m_GameObject.GetComponentsInChildren<T>(includeInactive);
 		public T GetComponentInParent<T>() => m_GameObject.GetComponentInParent<T>();
 
 		internal void DestroyComponent(bool messages, bool detach = true)
@@ -127,18 +122,10 @@ namespace UnityEngine
 			if (routine != null) routine.Stop();
 		} // StopCoroutine
 
-		public void StopCoroutine(IEnumerator routine)
-		{
-			foreach (Coroutine c in World.Coroutines.ToArray())
-				if (c.m_Owner == this && c.m_Routine == routine) c.Stop();
-		} // StopCoroutine
-
 		public void StopAllCoroutines()
 		{
 			foreach (Coroutine c in World.Coroutines.ToArray())
 				if (c.m_Owner == this) c.Stop();
 		} // StopAllCoroutines
-
-		public static void print(object message) => Debug.Log(message);
 	}
 }

@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine's Coroutine and yield instructions (WaitForSeconds on scaled time, WaitForSecondsRealtime, WaitForEndOfFrame).
+// Stand-in for UnityEngine's Coroutine and yield instructions (WaitForSeconds on scaled time, WaitForEndOfFrame).
 using System.Collections;
 
 namespace UnityEngine
@@ -11,12 +11,6 @@ namespace UnityEngine
 		public WaitForSeconds(float seconds) { m_Seconds = seconds; }
 	}
 
-	public sealed class WaitForSecondsRealtime : YieldInstruction
-	{
-		internal readonly float m_Seconds;
-		public WaitForSecondsRealtime(float time) { m_Seconds = time; }
-	}
-
 	public sealed class WaitForEndOfFrame : YieldInstruction { }
 
 	public sealed class Coroutine : YieldInstruction
@@ -26,7 +20,6 @@ namespace UnityEngine
 		internal bool m_Done;
 		internal object m_Wait;      // null (next frame), WaitForEndOfFrame or a Coroutine to wait for
 		internal float m_ResumeTime; // scaled time for WaitForSeconds
-		internal float m_ResumeRealtime = -1f;
 		internal int m_YieldFrame;
 
 		internal Coroutine(MonoBehaviour owner, IEnumerator routine) { m_Owner = owner; m_Routine = routine; }
@@ -43,21 +36,19 @@ namespace UnityEngine
 			if (m_Wait is WaitForEndOfFrame) return endOfFrame;
 			if (endOfFrame || Time.frameCount <= m_YieldFrame) return false;
 			if (m_Wait is Coroutine c) return c.m_Done;
-			if (m_ResumeRealtime >= 0f) return Time.unscaledTime >= m_ResumeRealtime - 1e-5f;
 			return Time.time >= m_ResumeTime - 1e-5f;
 		} // Ready
 
 		// Runs the routine to its next yield and records what it waits for.
 		internal void Step()
 		{
-			m_Wait = null; m_ResumeTime = 0f; m_ResumeRealtime = -1f; m_YieldFrame = Time.frameCount;
+			m_Wait = null; m_ResumeTime = 0f; m_YieldFrame = Time.frameCount;
 			bool l_More;
 			try { l_More = m_Routine.MoveNext(); }
 			catch (System.Exception e) { Debug.LogException(e); l_More = false; }
 			if (!l_More) { Stop(); return; }
 			object l_Y = m_Routine.Current;
 			if (l_Y is WaitForSeconds w) m_ResumeTime = Time.time + w.m_Seconds;
-			else if (l_Y is WaitForSecondsRealtime r) m_ResumeRealtime = Time.unscaledTime + r.m_Seconds;
 			else if (l_Y is IEnumerator l_Nested) m_Wait = m_Owner.StartCoroutine(l_Nested);
 			else if (l_Y is Coroutine || l_Y is WaitForEndOfFrame) m_Wait = l_Y;
 			else m_ResumeTime = Time.time; // null or anything else: next frame

@@ -19,11 +19,6 @@ namespace UnityEngine
 
 		public GameObject(string name) : this(name, false) { }
 
-		public GameObject(string name, params Type[] components) : this(name, false)
-		{
-			foreach (Type t in components) AddComponent(t);
-		}
-
 		internal GameObject(string name, bool silent)
 		{
 			m_Name = name;
@@ -34,7 +29,6 @@ namespace UnityEngine
 		} // GameObject
 
 		public Transform transform => m_Components.Count > 0 ? m_Components[0] as Transform : null;
-		public GameObject gameObject => this;
 		public bool activeSelf => m_ActiveSelf;
 
 		public bool activeInHierarchy
@@ -128,8 +122,6 @@ namespace UnityEngine
 			return null;
 		} // GetComponent
 
-		public bool TryGetComponent<T>(out T component) { component = GetComponent<T>(); return component != null; }
-
 		public T[] GetComponents<T>()
 		{
 			List<T> l_Result = new List<T>();
@@ -145,8 +137,6 @@ namespace UnityEngine
 			T[] l_All = GetComponentsInChildren<T>(includeInactive);
 			return l_All.Length > 0 ? l_All[0] : default;
 		} // GetComponentInChildren
-
-		public T[] GetComponentsInChildren<T>() => GetComponentsInChildren<T>(false);
 
 		public T[] GetComponentsInChildren<T>(bool includeInactive)
 		{

@@ -13,7 +13,7 @@ namespace UnityEngine
 		Mouse0 = 323, Mouse1, Mouse2,
 	}
 
-	public enum CursorLockMode { None, Locked, Confined }
+	public enum CursorLockMode { None, Locked }
 
 	public static class Cursor
 	{
@@ -29,13 +29,8 @@ namespace UnityEngine
 		internal static bool s_Mouse;
 
 		public static Vector3 mousePosition => new Vector3(Screen.width / 2f, Screen.height / 2f, 0f);
-		public static bool anyKeyDown => s_Keys.Count > 0 || s_Mouse;
 		public static bool GetKeyDown(KeyCode key) => s_Keys.Contains(key);
-		public static bool GetKey(KeyCode key) => s_Keys.Contains(key);
-		public static bool GetKeyUp(KeyCode key) => false;
 		public static bool GetMouseButtonDown(int button) => button == 0 && s_Mouse;
-		public static bool GetMouseButton(int button) => button == 0 && s_Mouse;
-		public static bool GetMouseButtonUp(int button) => false;
 		public static float GetAxis(string axisName) => 0f;
 
 		internal static void BeginFrame()

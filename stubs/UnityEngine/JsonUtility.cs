@@ -79,7 +79,5 @@ namespace UnityEngine
 		public static string ToJson(object obj) => ToJson(obj, false);
 		public static string ToJson(object obj, bool prettyPrint) => obj == null ? "" : JsonConvert.SerializeObject(obj, prettyPrint ? Formatting.Indented : Formatting.None, s_Settings);
 		public static T FromJson<T>(string json) => JsonConvert.DeserializeObject<T>(json, s_Settings);
-		public static object FromJson(string json, Type type) => JsonConvert.DeserializeObject(json, type, s_Settings);
-		public static void FromJsonOverwrite(string json, object objectToOverwrite) => JsonConvert.PopulateObject(json, objectToOverwrite, s_Settings);
 	}
 }

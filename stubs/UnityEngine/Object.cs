@@ -19,8 +19,6 @@ namespace UnityEngine
 			set { if (this is Component c) c.m_GameObject.m_Name = value; else m_Name = value; }
 		}
 
-		public int GetInstanceID() => m_InstanceId;
-
 		public override string ToString() => name + " (" + GetType().FullName + ")";
 		public override bool Equals(object other) => other is Object o ? this == o : other == null && IsNull(this);
 		public override int GetHashCode() => m_InstanceId;
@@ -86,22 +84,11 @@ namespace UnityEngine
 			return l_Result.ToArray();
 		} // FindObjectsOfType
 
-		public static Object Instantiate(Object original) => Instantiate(original, null, false);
 		public static T Instantiate<T>(T original) where T : Object => (T)Instantiate(original, null, false);
 		public static T Instantiate<T>(T original, Transform parent) where T : Object => (T)Instantiate(original, parent, false);
 		public static T Instantiate<T>(T original, Transform parent, bool worldPositionStays) where T : Object => (T)Instantiate((Object)original, parent, worldPositionStays);
 
-		public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object => Instantiate(original, position, rotation, null);
-
-		public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation, Transform parent) where T : Object
-		{
-			T l_Copy = (T)Instantiate(original, parent, false, position, rotation);
-			return l_Copy;
-		} // Instantiate
-
-		public static Object Instantiate(Object original, Transform parent, bool worldPositionStays) => Instantiate(original, parent, worldPositionStays, null, null);
-
-		private static Object Instantiate(Object original, Transform parent, bool worldPositionStays, Vector3? position, Quaternion? rotation)
+		public static Object Instantiate(Object original, Transform parent, bool worldPositionStays)
 		{
 			if (IsNull(original)) throw new ArgumentException("The Object you want to instantiate is null.");
 			GameObject l_Source = original is Component c ? c.gameObject : original as GameObject;
@@ -116,8 +103,6 @@ namespace UnityEngine
 			GameObject l_Root = Clone.CopyHierarchy(l_Source, l_Map);
 			l_Root.m_Name = l_Source.m_Name + "(Clone)";
 			if (parent != null) l_Root.transform.SetParentSilently(parent, worldPositionStays);
-			if (position.HasValue) l_Root.transform.position = position.Value;
-			if (rotation.HasValue) l_Root.transform.rotation = rotation.Value;
 			Clone.CopyFields(l_Map);
 			if (l_Root.activeInHierarchy) l_Root.ActivateTree();
 			return l_Map[original];

@@ -7,7 +7,6 @@ namespace UnityEngine
 	public static class Resources
 	{
 		public static T Load<T>(string path) where T : Object => (T)Load(path, typeof(T));
-		public static Object Load(string path) => Load(path, typeof(Object));
 		public static Object Load(string path, Type systemTypeInstance) => AssetStore.Load(path, systemTypeInstance);
 
 		public static T[] LoadAll<T>(string path) where T : Object
@@ -17,9 +16,6 @@ namespace UnityEngine
 			return l_Result.ToArray();
 		} // LoadAll
 
-		public static Object[] LoadAll(string path) => LoadAll(path, typeof(Object));
 		public static Object[] LoadAll(string path, Type systemTypeInstance) => AssetStore.LoadAll(path, systemTypeInstance);
-
-		public static void UnloadUnusedAssets() { }
 	}
 }

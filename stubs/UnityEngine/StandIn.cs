@@ -71,8 +71,7 @@ namespace UnityEngine
 
 			if (World.ClickedHandler != null && World.ClickedHandler.isActiveAndEnabled)
 			{
-				GameObject l_Go = World.ClickedHandler.gameObject;
-				try { ((IPointerClickHandler)World.ClickedHandler).OnPointerClick(new PointerEventData { pointerPress = l_Go, pointerClick = l_Go }); }
+				try { ((IPointerClickHandler)World.ClickedHandler).OnPointerClick(new PointerEventData()); }
 				catch (Exception e) { Debug.LogException(e); }
 			}
 

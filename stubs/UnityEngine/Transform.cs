@@ -34,17 +34,11 @@ namespace UnityEngine
 		public Vector3 eulerAngles { get => rotation.eulerAngles; set => rotation = Quaternion.Euler(value); }
 		public Vector3 lossyScale => m_Parent == null ? m_LocalScale : Vector3.Scale(m_Parent.lossyScale, m_LocalScale);
 		public Vector3 forward => rotation * Vector3.forward;
-		public Vector3 right => rotation * Vector3.right;
-		public Vector3 up => rotation * Vector3.up;
 
 		public Transform parent { get => m_Parent; set => SetParent(value, true); }
 		public Transform root { get { Transform t = this; while (t.m_Parent != null) t = t.m_Parent; return t; } }
-		public int childCount => m_Children.Count;
 		public Transform GetChild(int index) => m_Children[index];
-		public int GetSiblingIndex() => m_Parent == null ? 0 : m_Parent.m_Children.IndexOf(this);
 		public void SetAsLastSibling() { if (m_Parent != null) { m_Parent.m_Children.Remove(this); m_Parent.m_Children.Add(this); } }
-		public void SetAsFirstSibling() { if (m_Parent != null) { m_Parent.m_Children.Remove(this); m_Parent.m_Children.Insert(0, this); } }
-		public void SetSiblingIndex(int index) { if (m_Parent != null) { m_Parent.m_Children.Remove(this); m_Parent.m_Children.Insert(Mathf.Clamp(index, 0, m_Parent.m_Children.Count), this); } }
 		public IEnumerator GetEnumerator() => new List<Transform>(m_Children).GetEnumerator();
 
 		public Transform Find(string n)
@@ -52,12 +46,6 @@ namespace UnityEngine
 			foreach (Transform c in m_Children) if (c.name == n) return c;
 			return null;
 		} // Find
-
-		public bool IsChildOf(Transform parent)
-		{
-			for (Transform t = this; t != null; t = t.m_Parent) if (t == parent) return true;
-			return false;
-		} // IsChildOf
 
 		public void SetParent(Transform p) => SetParent(p, true);
 
@@ -99,13 +87,6 @@ namespace UnityEngine
 			return new Vector3(Div(l_P.x, m_LocalScale.x), Div(l_P.y, m_LocalScale.y), Div(l_P.z, m_LocalScale.z));
 		} // InverseTransformPoint
 
-		public Vector3 TransformDirection(Vector3 d) => rotation * d;
-		public Vector3 InverseTransformDirection(Vector3 d) => Quaternion.Inverse(rotation) * d;
-		public void Translate(Vector3 translation) => m_LocalPosition += m_Parent == null ? rotation * translation : m_Parent.InverseTransformDirection(rotation * translation);
-		public void Rotate(Vector3 eulers) => m_LocalRotation = m_LocalRotation * Quaternion.Euler(eulers);
-		public void Rotate(float x, float y, float z) => Rotate(new Vector3(x, y, z));
-		public void LookAt(Vector3 worldPosition) => rotation = Quaternion.LookRotation(worldPosition - position);
-		public void LookAt(Transform target) => LookAt(target.position);
 
 		internal virtual void CopyLocal(Transform source)
 		{

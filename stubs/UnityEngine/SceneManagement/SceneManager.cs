@@ -5,13 +5,11 @@ using UnityEngine.Events;
 
 namespace UnityEngine.SceneManagement
 {
-	public enum LoadSceneMode { Single = 0, Additive = 1 }
+	public enum LoadSceneMode { Single = 0 }
 
 	public struct Scene
 	{
 		public string name { get; internal set; }
-		public bool IsValid() => name != null;
-		public bool isLoaded => name != null;
 		public override string ToString() => name;
 	}
 
@@ -19,7 +17,6 @@ namespace UnityEngine.SceneManagement
 	{
 		private static Scene s_Active;
 		private static string s_Pending;
-		private static LoadSceneMode s_PendingMode;
 		private static readonly List<string> s_PendingUnloads = new List<string>();
 
 		public static event UnityAction<Scene, LoadSceneMode> sceneLoaded;
@@ -33,12 +30,7 @@ namespace UnityEngine.SceneManagement
 		public static void LoadScene(string sceneName, LoadSceneMode mode)
 		{
 			s_Pending = sceneName;
-			s_PendingMode = mode;
 		} // LoadScene
-
-		public static AsyncOperation LoadSceneAsync(string sceneName) { LoadScene(sceneName); return new AsyncOperation(); }
-
-		public static AsyncOperation LoadSceneAsync(string sceneName, LoadSceneMode mode) { LoadScene(sceneName, mode); return new AsyncOperation(); }
 
 		// Raises sceneUnloaded at the start of the next frame.
 		public static AsyncOperation UnloadSceneAsync(string sceneName)
@@ -60,16 +52,13 @@ namespace UnityEngine.SceneManagement
 			s_Pending = null;
 			Scene l_Old = s_Active;
 			Scene l_New = new Scene { name = l_Name };
-			if (s_PendingMode == LoadSceneMode.Single)
-			{
-				foreach (GameObject l_Go in World.Objects.ToArray())
-					if (!l_Go.m_Destroyed && l_Go.transform.m_Parent == null && !l_Go.m_DontDestroy) Object.DestroyImmediate(l_Go);
-				s_Active = l_New;
-				try { sceneUnloaded?.Invoke(l_Old); }
-				catch (Exception e) { Debug.LogException(e); }
-			}
+			foreach (GameObject l_Go in World.Objects.ToArray())
+				if (!l_Go.m_Destroyed && l_Go.transform.m_Parent == null && !l_Go.m_DontDestroy) Object.DestroyImmediate(l_Go);
+			s_Active = l_New;
+			try { sceneUnloaded?.Invoke(l_Old); }
+			catch (Exception e) { Debug.LogException(e); }
 			StandIn.Print("[scene] " + l_Name);
-			try { sceneLoaded?.Invoke(l_New, s_PendingMode); }
+			try { sceneLoaded?.Invoke(l_New, LoadSceneMode.Single); }
 			catch (Exception e) { Debug.LogException(e); }
 		} // ApplyPendingLoad
 
@@ -86,11 +75,5 @@ namespace UnityEngine.SceneManagement
 
 namespace UnityEngine
 {
-	public class AsyncOperation : YieldInstruction
-	{
-		public bool isDone => true;
-		public float progress => 1f;
-		public bool allowSceneActivation { get; set; } = true;
-		public event Action<AsyncOperation> completed { add { value(this); } remove { } }
-	}
+	public class AsyncOperation : YieldInstruction { }
 }

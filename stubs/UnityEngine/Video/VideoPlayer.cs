@@ -7,7 +7,6 @@ namespace UnityEngine.Video
 
 		private float m_EndTime = float.NegativeInfinity;
 
-		public VideoClip clip { get { return m_Clip; } set { m_Clip = value; } }
 		public bool isPlaying { get { return Time.unscaledTime < m_EndTime; } }
 
 		public void Play()

@@ -3,20 +3,11 @@ using System;
 
 namespace UnityEngine.Rendering.PostProcessing
 {
-	public enum PostProcessEvent { BeforeTransparent = 0, BeforeStack = 1, AfterStack = 2 }
+	public enum PostProcessEvent { AfterStack = 2 }
 
 	[AttributeUsage(AttributeTargets.Class, AllowMultiple = false, Inherited = false)]
 	public sealed class PostProcessAttribute : Attribute
 	{
-		public readonly Type renderer;
-		public readonly PostProcessEvent eventType;
-		public readonly string menuItem;
-
-		public PostProcessAttribute(Type renderer, PostProcessEvent eventType, string menuItem)
-		{
-			this.renderer = renderer;
-			this.eventType = eventType;
-			this.menuItem = menuItem;
-		}
+		public PostProcessAttribute(Type renderer, PostProcessEvent eventType, string menuItem) { }
 	}
 }

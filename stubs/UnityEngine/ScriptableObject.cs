@@ -1,7 +1,0 @@
-// Stand-in for UnityEngine's ScriptableObject: a data asset base with no scene presence.
-namespace UnityEngine
-{
-    public class ScriptableObject : Object
-    {
-    }
-}

@@ -30,7 +30,7 @@ public class GameCamera : MonoBehaviour
         m_Camera.transform.SetParent(m_CameraParent, false);
 
         ResetPostProcess();
-    } // Awake
+    }
 
     /// <summary>
     /// Takes the camera parent off the rig and hands it to the caller.
@@ -40,7 +40,7 @@ public class GameCamera : MonoBehaviour
         m_CameraParent.DOKill();
         m_CameraParent.SetParent(null);
         return m_CameraParent;
-    } // DetatchCamera
+    }
 
     public void AttachCameraImmediate()
     {
@@ -48,12 +48,12 @@ public class GameCamera : MonoBehaviour
         m_CameraParent.SetParent(m_CameraContainer);
         m_CameraParent.localPosition = Vector3.zero;
         m_CameraParent.localEulerAngles = Vector3.zero;
-    } // AttachCameraImmediate
+    }
 
     public void AttatchCamera(float duration)
     {
         AttachCamera(duration, 0.0f);
-    } // AttatchCamera
+    }
 
     public void AttachCamera(float duration, float delay)
     {
@@ -61,38 +61,38 @@ public class GameCamera : MonoBehaviour
         m_CameraParent.SetParent(m_CameraContainer);
         m_CameraParent.DOLocalMove(Vector3.zero, duration).SetDelay(delay).SetEase(Ease.InOutSine);
         m_CameraParent.DOLocalRotate(Vector3.zero, duration).SetDelay(delay).SetEase(Ease.InOutSine);
-    } // AttachCamera
+    }
 
     public void SetFOV(float fov)
     {
         m_Camera.fieldOfView = fov;
-    } // SetFOV
+    }
 
     public void ShakeCamera(float duration, float strength = 1.0f, int vibrato = 10, float randomness = 90.0f, bool fadeOut = true)
     {
         m_Camera.transform.DOKill();
         m_Camera.transform.DOShakeRotation(duration, strength, vibrato, randomness, fadeOut).OnComplete(() => m_Camera.transform.localEulerAngles = Vector3.zero);
-    } // ShakeCamera
+    }
 
     public void SetActiveSpotlight(bool isActive)
     {
         m_Spotlight.SetActive(isActive);
-    } // SetActiveSpotlight
+    }
 
     public void ResetPostProcess()
     {
         SetPostProcess(m_StandardPostProcess);
-    } // ResetPostProcess
+    }
 
     public void EnableHorrorPostProcess()
     {
         SetPostProcess(m_HorrorPostProcess);
-    } // EnableHorrorPostProcess
+    }
 
     public void EnableDeathPostProcess()
     {
         SetPostProcess(m_DeathPostProcess);
-    } // EnableDeathPostProcess
+    }
 
     /// <summary>
     /// Low quality (0) turns post-processing off; high quality (1) shows the active look.
@@ -104,11 +104,11 @@ public class GameCamera : MonoBehaviour
         m_StandardPostProcess.SetActive(l_IsHigh && m_ActivePostProcess == m_StandardPostProcess);
         m_HorrorPostProcess.SetActive(l_IsHigh && m_ActivePostProcess == m_HorrorPostProcess);
         m_DeathPostProcess.SetActive(l_IsHigh && m_ActivePostProcess == m_DeathPostProcess);
-    } // CheckPostProcess
+    }
 
     private void SetPostProcess(GameObject _postProcess)
     {
         m_ActivePostProcess = _postProcess;
         CheckPostProcess();
-    } // SetPostProcess
+    }
 }

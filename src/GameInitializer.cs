@@ -18,13 +18,13 @@ public class GameInitializer : MonoBehaviour
         SceneManager.sceneLoaded += HandleSceneLoaded;
 
         CreateServices();
-    } // Awake
+    }
 
     private void Start()
     {
         SplashScreenViewController l_Controller = GameManager.Instance.UIManager.Show<SplashScreenViewController>(AssetLookup.Prefabs.SPLASH_SCREEN_VIEW_CONTROLLER, UIConstants.UI_LAYER_VIEW);
         l_Controller.OnPlayOutComplete += HandleSplashScreenOnPlayOutComplete;
-    } // Start
+    }
 
     /// <summary>
     /// In the order their users need them: settings and assets first, UIManager after
@@ -41,27 +41,27 @@ public class GameInitializer : MonoBehaviour
         l_GameManager.AchievementManager = AchievementManager.Create(l_GameManager.SteamManager);
         l_GameManager.UIManager = UIManager.Create();
         l_GameManager.GameSceneManager = GameSceneManager.Create();
-    } // CreateServices
+    }
 
     private void HandleSplashScreenOnPlayOutComplete(object sender, EventArgs e)
     {
         (sender as BaseUIController).OnPlayOutComplete -= HandleSplashScreenOnPlayOutComplete;
 
         ShowPreLoader();
-    } // HandleSplashScreenOnPlayOutComplete
+    }
 
     private void ShowPreLoader()
     {
         PreLoaderViewController l_Controller = GameManager.Instance.UIManager.Show<PreLoaderViewController>(AssetLookup.Prefabs.PRE_LOADER_VIEW_CONTROLLER, UIConstants.UI_LAYER_VIEW);
         l_Controller.OnPlayOutComplete += HandlePreLoaderOnPlayOutComplete;
-    } // ShowPreLoader
+    }
 
     private void HandlePreLoaderOnPlayOutComplete(object sender, EventArgs e)
     {
         (sender as BaseUIController).OnPlayOutComplete -= HandlePreLoaderOnPlayOutComplete;
 
         GameManager.Instance.UIManager.Show<TitleViewController>(AssetLookup.Prefabs.TITLE_VIEW_CONTROLLER, UIConstants.UI_LAYER_VIEW);
-    } // HandlePreLoaderOnPlayOutComplete
+    }
 
     private void HandleSceneLoaded(Scene scene, LoadSceneMode mode)
     {
@@ -69,7 +69,7 @@ public class GameInitializer : MonoBehaviour
         {
             StartCoroutine(ResetGame());
         }
-    } // HandleSceneLoaded
+    }
 
     /// <summary>
     /// The scene load has taken the room, player and camera away. The UI and GameManager go too,
@@ -90,10 +90,10 @@ public class GameInitializer : MonoBehaviour
 
         CreateServices();
         ShowPreLoader();
-    } // ResetGame
+    }
 
     private void OnDestroy()
     {
         SceneManager.sceneLoaded -= HandleSceneLoaded;
-    } // OnDestroy
+    }
 }

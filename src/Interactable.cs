@@ -44,6 +44,20 @@ public class Interactable : KMonoBehaviour
         m_Sparkles.SetActive(isActive);
     }
 
+    /// <summary>
+    /// For a modal the interactable opened: once it has played out the interactable is usable
+    /// again, unless it has gone with its room meanwhile.
+    /// </summary>
+    protected void HandleModalOnPlayOutComplete(object sender, EventArgs e)
+    {
+        (sender as BaseUIController).OnPlayOutComplete -= HandleModalOnPlayOutComplete;
+
+        if (!IsDisposed)
+        {
+            SetActive(true);
+        }
+    }
+
     private void OnTriggerEnter(Collider other)
     {
         if (other.tag != "Player" || !m_Collider.enabled)

@@ -1,5 +1,3 @@
-using System;
-
 /// <summary>
 /// A note to read. ShowNote opens the note modal with the note's text from the save and counts
 /// the note as read; the note can be read again once the modal is closed.
@@ -19,19 +17,8 @@ public class Interactable_Note : Interactable
         NoteValuesDataVO l_Note = l_Notes.Notes.Find(n => n.ID == (int)m_NoteData);
 
         NoteModalController l_Modal = GameManager.Instance.UIManager.Show<NoteModalController>("Prefabs/UI/Modals/NoteModalController", "MODAL", l_Note);
-        l_Modal.OnPlayOutComplete += HandleNoteModalOnPlayOutComplete;
+        l_Modal.OnPlayOutComplete += HandleModalOnPlayOutComplete;
 
         l_Notes.CheckNoteStatus((int)m_NoteData);
-    }
-
-    private void HandleNoteModalOnPlayOutComplete(object sender, EventArgs e)
-    {
-        (sender as NoteModalController).OnPlayOutComplete -= HandleNoteModalOnPlayOutComplete;
-
-        // The note may have gone with its room while the modal was open.
-        if (!IsDisposed)
-        {
-            SetActive(true);
-        }
     }
 }

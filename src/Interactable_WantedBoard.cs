@@ -1,5 +1,3 @@
-using System;
-
 /// <summary>
 /// A wanted board: using it shows its bounty. Using it once the bounty is met claims the reward:
 /// the objective is marked complete and the room hands the reward out on OnInteracted.
@@ -20,7 +18,7 @@ public class Interactable_WantedBoard : Interactable
         GameManager.Instance.AudioManager.Play("Audio/SFX/PickUp/SFX_PickUp_WantedBoard", AudioObjectType.SOUND_EFFECT);
 
         WantedModalController l_Modal = GameManager.Instance.UIManager.Show<WantedModalController>("Prefabs/UI/Modals/WantedModalController", "MODAL", m_WantedBoardData);
-        l_Modal.OnPlayOutComplete += HandleWantedModalOnPlayOutComplete;
+        l_Modal.OnPlayOutComplete += HandleModalOnPlayOutComplete;
 
         m_WantedBoardData.Objective.IsStarted = true;
 
@@ -29,16 +27,6 @@ public class Interactable_WantedBoard : Interactable
         if (m_WantedBoardData.Objective.IsSuccess)
         {
             m_WantedBoardData.Objective.IsComplete = true;
-        }
-    }
-
-    private void HandleWantedModalOnPlayOutComplete(object sender, EventArgs e)
-    {
-        (sender as WantedModalController).OnPlayOutComplete -= HandleWantedModalOnPlayOutComplete;
-
-        if (!IsDisposed)
-        {
-            SetActive(true);
         }
     }
 }

@@ -1,4 +1,3 @@
-using DG.Tweening;
 using TMPro;
 using UnityEngine;
 
@@ -8,8 +7,6 @@ using UnityEngine;
 public class AreaModalController : BaseUIController
 {
     [SerializeField] private TextMeshProUGUI m_AreaLabel;
-
-    private Sequence m_Sequence;
 
     public override void InitController(object _data)
     {
@@ -22,15 +19,6 @@ public class AreaModalController : BaseUIController
     {
         base.PlayInComplete();
 
-        m_Sequence = DOTween.Sequence();
-        m_Sequence.InsertCallback(3f, PlayOut);
-    }
-
-    protected override void DisposeSelf()
-    {
-        m_Sequence?.Kill();
-        m_Sequence = null;
-
-        base.DisposeSelf();
+        PlayOutAfter(3f);
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using DG.Tweening;
 using UnityEngine;
 
 /// <summary>
@@ -11,6 +12,8 @@ public class BaseUIController : KMonoBehaviour
     public event EventHandler OnPlayOutComplete;
 
     [SerializeField] protected RectTransform m_Visuals;
+
+    private Sequence m_PlayOutSequence;
 
     public virtual void InitController(object _data)
     {
@@ -37,8 +40,20 @@ public class BaseUIController : KMonoBehaviour
         Dispose();
     }
 
+    /// <summary>
+    /// For a card that goes away by itself: PlayOut runs after the given seconds.
+    /// </summary>
+    protected void PlayOutAfter(float _seconds)
+    {
+        m_PlayOutSequence?.Kill();
+        m_PlayOutSequence = DOTween.Sequence();
+        m_PlayOutSequence.InsertCallback(_seconds, PlayOut);
+    }
+
     protected override void DisposeSelf()
     {
+        m_PlayOutSequence?.Kill();
+        m_PlayOutSequence = null;
         OnPlayOutComplete = null;
 
         base.DisposeSelf();

@@ -1,4 +1,3 @@
-using DG.Tweening;
 using TMPro;
 using UnityEngine;
 
@@ -10,8 +9,6 @@ public class FinaleViewController : BaseUIController
     [SerializeField] private TextMeshProUGUI m_TitleLbl;
     [SerializeField] private float m_Duration = 8f;
 
-    private Sequence m_Sequence;
-
     public override void InitController(object _data)
     {
         base.InitController(_data);
@@ -21,18 +18,8 @@ public class FinaleViewController : BaseUIController
 
     public override void PlayIn()
     {
-        m_Sequence?.Kill();
-        m_Sequence = DOTween.Sequence();
-        m_Sequence.InsertCallback(m_Duration, PlayOut);
+        PlayOutAfter(m_Duration);
 
         base.PlayIn();
-    }
-
-    protected override void DisposeSelf()
-    {
-        m_Sequence?.Kill();
-        m_Sequence = null;
-
-        base.DisposeSelf();
     }
 }

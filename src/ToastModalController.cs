@@ -1,7 +1,5 @@
 // The rooms name it plainly, Room_17 as Game.Modals.ToastModalController: one class for both.
 global using ToastModalController = Game.Modals.ToastModalController;
-using DG.Tweening;
-
 namespace Game.Modals
 {
     /// <summary>
@@ -10,22 +8,11 @@ namespace Game.Modals
     /// </summary>
     public class ToastModalController : BaseUIController
     {
-        private Sequence m_Sequence;
-
         public override void PlayInComplete()
         {
             base.PlayInComplete();
 
-            m_Sequence = DOTween.Sequence();
-            m_Sequence.InsertCallback(4f, PlayOut);
-        }
-
-        protected override void DisposeSelf()
-        {
-            m_Sequence?.Kill();
-            m_Sequence = null;
-
-            base.DisposeSelf();
+            PlayOutAfter(4f);
         }
     }
 }

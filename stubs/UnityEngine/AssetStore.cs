@@ -149,14 +149,13 @@ namespace UnityEngine
 
 		private static GameObject NewAssetObject(string name, string tag)
 		{
-			GameObject l_Go = new GameObject(name, true);
+			GameObject l_Go = new GameObject(name);
 			World.Objects.Remove(l_Go);
 			l_Go.m_IsAsset = true;
 			if (tag != null) l_Go.m_Tag = tag;
 			return l_Go;
 		} // NewAssetObject
 
-		// Gives every serialized reference field of the object a placeholder child named after the field.
 		// The component, and the components that PrefabData's "classes" says stand beside its class (or a base class) in a prefab.
 		private static Component AddWithCompanions(GameObject go, Type type)
 		{
@@ -171,14 +170,11 @@ namespace UnityEngine
 			return l_C;
 		} // AddWithCompanions
 
-		private static Type AnyComponentClass(string name)
-		{
-			foreach (Assembly a in new[] { s_Game, typeof(Object).Assembly })
-				foreach (Type t in a.GetTypes())
-					if (t.Name == name && typeof(Component).IsAssignableFrom(t) && !t.IsAbstract) return t;
-			return null;
-		} // AnyComponentClass
+		// A project class, else an engine one.
+		private static Type AnyComponentClass(string name) =>
+			ProjectClass(name) ?? typeof(Object).Assembly.GetTypes().FirstOrDefault(t => t.Name == name && typeof(Component).IsAssignableFrom(t) && !t.IsAbstract);
 
+		// Gives every serialized reference field of the object a placeholder child named after the field.
 		// Data (root only): "arrays" gives array fields N elements, "children" gives a field's placeholder N children of its type.
 		private static void Fill(object target, GameObject owner, int depth, JObject data, string tag)
 		{

@@ -17,9 +17,7 @@ namespace UnityEngine
 
 		public GameObject() : this("New Game Object") { }
 
-		public GameObject(string name) : this(name, false) { }
-
-		internal GameObject(string name, bool silent)
+		public GameObject(string name)
 		{
 			m_Name = name;
 			Transform l_T = new Transform();
@@ -147,8 +145,8 @@ namespace UnityEngine
 
 		private void CollectInChildren<T>(List<T> result, bool includeInactive)
 		{
-			if (!includeInactive && !activeInHierarchy && !m_IsAsset) return;
-			if (!includeInactive && m_IsAsset && !m_ActiveSelf) return;
+			// Inside a prefab asset (never active in the hierarchy) only its own flag counts.
+			if (!includeInactive && !(m_IsAsset ? m_ActiveSelf : activeInHierarchy)) return;
 			result.AddRange(GetComponents<T>());
 			foreach (Transform l_Child in transform.m_Children) l_Child.m_GameObject.CollectInChildren(result, includeInactive);
 		} // CollectInChildren

@@ -116,7 +116,7 @@ namespace UnityEngine
 	{
 		internal static GameObject CopyHierarchy(GameObject source, Dictionary<Object, Object> map)
 		{
-			GameObject l_Copy = new GameObject(source.m_Name, true);
+			GameObject l_Copy = new GameObject(source.m_Name);
 			l_Copy.m_ActiveSelf = source.m_ActiveSelf;
 			l_Copy.m_Tag = source.m_Tag;
 			l_Copy.layer = source.layer;
@@ -178,7 +178,7 @@ namespace UnityEngine
 
 		private static bool IsSerializable(Type t)
 		{
-			if (t.IsPrimitive || t.IsEnum || t == typeof(string) || t.IsValueType || typeof(Object).IsAssignableFrom(t)) return true;
+			if (t == typeof(string) || t.IsValueType || typeof(Object).IsAssignableFrom(t)) return true;
 			if (t.IsArray) return IsSerializable(t.GetElementType());
 			if (t.IsGenericType && t.GetGenericTypeDefinition() == typeof(List<>)) return IsSerializable(t.GetGenericArguments()[0]);
 			return t.IsDefined(typeof(SerializableAttribute), false) && !t.IsAbstract;
@@ -188,7 +188,7 @@ namespace UnityEngine
 		{
 			if (value == null) return null;
 			if (value is Object o) return map.TryGetValue(o, out Object l_Mapped) ? l_Mapped : o;
-			if (type.IsPrimitive || type.IsEnum || type == typeof(string) || type.IsValueType) return value;
+			if (type == typeof(string) || type.IsValueType) return value;
 			if (value is Array l_Array)
 			{
 				Array l_New = Array.CreateInstance(type.GetElementType(), l_Array.Length);

@@ -1,5 +1,3 @@
-using UnityEngine;
-
 /// <summary>
 /// A key lying in a room. Picking it up puts the key of the room it opens into the save and
 /// takes it out of the world.

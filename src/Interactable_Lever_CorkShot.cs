@@ -1,5 +1,3 @@
-using UnityEngine;
-
 /// <summary>
 /// The lever that powers cork-shot stands: pulling it turns cork shot on in the save records of
 /// the rooms attached to it (and at once in this room, if it is one of them) and marks this

@@ -1,5 +1,3 @@
-using UnityEngine;
-
 /// <summary>
 /// A parcel with an outfit in it: taking it adds the outfit to the save (with the new-outfit
 /// toast), and it is gone. A parcel whose outfit the save already holds is gone from the start.

@@ -1,5 +1,4 @@
 using System;
-using UnityEngine;
 
 /// <summary>
 /// Sends out one araknit at a time on AbstractSpawner's timer, from the room's SetPatrolPoints

@@ -1,5 +1,4 @@
 using System;
-using UnityEngine;
 
 /// <summary>
 /// A target for the Wamtor Sparkblaster's fireworks: a hit knocks it down and raises TargetOnHit.

@@ -1,6 +1,4 @@
 // Stand-in for UnityEngine's Application, Screen, Resolution and QualitySettings: plain settings, Quit sets StandIn.QuitRequested.
-using System;
-
 namespace UnityEngine
 {
 	public static class Application

@@ -12,8 +12,7 @@ namespace UnityEngine
 		public float inTangent { get; set; }
 		public float outTangent { get; set; }
 
-		public Keyframe(float time, float value) : this(time, value, 0f, 0f) { }
-		public Keyframe(float time, float value, float inTangent, float outTangent) { this.time = time; this.value = value; this.inTangent = inTangent; this.outTangent = outTangent; }
+		public Keyframe(float time, float value) { this.time = time; this.value = value; inTangent = 0f; outTangent = 0f; }
 	}
 
 	[Serializable]
@@ -21,22 +20,14 @@ namespace UnityEngine
 	{
 		private readonly List<Keyframe> m_Keys = new List<Keyframe>();
 
-		public AnimationCurve() { }
+		public Keyframe[] keys => m_Keys.ToArray();
 
-		public Keyframe[] keys
-		{
-			get => m_Keys.ToArray();
-			set { m_Keys.Clear(); m_Keys.AddRange(value); m_Keys.Sort((a, b) => a.time.CompareTo(b.time)); }
-		}
-
-		public int AddKey(float time, float value) => AddKey(new Keyframe(time, value));
-
-		public int AddKey(Keyframe key)
+		public int AddKey(float time, float value)
 		{
 			int i = 0;
-			while (i < m_Keys.Count && m_Keys[i].time < key.time) i++;
-			if (i < m_Keys.Count && m_Keys[i].time == key.time) return -1;
-			m_Keys.Insert(i, key);
+			while (i < m_Keys.Count && m_Keys[i].time < time) i++;
+			if (i < m_Keys.Count && m_Keys[i].time == time) return -1;
+			m_Keys.Insert(i, new Keyframe(time, value));
 			return i;
 		} // AddKey
 

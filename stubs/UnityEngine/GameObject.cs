@@ -73,14 +73,11 @@ namespace UnityEngine
 				if (l_Child.m_GameObject.m_ActiveSelf) l_Child.m_GameObject.DeactivateTree();
 		} // DeactivateTree
 
-		public T AddComponent<T>() where T : Component => (T)AddComponent(typeof(T));
-
-		public Component AddComponent(Type componentType)
+		public T AddComponent<T>() where T : Component
 		{
-			if (componentType == typeof(Transform)) return transform;
-			Component l_C = AddComponentSilently(componentType);
+			Component l_C = AddComponentSilently(typeof(T));
 			if (l_C is Behaviour b && activeInHierarchy) b.Activate();
-			return l_C;
+			return (T)l_C;
 		} // AddComponent
 
 		internal Component AddComponentSilently(Type componentType)
@@ -127,8 +124,6 @@ namespace UnityEngine
 				if (c is T t && !c.m_Destroyed) l_Result.Add(t);
 			return l_Result.ToArray();
 		} // GetComponents
-
-		public T GetComponentInChildren<T>() => GetComponentInChildren<T>(false);
 
 		public T GetComponentInChildren<T>(bool includeInactive)
 		{

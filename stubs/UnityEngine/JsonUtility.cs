@@ -14,10 +14,9 @@ namespace UnityEngine
 			protected override List<MemberInfo> GetSerializableMembers(Type objectType)
 			{
 				List<MemberInfo> l_Members = new List<MemberInfo>();
-				for (Type t = objectType; t != null && t != typeof(object); t = t.BaseType)
-					foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
-						if (Clone.IsSerialized(f) && !typeof(Object).IsAssignableFrom(f.FieldType) && !typeof(System.Collections.IDictionary).IsAssignableFrom(f.FieldType))
-							l_Members.Add(f);
+				foreach (FieldInfo f in Clone.SerializedFields(objectType))
+					if (!typeof(Object).IsAssignableFrom(f.FieldType) && !typeof(System.Collections.IDictionary).IsAssignableFrom(f.FieldType))
+						l_Members.Add(f);
 				return l_Members;
 			} // GetSerializableMembers
 
@@ -76,8 +75,7 @@ namespace UnityEngine
 			ObjectCreationHandling = ObjectCreationHandling.Replace,
 		};
 
-		public static string ToJson(object obj) => ToJson(obj, false);
-		public static string ToJson(object obj, bool prettyPrint) => obj == null ? "" : JsonConvert.SerializeObject(obj, prettyPrint ? Formatting.Indented : Formatting.None, s_Settings);
+		public static string ToJson(object obj) => obj == null ? "" : JsonConvert.SerializeObject(obj, Formatting.None, s_Settings);
 		public static T FromJson<T>(string json) => JsonConvert.DeserializeObject<T>(json, s_Settings);
 	}
 }

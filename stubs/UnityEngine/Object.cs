@@ -86,9 +86,8 @@ namespace UnityEngine
 
 		public static T Instantiate<T>(T original) where T : Object => (T)Instantiate(original, null, false);
 		public static T Instantiate<T>(T original, Transform parent) where T : Object => (T)Instantiate(original, parent, false);
-		public static T Instantiate<T>(T original, Transform parent, bool worldPositionStays) where T : Object => (T)Instantiate((Object)original, parent, worldPositionStays);
 
-		public static Object Instantiate(Object original, Transform parent, bool worldPositionStays)
+		private static Object Instantiate(Object original, Transform parent, bool worldPositionStays)
 		{
 			if (IsNull(original)) throw new ArgumentException("The Object you want to instantiate is null.");
 			GameObject l_Source = original is Component c ? c.gameObject : original as GameObject;

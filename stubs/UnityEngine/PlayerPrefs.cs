@@ -32,12 +32,9 @@ namespace UnityEngine
 		public static void SetFloat(string key, float value) { Values[key] = value; Save(); }
 		public static void SetString(string key, string value) { Values[key] = value; Save(); }
 
-		public static int GetInt(string key) => GetInt(key, 0);
-		public static int GetInt(string key, int defaultValue) => Values.TryGetValue(key, out object v) && v is int i ? i : defaultValue;
-		public static float GetFloat(string key) => GetFloat(key, 0f);
-		public static float GetFloat(string key, float defaultValue) => Values.TryGetValue(key, out object v) && v is float f ? f : defaultValue;
-		public static string GetString(string key) => GetString(key, "");
-		public static string GetString(string key, string defaultValue) => Values.TryGetValue(key, out object v) && v is string s ? s : defaultValue;
+		public static int GetInt(string key) => Values.TryGetValue(key, out object v) && v is int i ? i : 0;
+		public static float GetFloat(string key) => Values.TryGetValue(key, out object v) && v is float f ? f : 0f;
+		public static string GetString(string key) => Values.TryGetValue(key, out object v) && v is string s ? s : "";
 
 		// Written on every change too, so that a run that ends without Save keeps its store (Unity saves on quit).
 		public static void Save()

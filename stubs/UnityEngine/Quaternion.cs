@@ -23,7 +23,7 @@ namespace UnityEngine
 
 		public static Quaternion Euler(Vector3 euler) => Euler(euler.x, euler.y, euler.z);
 
-		public static Quaternion AngleAxis(float angle, Vector3 axis)
+		private static Quaternion AngleAxis(float angle, Vector3 axis)
 		{
 			axis = axis.normalized;
 			float l_H = angle * Mathf.Deg2Rad * 0.5f, l_S = (float)Math.Sin(l_H);
@@ -46,13 +46,11 @@ namespace UnityEngine
 
 		private static float Wrap(float a) { a %= 360f; return a < 0f ? a + 360f : a; }
 
-		public static Quaternion LookRotation(Vector3 forward) => LookRotation(forward, Vector3.up);
-
-		public static Quaternion LookRotation(Vector3 forward, Vector3 upwards)
+		public static Quaternion LookRotation(Vector3 forward)
 		{
 			Vector3 l_F = forward.normalized;
 			if (l_F.sqrMagnitude < 1e-10f) return identity;
-			Vector3 l_R = Vector3.Cross(upwards, l_F).normalized;
+			Vector3 l_R = Vector3.Cross(Vector3.up, l_F).normalized;
 			if (l_R.sqrMagnitude < 1e-10f) l_R = Vector3.Cross(Vector3.forward, l_F).normalized;
 			Vector3 l_U = Vector3.Cross(l_F, l_R);
 			// Rotation matrix columns: right, up, forward.
@@ -66,14 +64,13 @@ namespace UnityEngine
 			return q.Normalized();
 		} // LookRotation
 
-		public static float Dot(Quaternion a, Quaternion b) => a.x * b.x + a.y * b.y + a.z * b.z + a.w * b.w;
+		private static float Dot(Quaternion a, Quaternion b) => a.x * b.x + a.y * b.y + a.z * b.z + a.w * b.w;
 
 		public static Quaternion Inverse(Quaternion q) => new Quaternion(-q.x, -q.y, -q.z, q.w);
 
-		public static Quaternion Slerp(Quaternion a, Quaternion b, float t) => SlerpUnclamped(a, b, Mathf.Clamp01(t));
-
-		public static Quaternion SlerpUnclamped(Quaternion a, Quaternion b, float t)
+		public static Quaternion Slerp(Quaternion a, Quaternion b, float t)
 		{
+			t = Mathf.Clamp01(t);
 			float l_Dot = Dot(a, b);
 			if (l_Dot < 0f) { b = new Quaternion(-b.x, -b.y, -b.z, -b.w); l_Dot = -l_Dot; }
 			if (l_Dot > 0.9995f)
@@ -81,7 +78,7 @@ namespace UnityEngine
 			double l_Th = Math.Acos(l_Dot), l_S = Math.Sin(l_Th);
 			float l_A = (float)(Math.Sin((1 - t) * l_Th) / l_S), l_B = (float)(Math.Sin(t * l_Th) / l_S);
 			return new Quaternion(a.x * l_A + b.x * l_B, a.y * l_A + b.y * l_B, a.z * l_A + b.z * l_B, a.w * l_A + b.w * l_B);
-		} // SlerpUnclamped
+		} // Slerp
 
 		private Quaternion Normalized()
 		{

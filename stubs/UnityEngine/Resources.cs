@@ -6,8 +6,7 @@ namespace UnityEngine
 {
 	public static class Resources
 	{
-		public static T Load<T>(string path) where T : Object => (T)Load(path, typeof(T));
-		public static Object Load(string path, Type systemTypeInstance) => AssetStore.Load(path, systemTypeInstance);
+		public static T Load<T>(string path) where T : Object => (T)AssetStore.Load(path, typeof(T));
 
 		public static T[] LoadAll<T>(string path) where T : Object
 		{

@@ -158,7 +158,7 @@ namespace UnityEngine
 		// The named object's behaviours get the player's collider; the player's behaviours get the object's collider.
 		internal static void SendTrigger(string message, GameObject obj, GameObject player)
 		{
-			Collider l_PlayerCollider = player != null ? player.GetComponentInChildren<Collider>() : null;
+			Collider l_PlayerCollider = player != null ? player.GetComponentInChildren<Collider>(false) : null;
 			Collider l_ObjCollider = obj.GetComponent<Collider>();
 			// A switched-off collider takes part in no trigger.
 			if ((l_PlayerCollider != null && !l_PlayerCollider.enabled) || (l_ObjCollider != null && !l_ObjCollider.enabled)) return;

@@ -25,12 +25,7 @@ namespace UnityEngine.SceneManagement
 		public static Scene GetActiveScene() => s_Active;
 
 		// As in Unity, the load happens at the start of the next frame.
-		public static void LoadScene(string sceneName) => LoadScene(sceneName, LoadSceneMode.Single);
-
-		public static void LoadScene(string sceneName, LoadSceneMode mode)
-		{
-			s_Pending = sceneName;
-		} // LoadScene
+		public static void LoadScene(string sceneName) => s_Pending = sceneName;
 
 		// Raises sceneUnloaded at the start of the next frame.
 		public static AsyncOperation UnloadSceneAsync(string sceneName)

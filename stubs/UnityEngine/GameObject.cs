@@ -13,8 +13,6 @@ namespace UnityEngine
 		internal bool m_DontDestroy;
 		internal string m_Tag = "Untagged";
 
-		public int layer;
-
 		public GameObject() : this("New Game Object") { }
 
 		public GameObject(string name)

@@ -118,7 +118,6 @@ namespace UnityEngine
 			GameObject l_Copy = new GameObject(source.m_Name);
 			l_Copy.m_ActiveSelf = source.m_ActiveSelf;
 			l_Copy.m_Tag = source.m_Tag;
-			l_Copy.layer = source.layer;
 			map[source] = l_Copy;
 			foreach (Component l_C in source.m_Components)
 			{

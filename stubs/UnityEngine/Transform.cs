@@ -32,7 +32,7 @@ namespace UnityEngine
 		}
 
 		public Vector3 eulerAngles { get => rotation.eulerAngles; set => rotation = Quaternion.Euler(value); }
-		public Vector3 lossyScale => m_Parent == null ? m_LocalScale : Vector3.Scale(m_Parent.lossyScale, m_LocalScale);
+		private Vector3 lossyScale => m_Parent == null ? m_LocalScale : Vector3.Scale(m_Parent.lossyScale, m_LocalScale);
 		public Vector3 forward => rotation * Vector3.forward;
 
 		public Transform parent { get => m_Parent; set => SetParent(value, true); }
@@ -74,13 +74,13 @@ namespace UnityEngine
 
 		private static float Div(float a, float b) => b == 0f ? a : a / b;
 
-		public Vector3 TransformPoint(Vector3 p)
+		private Vector3 TransformPoint(Vector3 p)
 		{
 			Vector3 l_P = m_LocalPosition + m_LocalRotation * Vector3.Scale(m_LocalScale, p);
 			return m_Parent == null ? l_P : m_Parent.TransformPoint(l_P);
 		} // TransformPoint
 
-		public Vector3 InverseTransformPoint(Vector3 p)
+		private Vector3 InverseTransformPoint(Vector3 p)
 		{
 			Vector3 l_P = m_Parent == null ? p : m_Parent.InverseTransformPoint(p);
 			l_P = Quaternion.Inverse(m_LocalRotation) * (l_P - m_LocalPosition);
@@ -101,7 +101,6 @@ namespace UnityEngine
 		public Vector2 anchorMin = new Vector2(0.5f, 0.5f);
 		public Vector2 anchorMax = new Vector2(0.5f, 0.5f);
 		public Vector2 pivot = new Vector2(0.5f, 0.5f);
-		public Vector2 sizeDelta = new Vector2(100f, 100f);
 		public Vector2 offsetMin;
 		public Vector2 offsetMax;
 
@@ -116,7 +115,7 @@ namespace UnityEngine
 		internal override void CopyLocal(Transform source)
 		{
 			base.CopyLocal(source);
-			if (source is RectTransform r) { anchorMin = r.anchorMin; anchorMax = r.anchorMax; pivot = r.pivot; sizeDelta = r.sizeDelta; offsetMin = r.offsetMin; offsetMax = r.offsetMax; }
+			if (source is RectTransform r) { anchorMin = r.anchorMin; anchorMax = r.anchorMax; pivot = r.pivot; offsetMin = r.offsetMin; offsetMax = r.offsetMax; }
 		} // CopyLocal
 	}
 }

@@ -7,10 +7,6 @@ public class KDisposable : IDisposable
 {
     public bool IsDisposed { get; private set; }
 
-    public KDisposable()
-    {
-    }
-
     public void Dispose()
     {
         if (IsDisposed)

@@ -23,10 +23,6 @@ public abstract class KSingletonMonoBehaviour<T> : KMonoBehaviour where T : KSin
         }
     }
 
-    protected KSingletonMonoBehaviour()
-    {
-    }
-
     public override void Awake()
     {
         // Set here as well, so code that Awake reaches already finds this instance.

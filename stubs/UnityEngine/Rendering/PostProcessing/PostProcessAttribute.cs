@@ -1,4 +1,4 @@
-// Stand-in for Post Processing Stack v2's PostProcessAttribute and PostProcessEvent: binds an effect's settings to its renderer.
+// Stand-in for Post Processing Stack v2's PostProcessAttribute and PostProcessEvent: the mark on an effect's settings class (no stack reads it here).
 using System;
 
 namespace UnityEngine.Rendering.PostProcessing

@@ -2,4 +2,3 @@
 namespace KlonoaUtils { }
 namespace KlonoaUtils.Data { }
 namespace Echo.Panels { }
-namespace Game.Modals { }

@@ -50,14 +50,12 @@ public static class RoomTestHelpers
     }
 
     /// <summary>
-    /// The room's prefab with its ID, name and a few set pieces to drop in and slide in, to give it
-    /// what the level layout would hold before it is loaded.
+    /// The room's prefab with a few set pieces to drop in and slide in, to give it what the level
+    /// layout would hold before it is loaded.
     /// </summary>
     public static Room Prefab(RoomNames room)
     {
         Room l_Room = Resources.Load<Room>("Rooms/" + room);
-        Set(l_Room, "m_ID", (int)room + 1);
-        Set(l_Room, "m_RoomName", room);
         foreach (string l_Parent in new[] { "m_PropDropInParent", "m_PropSlideInParent" })
         {
             Transform l_Transform = l_Room.transform.Find(l_Parent);

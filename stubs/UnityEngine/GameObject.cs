@@ -13,18 +13,9 @@ namespace UnityEngine
 		internal bool m_DontDestroy;
 		internal string m_Tag = "Untagged";
 
-		public int layer;
-
 		public GameObject() : this("New Game Object") { }
 
-		public GameObject(string name) : this(name, false) { }
-
-		public GameObject(string name, params Type[] components) : this(name, false)
-		{
-			foreach (Type t in components) AddComponent(t);
-		}
-
-		internal GameObject(string name, bool silent)
+		public GameObject(string name)
 		{
 			m_Name = name;
 			Transform l_T = new Transform();
@@ -34,7 +25,6 @@ namespace UnityEngine
 		} // GameObject
 
 		public Transform transform => m_Components.Count > 0 ? m_Components[0] as Transform : null;
-		public GameObject gameObject => this;
 		public bool activeSelf => m_ActiveSelf;
 
 		public bool activeInHierarchy
@@ -81,14 +71,11 @@ namespace UnityEngine
 				if (l_Child.m_GameObject.m_ActiveSelf) l_Child.m_GameObject.DeactivateTree();
 		} // DeactivateTree
 
-		public T AddComponent<T>() where T : Component => (T)AddComponent(typeof(T));
-
-		public Component AddComponent(Type componentType)
+		public T AddComponent<T>() where T : Component
 		{
-			if (componentType == typeof(Transform)) return transform;
-			Component l_C = AddComponentSilently(componentType);
+			Component l_C = AddComponentSilently(typeof(T));
 			if (l_C is Behaviour b && activeInHierarchy) b.Activate();
-			return l_C;
+			return (T)l_C;
 		} // AddComponent
 
 		internal Component AddComponentSilently(Type componentType)
@@ -128,8 +115,6 @@ namespace UnityEngine
 			return null;
 		} // GetComponent
 
-		public bool TryGetComponent<T>(out T component) { component = GetComponent<T>(); return component != null; }
-
 		public T[] GetComponents<T>()
 		{
 			List<T> l_Result = new List<T>();
@@ -138,15 +123,11 @@ namespace UnityEngine
 			return l_Result.ToArray();
 		} // GetComponents
 
-		public T GetComponentInChildren<T>() => GetComponentInChildren<T>(false);
-
 		public T GetComponentInChildren<T>(bool includeInactive)
 		{
 			T[] l_All = GetComponentsInChildren<T>(includeInactive);
 			return l_All.Length > 0 ? l_All[0] : default;
 		} // GetComponentInChildren
-
-		public T[] GetComponentsInChildren<T>() => GetComponentsInChildren<T>(false);
 
 		public T[] GetComponentsInChildren<T>(bool includeInactive)
 		{
@@ -157,8 +138,8 @@ namespace UnityEngine
 
 		private void CollectInChildren<T>(List<T> result, bool includeInactive)
 		{
-			if (!includeInactive && !activeInHierarchy && !m_IsAsset) return;
-			if (!includeInactive && m_IsAsset && !m_ActiveSelf) return;
+			// Inside a prefab asset (never active in the hierarchy) only its own flag counts.
+			if (!includeInactive && !(m_IsAsset ? m_ActiveSelf : activeInHierarchy)) return;
 			result.AddRange(GetComponents<T>());
 			foreach (Transform l_Child in transform.m_Children) l_Child.m_GameObject.CollectInChildren(result, includeInactive);
 		} // CollectInChildren

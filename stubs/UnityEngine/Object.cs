@@ -19,8 +19,6 @@ namespace UnityEngine
 			set { if (this is Component c) c.m_GameObject.m_Name = value; else m_Name = value; }
 		}
 
-		public int GetInstanceID() => m_InstanceId;
-
 		public override string ToString() => name + " (" + GetType().FullName + ")";
 		public override bool Equals(object other) => other is Object o ? this == o : other == null && IsNull(this);
 		public override int GetHashCode() => m_InstanceId;
@@ -86,22 +84,10 @@ namespace UnityEngine
 			return l_Result.ToArray();
 		} // FindObjectsOfType
 
-		public static Object Instantiate(Object original) => Instantiate(original, null, false);
 		public static T Instantiate<T>(T original) where T : Object => (T)Instantiate(original, null, false);
 		public static T Instantiate<T>(T original, Transform parent) where T : Object => (T)Instantiate(original, parent, false);
-		public static T Instantiate<T>(T original, Transform parent, bool worldPositionStays) where T : Object => (T)Instantiate((Object)original, parent, worldPositionStays);
 
-		public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object => Instantiate(original, position, rotation, null);
-
-		public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation, Transform parent) where T : Object
-		{
-			T l_Copy = (T)Instantiate(original, parent, false, position, rotation);
-			return l_Copy;
-		} // Instantiate
-
-		public static Object Instantiate(Object original, Transform parent, bool worldPositionStays) => Instantiate(original, parent, worldPositionStays, null, null);
-
-		private static Object Instantiate(Object original, Transform parent, bool worldPositionStays, Vector3? position, Quaternion? rotation)
+		private static Object Instantiate(Object original, Transform parent, bool worldPositionStays)
 		{
 			if (IsNull(original)) throw new ArgumentException("The Object you want to instantiate is null.");
 			GameObject l_Source = original is Component c ? c.gameObject : original as GameObject;
@@ -116,8 +102,6 @@ namespace UnityEngine
 			GameObject l_Root = Clone.CopyHierarchy(l_Source, l_Map);
 			l_Root.m_Name = l_Source.m_Name + "(Clone)";
 			if (parent != null) l_Root.transform.SetParentSilently(parent, worldPositionStays);
-			if (position.HasValue) l_Root.transform.position = position.Value;
-			if (rotation.HasValue) l_Root.transform.rotation = rotation.Value;
 			Clone.CopyFields(l_Map);
 			if (l_Root.activeInHierarchy) l_Root.ActivateTree();
 			return l_Map[original];
@@ -131,10 +115,9 @@ namespace UnityEngine
 	{
 		internal static GameObject CopyHierarchy(GameObject source, Dictionary<Object, Object> map)
 		{
-			GameObject l_Copy = new GameObject(source.m_Name, true);
+			GameObject l_Copy = new GameObject(source.m_Name);
 			l_Copy.m_ActiveSelf = source.m_ActiveSelf;
 			l_Copy.m_Tag = source.m_Tag;
-			l_Copy.layer = source.layer;
 			map[source] = l_Copy;
 			foreach (Component l_C in source.m_Components)
 			{
@@ -193,7 +176,7 @@ namespace UnityEngine
 
 		private static bool IsSerializable(Type t)
 		{
-			if (t.IsPrimitive || t.IsEnum || t == typeof(string) || t.IsValueType || typeof(Object).IsAssignableFrom(t)) return true;
+			if (t == typeof(string) || t.IsValueType || typeof(Object).IsAssignableFrom(t)) return true;
 			if (t.IsArray) return IsSerializable(t.GetElementType());
 			if (t.IsGenericType && t.GetGenericTypeDefinition() == typeof(List<>)) return IsSerializable(t.GetGenericArguments()[0]);
 			return t.IsDefined(typeof(SerializableAttribute), false) && !t.IsAbstract;
@@ -203,7 +186,7 @@ namespace UnityEngine
 		{
 			if (value == null) return null;
 			if (value is Object o) return map.TryGetValue(o, out Object l_Mapped) ? l_Mapped : o;
-			if (type.IsPrimitive || type.IsEnum || type == typeof(string) || type.IsValueType) return value;
+			if (type == typeof(string) || type.IsValueType) return value;
 			if (value is Array l_Array)
 			{
 				Array l_New = Array.CreateInstance(type.GetElementType(), l_Array.Length);

@@ -59,11 +59,9 @@ public class BoothTests
     [Fact]
     public void TheDocMendsTheStringsToFullHealth_TheKeymansPromptHasNoTextOfItsOwn_NorSubtitlesWhenOff()
     {
-        ContinueInto(RoomNames.Room_11_DarkHallVertical_a, null, r =>
-        {
-            AddBooth(r, NPCType.Doc, new Vector3(2, 0, 0));
-            AddBooth(r, NPCType.Keyman, new Vector3(-2, 0, 0));
-        });
+        // Room 24 after Doc's first rise: his booth stands open.
+        ContinueInto(RoomNames.Room_24_FirstDoc, s => s.Rooms[0].IsStarted = true,
+            r => AddBooth(r, NPCType.Keyman, new Vector3(-2, 0, 0)));
         Player l_Player = GameManager.Instance.Player;
 
         l_Player.OnHit(EnemyType.PUPPET);
@@ -74,7 +72,7 @@ public class BoothTests
         Assert.Null(GameObject.Find("m_Strings_3"));
         Assert.Equal(3, Save.Stats.Health);
 
-        Talk("Doc");
+        Talk("m_DocBooth");
         Assert.Equal("ДОК КАРВЕР", Find<TMPro.TMP_Text>("m_HeaderText").text);
         Click("m_OKButton");
         StandIn.Wait(1);

@@ -36,9 +36,13 @@ public class EnemyTests
     }
 
     [Fact]
-    public void Room57_AraknitsSpawnAtTheirSpawners_AndPatrolTheRoomsPaths()
+    public void Room57_AraknitsSpawnAtTheirSpawners_PatrolTheRoomsPaths_AndAreCountedWhenTrapped()
     {
-        StringWriter l_Output = ContinueInto(RoomNames.Room_57_AraknitsPatrol_a, PlayerAt(new Vector3(30f, 0f, 0f)), r =>
+        StringWriter l_Output = ContinueInto(RoomNames.Room_57_AraknitsPatrol_a, s =>
+        {
+            PlayerAt(new Vector3(30f, 0f, 0f))(s);
+            s.Stats.Traps = 1;
+        }, r =>
         {
             Spawner_Araknit l_Spawner = AddPiece<Spawner_Araknit>(r, "Spawner");
             l_Spawner.transform.position = new Vector3(-4f, 0f, 0f);
@@ -52,6 +56,12 @@ public class EnemyTests
         WaitUntil(() => IsAt(l_Araknit, new Vector3(-1f, 0f, 3f)), 3, "the araknit at its second point");
         WaitUntil(() => IsAt(l_Araknit, new Vector3(-4f, 0f, 3f)), 3, "the araknit back at its first point");
         Assert.Single(Object.FindObjectsOfType<AbstractEnemy>());
+
+        // The player sets a trap, the araknit is caught in it and its kill counts.
+        StandIn.PressKey(KeyCode.E);
+        StandIn.Frame();
+        CatchInTrap(Object.FindObjectOfType<Trap_Steel>(), l_Araknit);
+        WaitUntil(() => Save.Stats.AraknitKills == 1, 3, "the araknit's kill");
     }
 
     [Fact]
@@ -66,7 +76,6 @@ public class EnemyTests
         {
             AddDoor(r, "Door_17", RoomNames.Room_17_WildAtmosphere, new Vector3(-6f, 0f, 0f));
             AddDoor(r, "Door_19", RoomNames.Room_19_PuppetPatrol_b, new Vector3(6f, 0f, 0f));
-            Set(r.transform.Find("m_Enemy").GetComponent<AbstractEnemy>(), "m_EnemyType", EnemyType.GRIEVES);
         });
         Assert.NotNull(Object.FindObjectOfType<AbstractEnemy>());
         WaitUntil(() => l_Output.ToString().Contains("[audio] SFX_FacelessBell"), 241, "the bell");

@@ -38,16 +38,6 @@ public class RoomsHighTests
     }
 
     /// <summary>
-    /// The ride's track, a path that takes the given seconds.
-    /// </summary>
-    private static DOTweenPath AddPath(Room prefab, string name, float duration)
-    {
-        DOTweenPath l_Path = AddPiece<DOTweenPath>(prefab, name, Vector3.zero);
-        l_Path.duration = duration;
-        return l_Path;
-    }
-
-    /// <summary>
     /// A wall of one target (made inactive, so that it wakes up only in the room with its target).
     /// </summary>
     private static void AddWall(Room prefab, string name, Vector3 position)
@@ -331,27 +321,53 @@ public class RoomsHighTests
     }
 
     /// <summary>
-    /// A lap of Mine Madness: the mode's hub (room 68) with its blaster and cart, a ride (room 42,
-    /// here straight on to the last one) and the last ride, all targets hit: each completes as the
-    /// one before did, the last gives Bandit Deadeye and the outfit and goes back to the hub, where
-    /// the next lap starts again.
+    /// The rides 42 to 45 as their prefabs hand on from one to the next (room 44 over its three
+    /// tracks), each track taking the given seconds, with a target each and a wall in room 44.
+    /// </summary>
+    private static void ShapeRides(float seconds)
+    {
+        foreach (RoomNames l_Name in new[] { RoomNames.Room_42_MineCart_a, RoomNames.Room_43_MineCart_b, RoomNames.Room_44_MineCart_c, RoomNames.Room_45_MineCart_d })
+        {
+            Room l_Ride = Prefab(l_Name);
+            foreach (DOTweenPath l_Track in l_Ride.GetComponentsInChildren<DOTweenPath>())
+            {
+                l_Track.duration = seconds;
+            }
+            AddTarget(l_Ride, "Target_" + l_Ride.ID, new Vector3(2f, 1f, 10f));
+        }
+        AddWall(Prefab(RoomNames.Room_44_MineCart_c), "Wall_44", new Vector3(-2f, 1f, 10f));
+    }
+
+    /// <summary>
+    /// Rides 42 to 45 in turn: in each the player hits every target from the cart, and it completes
+    /// as the one before did.
+    /// </summary>
+    private static void RideAndHitEveryTarget()
+    {
+        for (int l_ID = 42; l_ID <= 45; l_ID++)
+        {
+            WaitForRoom((RoomNames)(l_ID - 1), 12);
+            StandIn.Wait(2.5f);
+            Click("Target_" + l_ID);
+            if (l_ID == 44) Click("Wall_44_Target");
+            StandIn.Wait(1f);
+            Assert.True(Record(l_ID).IsComplete, "room " + l_ID);
+        }
+    }
+
+    /// <summary>
+    /// A lap of Mine Madness: the mode's hub (room 68) with its blaster and cart, then rides 42 to
+    /// 45, all targets hit: each completes as the one before did, the last gives Bandit Deadeye and
+    /// the outfit and goes back to the hub, where the next lap starts again.
     /// </summary>
     [Fact]
     public void MineMadness_APerfectLapCompletesEachRoom_GivesTheOutfit_AndTheNextLapStarts()
     {
         m_Output = ContinueInto(RoomNames.Room_68_MineMadness, null, l_Hub =>
         {
-            Set(l_Hub, "m_Area", AreaType.MINE_MADNESS);
             l_Hub.transform.Find("m_TrackEndPoint").position = new Vector3(0f, 0f, 30f);
             AddTarget(l_Hub, "Target_68", new Vector3(2f, 1f, 20f));
-            Room l_Ride = Prefab(RoomNames.Room_42_MineCart_a);
-            Set(l_Ride, "m_TrackPath", AddPath(l_Ride, "Track_42", 4f));
-            Set(l_Ride, "m_NextRoom", RoomNames.Room_45_MineCart_d);
-            AddTarget(l_Ride, "Target_42", new Vector3(2f, 1f, 10f));
-            AddWall(l_Ride, "Wall_42", new Vector3(-2f, 1f, 10f));
-            Room l_Last = Prefab(RoomNames.Room_45_MineCart_d);
-            Set(l_Last, "m_TrackPath", AddPath(l_Last, "Track_45", 4f));
-            AddTarget(l_Last, "Target_45", new Vector3(2f, 1f, 10f));
+            ShapeRides(3f);
         });
         Assert.Equal(GameState.MINE_MADNESS, GameManager.Instance.CurrentState);
         Use("m_WamtorSparkblaster");
@@ -361,24 +377,13 @@ public class RoomsHighTests
         StandIn.Wait(1f);
         Assert.True(Record(68).IsComplete);
 
-        WaitForRoom(RoomNames.Room_42_MineCart_a, 8);
-        StandIn.Wait(2.5f);
-        Click("Target_42");
-        Click("Wall_42_Target");
-        StandIn.Wait(1f);
-        Assert.True(Record(42).IsComplete);
-
-        WaitForRoom(RoomNames.Room_45_MineCart_d, 6);
-        StandIn.Wait(2.5f);
-        Click("Target_45");
-        StandIn.Wait(1f);
+        RideAndHitEveryTarget();
         Assert.True(GameManager.Instance.AchievementManager.GetAchievement(AchievementName.BANDIT_DEADEYE));
         WaitForRoom(RoomNames.Room_68_MineMadness, 6);
         Assert.Contains((int)OutfitPackageType.UNFINISHED, Save.Outfits);
         Assert.NotNull(Object.FindObjectOfType<Game.Modals.ToastModalController>());
 
         // The hub, complete now, starts the next lap all the same.
-        Record(68).IsComplete = true;
         GameManager.Instance.RoomManager.GoToRoomImmediate("Rooms/" + RoomNames.Room_68_MineMadness, true);
         StandIn.Wait(1f);
         Use("m_WamtorSparkblaster");
@@ -387,10 +392,9 @@ public class RoomsHighTests
     }
 
     /// <summary>
-    /// The story's rides, every target hit: room 41's launch, a ride (room 42, here straight on to
-    /// room 44), room 44 over its two tracks (the jump between them) and room 45 complete in turn
-    /// and the last gives Bandit Deadeye; the cart crashes in room 46, and there the outfit check
-    /// gives the outfit.
+    /// The story's rides, every target hit: room 41's launch, rides 42 to 45 complete in turn (room
+    /// 44 over its three tracks, the jump between the first two) and the last gives Bandit
+    /// Deadeye; the cart crashes in room 46, and there the outfit check gives the outfit.
     /// </summary>
     [Fact]
     public void Rooms41To46_APerfectRunGivesBanditDeadeye_TheCrash_AndTheOutfit()
@@ -399,17 +403,7 @@ public class RoomsHighTests
         {
             l_Start.transform.Find("m_TrackEndPoint").position = new Vector3(0f, 0f, 24f);
             AddTarget(l_Start, "Target_41", new Vector3(2f, 1f, 15f));
-            Room l_Before = Prefab(RoomNames.Room_42_MineCart_a);
-            Set(l_Before, "m_TrackPath", AddPath(l_Before, "Track_42", 3f));
-            Set(l_Before, "m_NextRoom", RoomNames.Room_44_MineCart_c);
-            AddTarget(l_Before, "Target_42", new Vector3(2f, 1f, 10f));
-            Room l_Ride = Prefab(RoomNames.Room_44_MineCart_c);
-            Set(l_Ride, "m_TrackPaths", new[] { AddPath(l_Ride, "Track_44_0", 3f), AddPath(l_Ride, "Track_44_1", 3f) });
-            AddTarget(l_Ride, "Target_44", new Vector3(2f, 1f, 10f));
-            AddWall(l_Ride, "Wall_44", new Vector3(-2f, 1f, 10f));
-            Room l_Last = Prefab(RoomNames.Room_45_MineCart_d);
-            Set(l_Last, "m_TrackPath", AddPath(l_Last, "Track_45", 4f));
-            AddTarget(l_Last, "Target_45", new Vector3(2f, 1f, 10f));
+            ShapeRides(3f);
             Room l_End = Prefab(RoomNames.Room_46_MinecartEnding);
             l_End.transform.Find("m_TrackEndPoint").position = new Vector3(0f, 1f, 8f);
         });
@@ -421,22 +415,8 @@ public class RoomsHighTests
         WaitForRoom(RoomNames.Room_42_MineCart_a, 8);
         Assert.Contains("[prefab] Prefabs/Projectiles/Projectile_Firework", m_Output.ToString());
         Assert.True(Record(41).IsComplete);
-        StandIn.Wait(2.5f);
-        Click("Target_42");
-        WaitForRoom(RoomNames.Room_44_MineCart_c, 6);
-        StandIn.Wait(2.5f);
-        Click("Target_44");
-        Click("Wall_44_Target");
-        StandIn.Wait(1f);
-        Assert.True(Record(44).IsComplete);
-        StandIn.Wait(3f);
-        Heard("SFX_MineCart_Jump");
 
-        WaitForRoom(RoomNames.Room_45_MineCart_d, 6);
-        StandIn.Wait(2.5f);
-        Click("Target_45");
-        StandIn.Wait(1f);
-        Assert.True(Record(45).IsComplete);
+        RideAndHitEveryTarget();
         Assert.True(GameManager.Instance.AchievementManager.GetAchievement(AchievementName.BANDIT_DEADEYE));
 
         WaitForRoom(RoomNames.Room_46_MinecartEnding, 6);
@@ -453,7 +433,7 @@ public class RoomsHighTests
         StandIn.Frame();
         Assert.Contains((int)OutfitPackageType.UNFINISHED, Save.Outfits);
         Assert.NotNull(Object.FindObjectOfType<Game.Modals.ToastModalController>());
-        Heard("SFX_MineCart_End");
+        Heard("SFX_MineCart_Jump", "SFX_MineCart_End");
     }
 
     /// <summary>

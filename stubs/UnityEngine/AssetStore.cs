@@ -175,7 +175,7 @@ namespace UnityEngine
 			ProjectClass(name) ?? typeof(Object).Assembly.GetTypes().FirstOrDefault(t => t.Name == name && typeof(Component).IsAssignableFrom(t) && !t.IsAbstract);
 
 		// Gives every serialized reference field of the object a placeholder child named after the field.
-		// Data (root only): "values" sets plain fields, "arrays" gives array fields N elements, "children" gives a field's placeholder N children of its type.
+		// Data: "values" sets plain fields (a reference field's value is its placeholder's data, for each element of an array), "arrays" gives array fields N elements, "children" gives a field's placeholder N children of its type.
 		private static void Fill(object target, GameObject owner, int depth, JObject data, string tag)
 		{
 			JObject values = data?["values"] as JObject, arrays = data?["arrays"] as JObject, children = data?["children"] as JObject;
@@ -183,7 +183,8 @@ namespace UnityEngine
 			{
 				Type t = f.FieldType;
 				object l_Value = f.GetValue(target);
-				if (values?[f.Name] != null) f.SetValue(target, values[f.Name].ToObject(t));
+				JObject l_Own = values?[f.Name] as JObject;
+				if (values?[f.Name] != null && l_Own == null) f.SetValue(target, values[f.Name].ToObject(t));
 				else if (t == typeof(string)) { if (l_Value == null) f.SetValue(target, ""); }
 				else if (t.IsArray || (t.IsGenericType && t.GetGenericTypeDefinition() == typeof(List<>)))
 				{
@@ -193,7 +194,7 @@ namespace UnityEngine
 					IList l_List = t.IsArray ? Array.CreateInstance(l_Elem, l_Count) : (IList)Activator.CreateInstance(t);
 					for (int i = 0; i < l_Count; i++)
 					{
-						object e = Placeholder(l_Elem, f.Name + "_" + i, owner, depth, tag);
+						object e = Placeholder(l_Elem, f.Name + "_" + i, owner, depth, tag, l_Own);
 						if (t.IsArray) l_List[i] = e; else l_List.Add(e);
 					}
 					f.SetValue(target, l_List);
@@ -201,10 +202,10 @@ namespace UnityEngine
 				else if (typeof(Object).IsAssignableFrom(t))
 				{
 					if (depth > k_Depth || (l_Value as Object) != null) continue;
-					object l_Placeholder = Placeholder(t, f.Name, owner, depth, tag);
+					object l_Placeholder = Placeholder(t, f.Name, owner, depth, tag, l_Own);
 					f.SetValue(target, l_Placeholder);
 					GameObject l_Parent = (l_Placeholder as Component)?.gameObject ?? l_Placeholder as GameObject;
-					for (int i = 0; i < ((int?)children?[f.Name] ?? 0) && l_Parent != null; i++) Placeholder(t, f.Name + "_" + i, l_Parent, depth + 1, tag);
+					for (int i = 0; i < ((int?)children?[f.Name] ?? 0) && l_Parent != null; i++) Placeholder(t, f.Name + "_" + i, l_Parent, depth + 1, tag, null);
 				}
 				else if (!t.IsValueType && t.IsDefined(typeof(SerializableAttribute), false) && !t.IsAbstract && depth <= k_Depth)
 				{
@@ -214,14 +215,14 @@ namespace UnityEngine
 			}
 		} // Fill
 
-		private static object Placeholder(Type type, string name, GameObject owner, int depth, string tag)
+		private static object Placeholder(Type type, string name, GameObject owner, int depth, string tag, JObject data)
 		{
 			if (type != typeof(GameObject) && (!typeof(Component).IsAssignableFrom(type) || type.IsAbstract || type == typeof(Component))) return null;
 			GameObject l_Child = NewAssetObject(name, tag);
 			l_Child.transform.SetParentSilently(owner.transform, false);
 			if (type == typeof(GameObject)) return l_Child;
 			Component l_C = AddWithCompanions(l_Child, type);
-			if (!(l_C is Transform)) Fill(l_C, l_Child, depth + 1, null, tag);
+			if (!(l_C is Transform)) Fill(l_C, l_Child, depth + 1, data, tag);
 			return l_C;
 		} // Placeholder
 	}

@@ -2,8 +2,8 @@ using System;
 using UnityEngine;
 
 /// <summary>
-/// Dresses a bandit model in the outfit chosen in the save: of its outfit models only the chosen
-/// one is shown.
+/// Dresses a bandit model in the outfit chosen in the save, from the start: of its outfit models
+/// only the chosen one is shown.
 /// </summary>
 public class OutfitChecker : KMonoBehaviour
 {
@@ -15,6 +15,11 @@ public class OutfitChecker : KMonoBehaviour
     }
 
     [SerializeField] private Outfit[] m_Outfits = null;
+
+    public override void Start()
+    {
+        Check();
+    }
 
     public void Check()
     {

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using UnityEngine;
 using Xunit;
@@ -98,5 +99,20 @@ public static class GameTestHelpers
         GameObject l_GameObject = GameObject.Find(name);
         Assert.True(l_GameObject != null, "no active object " + name);
         return l_GameObject.GetComponent<T>();
+    }
+
+    /// <summary>
+    /// The kind of the toast on screen: of its parts (one per kind, in the enum's order) only that
+    /// kind's is shown.
+    /// </summary>
+    public static ModalToastType ShownToast()
+    {
+        Transform l_Toast = UnityEngine.Object.FindObjectOfType<Game.Modals.ToastModalController>().transform;
+        List<ModalToastType> l_Shown = new List<ModalToastType>();
+        foreach (ModalToastType l_Type in Enum.GetValues<ModalToastType>())
+        {
+            if (l_Toast.Find("m_Toasts_" + (int)l_Type).gameObject.activeSelf) l_Shown.Add(l_Type);
+        }
+        return Assert.Single(l_Shown);
     }
 }

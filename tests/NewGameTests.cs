@@ -44,6 +44,7 @@ public class NewGameTests
         Assert.True(GameManager.Instance.Player.gameObject.activeSelf);
         Assert.Equal(new Vector3(-3f, 0f, 1f), GameManager.Instance.Player.transform.position);
         WaitUntil(() => Object.FindObjectOfType<Game.Modals.ToastModalController>() != null, 3, "the first-steps toast");
+        Assert.Equal(ModalToastType.FIRST_STEPS, ShownToast());
         Assert.False(l_Room.Data.IsComplete);
         WaitUntil(() => l_Room.Data.IsComplete, 6, "the room complete");
         Assert.Contains("[audio] SFX_LightSwitch", l_Output.ToString());

@@ -200,4 +200,18 @@ public static class RoomTestHelpers
         }
         GameTestHelpers.Click(target != null ? "Shoot_" + target.name : "m_TargetButton");
     }
+
+    /// <summary>
+    /// The prefab's outfit checker gets a model for each of the outfits, named Model_TYPE.
+    /// </summary>
+    public static void Dress(Component prefab, params OutfitPackageType[] types)
+    {
+        OutfitChecker l_Checker = prefab.transform.Find("m_OutfitChecker").GetComponent<OutfitChecker>();
+        OutfitChecker.Outfit[] l_Outfits = new OutfitChecker.Outfit[types.Length];
+        for (int i = 0; i < types.Length; i++)
+        {
+            l_Outfits[i] = new OutfitChecker.Outfit { Type = types[i], Model = AddChild(new GameObject("Model_" + types[i]), l_Checker.transform, Vector3.zero).gameObject };
+        }
+        Set(l_Checker, "m_Outfits", l_Outfits);
+    }
 }

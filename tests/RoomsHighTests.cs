@@ -246,7 +246,7 @@ public class RoomsHighTests
             l_Prefab.transform.Find("m_EnemyPuppet").position = new Vector3(40f, 0f, 40f);
         });
         Use("m_TrapStation");
-        Assert.NotNull(Object.FindObjectOfType<Game.Modals.ToastModalController>());
+        Assert.Equal(ModalToastType.TRAPPING, ShownToast());
         Assert.False(Record(40).IsStarted);
         StandIn.Wait(6f);
         Assert.True(Record(40).IsStarted);
@@ -284,7 +284,7 @@ public class RoomsHighTests
         GoTo(RoomNames.Room_38_PennyDeadEnd);
         Assert.Null(Object.FindObjectOfType<NPC_Penny>());
         Use("m_QR");
-        Assert.NotNull(Object.FindObjectOfType<Game.Modals.ToastModalController>());
+        Assert.Equal(ModalToastType.QR_03, ShownToast());
     }
 
     /// <summary>
@@ -381,7 +381,7 @@ public class RoomsHighTests
         Assert.True(GameManager.Instance.AchievementManager.GetAchievement(AchievementName.BANDIT_DEADEYE));
         WaitForRoom(RoomNames.Room_68_MineMadness, 6);
         Assert.Contains((int)OutfitPackageType.UNFINISHED, Save.Outfits);
-        Assert.NotNull(Object.FindObjectOfType<Game.Modals.ToastModalController>());
+        Assert.Equal(ModalToastType.NEW_OUTFIT, ShownToast());
 
         // The hub, complete now, starts the next lap all the same.
         GameManager.Instance.RoomManager.GoToRoomImmediate("Rooms/" + RoomNames.Room_68_MineMadness, true);
@@ -432,7 +432,7 @@ public class RoomsHighTests
         Assert.True(StandIn.Enter("m_OutfitCheckEventTrigger"));
         StandIn.Frame();
         Assert.Contains((int)OutfitPackageType.UNFINISHED, Save.Outfits);
-        Assert.NotNull(Object.FindObjectOfType<Game.Modals.ToastModalController>());
+        Assert.Equal(ModalToastType.NEW_OUTFIT, ShownToast());
         Heard("SFX_MineCart_Jump", "SFX_MineCart_End");
     }
 
@@ -449,16 +449,7 @@ public class RoomsHighTests
             AddDoor(l_Den, "DoorToHideout", RoomNames.Room_63_BanditsHideout, new Vector3(0f, 0f, 5f));
             l_Hideout = Prefab(RoomNames.Room_63_BanditsHideout);
             AddDoor(l_Hideout, "WayBack", RoomNames.Room_63_BanditsHideout, new Vector3(0f, 0f, -5f));
-            OutfitChecker l_Checker = l_Hideout.transform.Find("m_OutfitChecker").GetComponent<OutfitChecker>();
-            OutfitPackageType[] l_Types = { OutfitPackageType.NONE, OutfitPackageType.BENDY_CLASSIC, OutfitPackageType.UNFINISHED };
-            OutfitChecker.Outfit[] l_Outfits = new OutfitChecker.Outfit[l_Types.Length];
-            for (int i = 0; i < l_Types.Length; i++)
-            {
-                GameObject l_Model = new GameObject("Model_" + l_Types[i]);
-                l_Model.transform.SetParent(l_Checker.transform);
-                l_Outfits[i] = new OutfitChecker.Outfit { Type = l_Types[i], Model = l_Model };
-            }
-            Set(l_Checker, "m_Outfits", l_Outfits);
+            Dress(l_Hideout, OutfitPackageType.NONE, OutfitPackageType.BENDY_CLASSIC, OutfitPackageType.UNFINISHED);
         });
         Use("DoorToHideout");
         StandIn.Wait(3f);
@@ -467,7 +458,7 @@ public class RoomsHighTests
         Assert.True(Child("m_OutfitChecker").transform.Find("Model_NONE").gameObject.activeSelf);
         Assert.True(StandIn.Enter("m_OutfitEventTrigger"));
         StandIn.Frame();
-        Assert.NotNull(Object.FindObjectOfType<Game.Modals.ToastModalController>());
+        Assert.Equal(ModalToastType.GOOD_LOOKS, ShownToast());
         Assert.True(Record(63).IsStarted);
 
         Save.Outfits.Add((int)OutfitPackageType.UNFINISHED);

@@ -16,7 +16,7 @@ public class WantedBoardTests
         Assert.Contains("УБЕЙТЕ 10 АРАКНИТОВ", Find<TMPro.TMP_Text>("m_BodyLbl").text);
         Assert.True(GameManager.Instance.AchievementManager.GetAchievement(AchievementName.PEST_CONTROL));
         Assert.Contains((int)OutfitPackageType.GREEN_EYES, Save.Outfits);
-        Assert.NotNull(Object.FindObjectOfType<Game.Modals.ToastModalController>());
+        Assert.Equal(ModalToastType.NEW_OUTFIT, ShownToast());
         Assert.True(Save.WantedBoards.Find(b => b.ID == 201).Objective.IsComplete);
     }
 }

@@ -43,7 +43,7 @@ public class WildRoomsTests
         Assert.False(Record(17).IsComplete);
         StandIn.Enter("m_StayAlertEventTrigger");
         StandIn.Frame();
-        Assert.NotNull(Object.FindObjectOfType<Game.Modals.ToastModalController>());
+        Assert.Equal(ModalToastType.STAY_ALERT, ShownToast());
 
         Save.Stats.Keys.Add(29);
         GameManager.Instance.RoomManager.GoToRoom("Rooms/Room_17_WildAtmosphere");

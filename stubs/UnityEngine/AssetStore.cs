@@ -175,7 +175,7 @@ namespace UnityEngine
 			ProjectClass(name) ?? typeof(Object).Assembly.GetTypes().FirstOrDefault(t => t.Name == name && typeof(Component).IsAssignableFrom(t) && !t.IsAbstract);
 
 		// Gives every serialized reference field of the object a placeholder child named after the field.
-		// Data: "values" sets plain fields (a reference field's value is its placeholder's data, for each element of an array), "arrays" gives array fields N elements, "children" gives a field's placeholder N children of its type.
+		// Data: "values" sets plain fields (an object value is the data of what the field holds: its placeholder, each element's, or its [Serializable] class), "arrays" gives array fields N elements, "children" gives a field's placeholder N children of its type.
 		private static void Fill(object target, GameObject owner, int depth, JObject data, string tag)
 		{
 			JObject values = data?["values"] as JObject, arrays = data?["arrays"] as JObject, children = data?["children"] as JObject;
@@ -183,8 +183,9 @@ namespace UnityEngine
 			{
 				Type t = f.FieldType;
 				object l_Value = f.GetValue(target);
-				JObject l_Own = values?[f.Name] as JObject;
-				if (values?[f.Name] != null && l_Own == null) f.SetValue(target, values[f.Name].ToObject(t));
+				JToken l_Given = values?[f.Name];
+				JObject l_Own = l_Given as JObject;
+				if (l_Given != null && l_Own == null) f.SetValue(target, l_Given.ToObject(t));
 				else if (t == typeof(string)) { if (l_Value == null) f.SetValue(target, ""); }
 				else if (t.IsArray || (t.IsGenericType && t.GetGenericTypeDefinition() == typeof(List<>)))
 				{
@@ -210,7 +211,7 @@ namespace UnityEngine
 				else if (!t.IsValueType && t.IsDefined(typeof(SerializableAttribute), false) && !t.IsAbstract && depth <= k_Depth)
 				{
 					if (l_Value == null) f.SetValue(target, l_Value = Clone.NewSerializable(t));
-					Fill(l_Value, owner, depth, null, tag);
+					Fill(l_Value, owner, depth, l_Own, tag);
 				}
 			}
 		} // Fill

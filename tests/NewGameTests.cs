@@ -36,10 +36,9 @@ public class NewGameTests
         WaitUntil(() => Object.FindObjectOfType<TitleModalController>() != null, 1, "the title card");
         WaitUntil(() => Object.FindObjectOfType<TitleModalController>() == null, 6, "the title card going");
         Assert.False(GameManager.Instance.Player.gameObject.activeSelf);
-        CutsceneSignalCues l_Cues = Object.FindObjectOfType<CutsceneSignalCues>();
-        l_Cues.CutsceneStart();
+        Assert.True(StandIn.Cue("CutsceneStart"));
         StandIn.Wait(30f);
-        l_Cues.CutsceneEnd();
+        Assert.True(StandIn.Cue("CutsceneEnd"));
 
         Assert.True(GameManager.Instance.Player.gameObject.activeSelf);
         Assert.Equal(new Vector3(-3f, 0f, 1f), GameManager.Instance.Player.transform.position);

@@ -17,12 +17,12 @@ public class OptionsTests
         WaitUntil(() => Object.FindObjectOfType<OptionsModalController>() != null, 2, "the options");
         StandIn.Wait(1);
 
-        Find<Slider>("m_VolumeSlider").value = 0.25f;
-        Find<Slider>("m_SensitivitySlider").value = 2.5f;
+        Assert.Null(StandIn.Set("m_VolumeSlider", "0.25"));
+        Assert.Null(StandIn.Set("m_SensitivitySlider", "2.5"));
         Click("m_SubtitleToggle");
         Click("m_GraphicsToggleLow");
         Click("m_FullscreenToggle");
-        Find<TMP_Dropdown>("m_ResolutionDropdown").value = 0;
+        Assert.Null(StandIn.Set("m_ResolutionDropdown", "1280 x 720"));
 
         Assert.Equal(0.25f, AudioListener.volume);
         Assert.Equal(0, QualitySettings.GetQualityLevel());

@@ -488,18 +488,17 @@ public class RoomsHighTests
         StandIn.Wait(2.5f);
         Assert.Contains("[audio] SFX_Undertaker_SkeletonKey", l_Output.ToString());
 
-        CutsceneEvents l_Events = Object.FindObjectOfType<CutsceneEvents>();
-        l_Events.UndertakerGrabShovel();
+        StandIn.Cue("UndertakerGrabShovel");
         StandIn.Wait(0.5f);
         Assert.Equal(30f, l_Camera.fieldOfView, 2);
-        l_Events.UndertakerPullShovel();
+        StandIn.Cue("UndertakerPullShovel");
         StandIn.Wait(0.5f);
-        l_Events.UndertakerGrabShovel();
+        StandIn.Cue("UndertakerGrabShovel");
         StandIn.Wait(0.5f);
         Assert.Equal(24f, l_Camera.fieldOfView, 2);
-        l_Events.UndertakerSwingShovel();
+        StandIn.Cue("UndertakerSwingShovel");
         StandIn.Wait(1);
-        l_Events.CutsceneComplete();
+        StandIn.Cue("CutsceneComplete");
         StandIn.Frame();
 
         StandIn.Enter("m_UndertakerDialogueEventTrigger");

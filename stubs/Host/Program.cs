@@ -31,9 +31,11 @@ public static class Program
                 case "key": Key(l_Argument); break;
                 case "enter": Report(StandIn.Enter(l_Argument), l_Argument); break;
                 case "exit": Report(StandIn.Exit(l_Argument), l_Argument); break;
+                case "cue": Cue(l_Argument); break;
+                case "set": Set(l_Argument); break;
                 case "screen": PrintScreen(); break;
                 case "quit": return 0;
-                default: Console.WriteLine("? commands: wait SECONDS, click NAME, key NAME, enter NAME, exit NAME, screen, quit"); break;
+                default: Console.WriteLine("? commands: wait SECONDS, click NAME, key NAME, enter NAME, exit NAME, cue NAME, set NAME VALUE, screen, quit"); break;
             }
         }
 
@@ -66,6 +68,30 @@ public static class Program
         }
 
         StandIn.PressKey(l_Key);
+        StandIn.Frame();
+    }
+
+    private static void Cue(string name)
+    {
+        if (!StandIn.Cue(name))
+        {
+            Console.WriteLine("? no cue " + name);
+            return;
+        }
+
+        StandIn.Frame();
+    }
+
+    private static void Set(string argument)
+    {
+        string[] l_Parts = argument.Split(' ', 2);
+        string l_Wrong = l_Parts.Length < 2 ? "set NAME VALUE" : StandIn.Set(l_Parts[0], l_Parts[1].Trim());
+        if (l_Wrong != null)
+        {
+            Console.WriteLine("? " + l_Wrong);
+            return;
+        }
+
         StandIn.Frame();
     }
 

@@ -1,9 +1,13 @@
 // Stand-in for the Unity player's loop: the entry points (outside Unity's names) through which the host and tests run frames and hand in input.
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
+using System.Reflection;
+using TMPro;
 using UnityEngine.EventSystems;
 using UnityEngine.SceneManagement;
+using UnityEngine.UI;
 
 namespace UnityEngine
 {
@@ -109,6 +113,40 @@ namespace UnityEngine
 			if (l_Go.GetComponent<IPointerClickHandler>() == null) Input.s_PendingMouse = true;
 			return true;
 		} // Click
+
+		// As a timeline's signal or an animation's event calls it: the public method of that name, without arguments, on every active component that has one.
+		public static bool Cue(string name)
+		{
+			bool l_Found = false;
+			foreach (Behaviour b in World.Behaviours.ToArray())
+			{
+				if (!b.isActiveAndEnabled || b.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.Public, Type.EmptyTypes) == null) continue;
+				l_Found = true;
+				b.Send(name);
+			}
+			return l_Found;
+		} // Cue
+
+		// As a drag of the named active slider or a pick from the named active dropdown (an option's text or index) does; what is wrong, or null.
+		public static string Set(string name, string value)
+		{
+			GameObject l_Go = GameObject.Find(name);
+			Slider l_Slider = l_Go != null ? l_Go.GetComponent<Slider>() : null;
+			TMP_Dropdown l_Dropdown = l_Go != null ? l_Go.GetComponent<TMP_Dropdown>() : null;
+			if (l_Slider == null && l_Dropdown == null) return "no active slider or dropdown " + name;
+			if (!(l_Slider != null ? l_Slider.IsInteractable() : l_Dropdown.IsInteractable())) return name + " is off";
+			if (l_Slider != null)
+			{
+				if (!float.TryParse(value, NumberStyles.Float, CultureInfo.InvariantCulture, out float l_Value)) return name + " takes a number, not " + value;
+				l_Slider.value = l_Value;
+				return null;
+			}
+			int l_Index = l_Dropdown.options.FindIndex(o => o.text == value);
+			if (l_Index < 0 && (!int.TryParse(value, out l_Index) || l_Index < 0 || l_Index >= l_Dropdown.options.Count))
+				return name + " has no option " + value + " (" + string.Join(", ", l_Dropdown.options.ConvertAll(o => o.text)) + ")";
+			l_Dropdown.value = l_Index;
+			return null;
+		} // Set
 
 		public static bool Enter(string name) => Trigger(name, "OnTriggerEnter");
 

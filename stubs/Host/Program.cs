@@ -27,11 +27,11 @@ public static class Program
             {
                 case "": break;
                 case "wait": Wait(l_Argument); break;
-                case "click": Report(StandIn.Click(l_Argument), l_Argument); break;
+                case "click": Report(StandIn.Click(l_Argument), "no active object " + l_Argument); break;
                 case "key": Key(l_Argument); break;
-                case "enter": Report(StandIn.Enter(l_Argument), l_Argument); break;
-                case "exit": Report(StandIn.Exit(l_Argument), l_Argument); break;
-                case "cue": Cue(l_Argument); break;
+                case "enter": Report(StandIn.Enter(l_Argument), "no active object " + l_Argument); break;
+                case "exit": Report(StandIn.Exit(l_Argument), "no active object " + l_Argument); break;
+                case "cue": Report(StandIn.Cue(l_Argument), "no cue " + l_Argument); break;
                 case "set": Set(l_Argument); break;
                 case "screen": PrintScreen(); break;
                 case "quit": return 0;
@@ -71,38 +71,21 @@ public static class Program
         StandIn.Frame();
     }
 
-    private static void Cue(string name)
-    {
-        if (!StandIn.Cue(name))
-        {
-            Console.WriteLine("? no cue " + name);
-            return;
-        }
-
-        StandIn.Frame();
-    }
-
     private static void Set(string argument)
     {
         string[] l_Parts = argument.Split(' ', 2);
         string l_Wrong = l_Parts.Length < 2 ? "set NAME VALUE" : StandIn.Set(l_Parts[0], l_Parts[1].Trim());
-        if (l_Wrong != null)
-        {
-            Console.WriteLine("? " + l_Wrong);
-            return;
-        }
-
-        StandIn.Frame();
+        Report(l_Wrong == null, l_Wrong);
     }
 
     /// <summary>
     /// The input happens during the next frame, which is run here.
     /// </summary>
-    private static void Report(bool found, string name)
+    private static void Report(bool taken, string wrong)
     {
-        if (!found)
+        if (!taken)
         {
-            Console.WriteLine("? no active object " + name);
+            Console.WriteLine("? " + wrong);
             return;
         }
 

@@ -74,18 +74,20 @@ namespace UnityEngine
 		} // Deactivate
 
 		// Calls the message method of that name (any access level, inherited too); exceptions are logged as Unity does.
-		internal object Send(string message, params object[] args)
+		internal object Send(string message, params object[] args) => Call(Messages.Find(GetType(), message, args.Length), args);
+
+		// Calls that method of this component, if any; a returned routine runs as a coroutine.
+		internal object Call(MethodInfo method, params object[] args)
 		{
-			MethodInfo l_M = Messages.Find(GetType(), message, args.Length);
-			if (l_M == null) return null;
+			if (method == null) return null;
 			try
 			{
-				object l_Result = l_M.Invoke(this, args);
+				object l_Result = method.Invoke(this, args);
 				if (l_Result is IEnumerator l_Routine && this is MonoBehaviour l_Mb) l_Mb.StartCoroutine(l_Routine);
 				return l_Result;
 			}
 			catch (TargetInvocationException e) { Debug.LogException(e.InnerException); return null; }
-		} // Send
+		} // Call
 	}
 
 	internal static class Messages

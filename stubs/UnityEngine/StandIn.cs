@@ -120,9 +120,10 @@ namespace UnityEngine
 			bool l_Found = false;
 			foreach (Behaviour b in World.Behaviours.ToArray())
 			{
-				if (!b.isActiveAndEnabled || b.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.Public, Type.EmptyTypes) == null) continue;
+				MethodInfo l_M = b.isActiveAndEnabled ? b.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.Public, Type.EmptyTypes) : null;
+				if (l_M == null) continue;
 				l_Found = true;
-				b.Send(name);
+				b.Call(l_M);
 			}
 			return l_Found;
 		} // Cue

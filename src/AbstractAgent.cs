@@ -40,7 +40,7 @@ public class AbstractAgent : KMonoBehaviour
     /// </summary>
     public void MoveTo(Vector3 desiredTarget, float speed, float angularSpeed)
     {
-        if (!m_Agent.isOnNavMesh || IsDisposed)
+        if (IsDisposed || !m_Agent.isOnNavMesh)
         {
             return;
         }

@@ -107,6 +107,7 @@ public class CorkBullet : KMonoBehaviour
 		}
 
         m_IsShot = true;
+        m_IsHit = false;
 
         // Killing without completing skips the old OnComplete, so a restarted shot doesn't reset
         // state mid-flight.

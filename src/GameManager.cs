@@ -57,6 +57,7 @@ public class GameManager : KSingletonMonoBehaviour<GameManager>
     private GameBlockerController   m_GameCameraOverlayController;
     private HUDController		    m_HUDController;
     private PauseModalController    m_PauseController;
+    private List<Tween>             m_PausedTweens;
     private HealthModalController   m_HealthModalController;
     private CollectableModalController m_CollectableModalController;
     private SubtitleController      m_SubtitleController;
@@ -95,7 +96,8 @@ public class GameManager : KSingletonMonoBehaviour<GameManager>
         // when Unpause is called.
         Time.timeScale = 0f;
 
-        // Stop Tweeners
+        // Stop Tweeners: only those playing now are played again at unpause.
+        m_PausedTweens = DOTween.PlayingTweens();
         DOTween.PauseAll();
         AudioManager.PauseAll();
 
@@ -133,9 +135,9 @@ public class GameManager : KSingletonMonoBehaviour<GameManager>
         Time.timeScale = 1f;
 
         // Start Tweeners
-        List<Tween> l_Tweens = DOTween.PausedTweens();
-        // If PausedTweens returns null, Count is null and the comparison is false, so the loop
-        // doesn't run.
+        List<Tween> l_Tweens = m_PausedTweens;
+        // If no tween was playing at the pause, the list is null, Count is null and the comparison
+        // is false, so the loop doesn't run.
         for (int l_Index = 0; l_Index < l_Tweens?.Count; l_Index++)
         {
             Tween l_Tween = l_Tweens[l_Index];

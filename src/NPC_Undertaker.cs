@@ -33,8 +33,8 @@ public class NPC_Undertaker : AbstractNPC
 	{
 		m_HasGreetings = true;
 		m_GreetingInteractable.SetActive(true);
-		// Subscribed once per enable; the handler removes it first, so repeated enable cycles
-		// don't stack handlers.
+		// Removed before it is added, so repeated enable cycles don't stack handlers.
+		m_GreetingInteractable.OnInteracted -= HandleGreetingInteractableOnInteracted;
 		m_GreetingInteractable.OnInteracted += HandleGreetingInteractableOnInteracted;
 	}
 
@@ -62,14 +62,18 @@ public class NPC_Undertaker : AbstractNPC
 	}
 
 	/// <summary>
-	/// When the line finishes, returns to idle and re-arms the greeting for the next interaction.
+	/// When the line finishes, returns to idle and re-arms the greeting for the next interaction,
+	/// unless greetings were disabled meanwhile.
 	/// </summary>
 	private void HandleGreetingAudioOnComplete(object sender, EventArgs e)
 	{
 		(sender as AudioObject).OnComplete -= HandleGreetingAudioOnComplete;
 
 		Idle();
-		EnableGreetings();
+		if (m_HasGreetings)
+		{
+			EnableGreetings();
+		}
 	}
 	#endregion
 	//================================================================================================================

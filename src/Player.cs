@@ -264,10 +264,9 @@ public class Player : AbstractAgent {
     public void LateUpdate() {
         // Chest rig rotation
         if (m_IsWamtorBarrage) {
-            // The aim point is 100 units down the camera's forward axis, measured from the world
-            // origin rather than from the camera. Subtracting the player position turns it into a
-            // look direction.
-            Quaternion desiredRotation = Quaternion.LookRotation(GameManager.Instance.GameCamera.Camera.transform.forward * 100.0f - this.transform.position);
+            // The aim point is 100 units down the camera's forward axis, measured from the camera.
+            // Subtracting the player position turns it into a look direction.
+            Quaternion desiredRotation = Quaternion.LookRotation(GameManager.Instance.GameCamera.Camera.transform.position + GameManager.Instance.GameCamera.Camera.transform.forward * 100.0f - this.transform.position);
             // The slerp factor is 20 * deltaTime, so at 60 fps each frame closes about a third of
             // the gap. Above roughly 20 fps the factor reaches 1 and the slerp snaps straight to
             // the target.
@@ -278,7 +277,7 @@ public class Player : AbstractAgent {
         // Only want to continue with Cork Shot
         if (m_IsInCorkShot == false || CanShoot == false) { return; }
 
-        var point = GameManager.Instance.GameCamera.Camera.transform.forward * 100.0f;
+        var point = GameManager.Instance.GameCamera.Camera.transform.position + GameManager.Instance.GameCamera.Camera.transform.forward * 100.0f;
         for (int i = 0; i < m_CorkShotArms.Length; i++) {
             var arm = m_CorkShotArms[i];
 
@@ -342,12 +341,13 @@ public class Player : AbstractAgent {
         var step = m_Footsteps[Random.Range(0, m_Footsteps.Length)];
 
         for (int i = 0; i < m_Footsteps.Length; i++) {
-            // The loop only changes what is stored as the last clip. The returned step is picked
-            // once, so it can repeat the previous footstep.
+            // A pick equal to the previous footstep is drawn again, up to once per clip.
             if (step != m_CurrentFootstep) {
                 m_CurrentFootstep = step;
                 break;
             }
+
+            step = m_Footsteps[Random.Range(0, m_Footsteps.Length)];
         }
 
         return step;
@@ -493,9 +493,14 @@ public class Player : AbstractAgent {
             cameraParent.localEulerAngles = Vector3.zero;
 
             GameManager.Instance.GameCamera.Camera.fieldOfView = 50;
+
+            m_TargetRotation = this.transform.localRotation;
+            CanShootWamtor = true;
+            m_IsWamtorBarrage = true;
+            CanShoot = true;
         } else {
-            // The non-immediate path sets m_IsWamtorBarrage, CanShoot and CanShootWamtor only in
-            // this callback. The immediate path above never sets them in this method.
+            // The non-immediate path sets m_IsWamtorBarrage, CanShoot and CanShootWamtor once the
+            // zoom has finished.
             GameManager.Instance.GameCamera.Camera.DOFieldOfView(50, 1.0f).SetEase(Ease.InOutSine).OnComplete(() => {
                 m_TargetRotation = this.transform.localRotation;
                 CanShootWamtor = true;
@@ -618,6 +623,10 @@ public class Player : AbstractAgent {
         // click-to-move against canClick.
         m_PlayerContent.DOKill();
         m_PlayerContent.localPosition = Vector3.zero;
+        // With click-to-move back, the agent that LiftUp turned off is back on too.
+        if (canClick) {
+            m_Agent.enabled = true;
+        }
         SetActiveInteraction(true);
         SetActiveClickToMove(canClick);
     }

@@ -96,9 +96,9 @@ public class Room_04 : Room
         // Open Door
         m_UndertakerCutsceneDoor.DOLocalRotate(new Vector3(0f, 180f, 0f), 2f).SetEase(Ease.InOutSine);
 
-        // Move Undertaker to end location
-        m_Undertaker.transform.position = m_UndertakerEndLocation.position;
-        m_Undertaker.transform.eulerAngles = m_UndertakerEndLocation.eulerAngles;
+        // Move Undertaker to start location
+        m_Undertaker.transform.position = m_UndertakerStartLocation.position;
+        m_Undertaker.transform.eulerAngles = m_UndertakerStartLocation.eulerAngles;
         m_Undertaker.SetTrigger("Activate");
 
         // Disable Player

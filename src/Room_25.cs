@@ -156,6 +156,9 @@ public class Room_25 : Room
         m_PennyEventTrigger.OnTriggered -= HandlePennyEventOnTriggered;
 
         GameManager.Instance.GameCamera.AttatchCamera(1f);
+        // Back to the room's own navmesh, so the player can path-find in it again.
+        m_PennyNavMesh.enabled = false;
+        m_MainNavMesh.enabled = true;
         // Player interaction is only restored after the 1s field-of-view tween completes.
         GameManager.Instance.GameCamera.Camera.DOFieldOfView(20f, 1f).OnComplete(() => GameManager.Instance.Player.SetActiveInteraction(true));
 

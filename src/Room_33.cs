@@ -54,9 +54,9 @@ public class Room_33 : Room
     {
         RemovePathCompleteListeners();
 
-        // After path A, the puppet waits at path B's start; both triggers are armed again.
+        // After path A, the puppet waits at path B's start, and only path B's trigger is armed.
         m_BigPuppet.SetNewPath(m_Path_B.transform);
-        AddPathListeners();
+        m_Path_B_EventTrigger.OnTriggered += HandlePathBEventOnTriggered;
     }
 
     private void HandlePathBEventOnTriggered(object sender, EventArgs e)
@@ -75,7 +75,7 @@ public class Room_33 : Room
         RemovePathCompleteListeners();
         
         m_BigPuppet.SetNewPath(m_Path_A.transform);
-        AddPathListeners();
+        m_Path_A_EventTrigger.OnTriggered += HandlePathAEventOnTriggered;
     }
 
     private void AddPathListeners()

@@ -44,6 +44,7 @@ public class Room_41 : Room
         {
             FinalizeRoom();
 
+            base.PlayIn();
             return;
         }
 

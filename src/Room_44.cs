@@ -68,9 +68,9 @@ public class Room_44 : Room
 			GameManager.Instance.Player.DropDownImmediate(false);
 		});
 		
-		// This sequence is not stored in m_Sequence, so DisposeSelf cannot kill it; the 2 second
-		// callback still runs if the room is freed before then.
-		DOTween.Sequence().InsertCallback(2f, () =>
+		// Stored in m_Sequence, so DisposeSelf kills the 2 second callback if the room is freed
+		// before then.
+		m_Sequence.InsertCallback(2f, () =>
 		{
 			GameManager.Instance.HideGameCameraOverlay(1f);
 			

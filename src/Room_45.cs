@@ -147,7 +147,7 @@ public class Room_45 : Room
 		}
 		else
 		{
-			GameManager.Instance.RoomManager.GoToRoomImmediate("Rooms/" + RoomNames.Room_46_MinecartEnding, true);
+			GameManager.Instance.RoomManager.GoToRoomImmediate("Rooms/" + m_NextRoom, true);
 		}
 	}
 	#endregion

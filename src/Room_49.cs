@@ -141,6 +141,14 @@ public class Room_49 : Room
 		m_ZombieSequence?.Kill();
 		m_ZombieSequence = null;
 		
+		for (int i = 0; i < m_EnemyZombies.Length; i++)
+		{
+			if (m_EnemyZombies[i] && m_EnemyZombies[i].AgentEvents != null)
+			{
+				m_EnemyZombies[i].AgentEvents.OnDeath -= HandleZombieOnDeath;
+			}
+		}
+		
 		if (m_WakingTheDeadMusic)
 		{
 			m_WakingTheDeadMusic.Clear();

@@ -382,6 +382,14 @@ public class Room_50 : Room {
             m_Coffin.OnInteracted -= HandleCoffinOnInteracted;
         }
 
+        // Until the quest talk has ended, the camera's tweens still call back into this room, so
+        // they go with it.
+        if (m_GameCamera && !m_DataVO.IsStarted) {
+
+            m_GameCamera.DOKill();
+            GameManager.Instance.GameCamera.Camera.DOKill();
+        }
+
         m_GameCamera = null;
 
         m_UndertakerDialogue?.Clear();

@@ -59,7 +59,8 @@ public class Room_54 : Room {
         // The lookout trigger is hooked on every visit, even after the room has started.
         m_LookoutEventTrigger.OnTriggered += HandleLookoutEventOnTriggered;
 
-        if (!m_DataVO.IsStarted) {
+        // A key still here (CheckObjects disposes a taken one) is hooked on every visit.
+        if (!m_RustKey.IsDisposed) {
 
             m_RustKey.OnInteracted += HandleKeyOnInteracted;
         }

@@ -47,5 +47,11 @@ public class NPCTests
         StandIn.Wait(0.2f);
         Assert.Equal("m_Path_B", l_BigPuppet.transform.parent.name);
         Assert.Equal(new Vector3(8f, 0f, 0f), l_BigPuppet.transform.position);
+
+        // Path A's trigger again does not take it back: it waits at path B's start.
+        StandIn.Exit("m_Path_A_EventTrigger");
+        Assert.True(StandIn.Enter("m_Path_A_EventTrigger"));
+        StandIn.Frame();
+        Assert.Equal("m_Path_B", l_BigPuppet.transform.parent.name);
     }
 }

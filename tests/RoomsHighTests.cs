@@ -216,6 +216,9 @@ public class RoomsHighTests
         Assert.True(StandIn.Enter("m_LookoutEndEventTrigger"));
         StandIn.Frame();
         Assert.Null(Object.FindObjectOfType<NPC_Lookout>());
+
+        // The player leaves and comes back before taking the key.
+        GoTo(RoomNames.Room_54_BanjoBillGrave);
         Use("m_RustKey");
         Assert.Contains(60, Save.Stats.Keys);
         Assert.True(Record(54).IsComplete);
@@ -507,6 +510,26 @@ public class RoomsHighTests
         StandIn.Wait(1.5f);
         Assert.True(Record(50).IsStarted);
         Assert.Contains("[audio] DIA_Undertaker_SkeletonKey", l_Output.ToString());
+    }
+
+    /// <summary>
+    /// A death in room 50 while the execution's camera work runs: it goes with the room.
+    /// </summary>
+    [Fact]
+    public void Room50_ADeathDuringTheExecutionEndsItsCameraWork()
+    {
+        m_Output = ContinueInto(RoomNames.Room_50_UndertakerHouse);
+        StandIn.Enter("m_CutsceneEventTrigger");
+        StandIn.Frame();
+        StandIn.Enter("m_UndertakerEventTrigger");
+        StandIn.Wait(2.5f);
+        StandIn.Cue("UndertakerSwingShovel");
+        for (int i = 0; i < 5; i++)
+        {
+            GameManager.Instance.Player.OnHit(EnemyType.GRIEVES);
+        }
+        StandIn.Wait(3f);
+        Assert.DoesNotContain("error inside a tween callback", m_Output.ToString());
     }
 
     /// <summary>

@@ -1,4 +1,5 @@
 using System.IO;
+using System.Reflection;
 using UnityEngine;
 using UnityEngine.AI;
 using Xunit;
@@ -110,6 +111,15 @@ public class WildRoomsTests
         Assert.True(Record(25).IsComplete);
         Assert.NotNull(GameObject.Find("m_Penny"));
         Assert.Contains("[audio] DIA_Penny_Creep_03", l_Output.ToString());
+
+        // She comes into the trigger at her walk's end (one that, in the level, takes her tag); then
+        // the room's own navmesh is back.
+        GenericEventTrigger l_End = Find<GenericEventTrigger>("m_PennyEventTrigger");
+        Collider l_Penny = Find<NPC_Penny>("m_Penny").GetComponent<Collider>();
+        Set(l_End, "m_ColliderTag", l_Penny.tag);
+        typeof(AbstractEventTrigger).GetMethod("OnTriggerEnter", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(l_End, new object[] { l_Penny });
+        Assert.Null(GameObject.Find("m_Penny"));
+        Assert.True(Find<NavMeshSurface>("m_MainNavMesh").enabled);
     }
 
     [Fact]

@@ -45,11 +45,11 @@ namespace DG.Tweening
             return l_Count;
         }
 
-        // As DOTween: null when no tween is paused.
-        public static List<Tween> PausedTweens()
+        // As DOTween: null when no tween is playing.
+        public static List<Tween> PlayingTweens()
         {
-            List<Tween> l_Paused = m_Tweens.FindAll(t => !t.m_IsPlaying);
-            return l_Paused.Count > 0 ? l_Paused : null;
+            List<Tween> l_Playing = m_Tweens.FindAll(t => t.m_IsPlaying);
+            return l_Playing.Count > 0 ? l_Playing : null;
         }
 
         internal static T Add<T>(T tween) where T : Tween

@@ -20,7 +20,7 @@ namespace UnityEngine
 	{
 		private readonly List<Keyframe> m_Keys = new List<Keyframe>();
 
-		public Keyframe[] keys => m_Keys.ToArray();
+		public Keyframe[] keys { get => m_Keys.ToArray(); set { m_Keys.Clear(); m_Keys.AddRange(value); } }
 
 		public int AddKey(float time, float value)
 		{

@@ -83,8 +83,10 @@ namespace JalvoRix.Showdown
 
             // Drawn before the probability test, so a skipped phase still consumes a random value.
             int scrollsPerPhase = UnityEngine.Random.Range(settings.minimumScrollsPerPhase, settings.maximumScrollsPerPhase + 1);
-            // Time for one full roll; speed 2 gives 0.5 seconds per roll.
-            float scrollDuration = 1f / settings.scrollSpeed;
+            // Time for one full roll; speed 2 gives 0.5 seconds per roll. A negative speed rolls the
+            // other way at the same pace.
+            float scrollDuration = 1f / Mathf.Abs(settings.scrollSpeed);
+            float direction = Mathf.Sign(settings.scrollSpeed);
 
             // A failed roll returns without a sequence, so no OnComplete fires and scrolling stops
             // for good.
@@ -94,7 +96,7 @@ namespace JalvoRix.Showdown
             m_ScrollSequence = DOTween.Sequence()
                 .OnComplete(InitTween);
 
-            Tween mainPhase = DOTween.To(() => m_Progress, x => m_Progress = x, scrollsPerPhase, scrollsPerPhase * scrollDuration)
+            Tween mainPhase = DOTween.To(() => m_Progress, x => m_Progress = x, scrollsPerPhase * direction, scrollsPerPhase * scrollDuration)
                 .From(0)
                 .SetEase(Ease.Linear);
 
@@ -121,7 +123,9 @@ namespace JalvoRix.Showdown
                 // at (0.3125, 0.25), a quarter of the distance after 31% of the time.
                 AnimationCurve curve = new AnimationCurve();
                 curve.AddKey(0, 0);
-                curve.keys[0].outTangent = 0;
+                Keyframe[] keys = curve.keys;
+                keys[0].outTangent = 0;
+                curve.keys = keys;
                 curve.AddKey(1.25f / scrollsPerPhase, 1f / scrollsPerPhase);
                 curve.AddKey(1f, 1f);
                 mainPhase.SetEase(curve);
@@ -129,9 +133,9 @@ namespace JalvoRix.Showdown
 
             m_ScrollSequence.Append(mainPhase);
 
-            // Starts from the fractional part, which is 0 after whole rolls, and swings forward by
-            // the overscroll amount in half a roll's time.
-            Tween overscrollPhase = DOTween.To(() => m_Progress % 1f, x => m_Progress = x, settings.overscrollStrength, scrollDuration * 0.5f)
+            // Starts from the fractional part, which is 0 after whole rolls, and swings on in the
+            // roll's direction by the overscroll amount in half a roll's time.
+            Tween overscrollPhase = DOTween.To(() => m_Progress % 1f, x => m_Progress = x, settings.overscrollStrength * direction, scrollDuration * 0.5f)
                 .SetEase(Ease.OutQuad);
 
             m_ScrollSequence.Append(overscrollPhase);
@@ -148,8 +152,8 @@ namespace JalvoRix.Showdown
             PropertySheet sheet = context.propertySheets.Get(Shader.Find("Hidden/Bandit/VerticalScroll"));
 
             // Only the fraction is sent, so whole rolls look identical and the shader always sees
-            // 0 to 1.
-            sheet.properties.SetFloat("_Progress", m_Progress % 1f);
+            // 0 to 1, backwards rolls included.
+            sheet.properties.SetFloat("_Progress", Mathf.Repeat(m_Progress, 1f));
             sheet.properties.SetFloat("_Opacity", settings.opacity);
             sheet.properties.SetFloat("_CenterTransparencyScale", settings.centerTransparencyScale);
 

@@ -60,7 +60,7 @@ public class EnemyTests
         // The player sets a trap, the araknit is caught in it and its kill counts.
         StandIn.PressKey(KeyCode.E);
         StandIn.Frame();
-        CatchInTrap(Object.FindObjectOfType<Trap_Steel>(), l_Araknit);
+        ColliderEnters(Object.FindObjectOfType<Trap_Steel>(), l_Araknit);
         WaitUntil(() => Save.Stats.AraknitKills == 1, 3, "the araknit's kill");
     }
 
@@ -140,7 +140,7 @@ public class EnemyTests
             {
                 if (Vector3.Distance(l_Zombie.transform.position, l_Trap.transform.position) < 0.5f && inside.Add((l_Trap, l_Zombie)))
                 {
-                    CatchInTrap(l_Trap, l_Zombie);
+                    ColliderEnters(l_Trap, l_Zombie);
                 }
             }
         }

@@ -165,12 +165,13 @@ public static class RoomTestHelpers
     }
 
     /// <summary>
-    /// What the physics engine does when an enemy's collider comes into a trap's.
+    /// What the physics engine does when a collider other than the player's (an enemy's into a trap,
+    /// an NPC's into her trigger) comes into a trigger whose OnTriggerEnter T declares.
     /// </summary>
-    public static void CatchInTrap(Trap_Steel trap, Component enemy)
+    public static void ColliderEnters<T>(T trigger, Component other) where T : Component
     {
-        typeof(Trap_Steel).GetMethod("OnTriggerEnter", BindingFlags.Instance | BindingFlags.NonPublic)
-            .Invoke(trap, new object[] { enemy.GetComponent<Collider>() });
+        typeof(T).GetMethod("OnTriggerEnter", BindingFlags.Instance | BindingFlags.NonPublic)
+            .Invoke(trigger, new object[] { other.GetComponent<Collider>() });
     }
 
     /// <summary>

@@ -30,7 +30,7 @@ public class TrapTests
         AbstractEnemy l_Enemy = Find<AbstractEnemy>("Enemy");
         Assert.True(l_Enemy.GetComponent<NavMeshAgent>().enabled);
 
-        CatchInTrap(Find<Trap_Steel>("m_Trap"), l_Enemy);
+        ColliderEnters(Find<Trap_Steel>("m_Trap"), l_Enemy);
 
         Assert.False(l_Enemy.GetComponent<NavMeshAgent>().enabled);
         Assert.Contains("[audio] SFX_Trap_Steel_Close_01", l_Output.ToString());

@@ -1,5 +1,4 @@
 using System.IO;
-using System.Reflection;
 using UnityEngine;
 using UnityEngine.AI;
 using Xunit;
@@ -21,7 +20,7 @@ public class WildRoomsTests
         Assert.True(Find<NavMeshAgent>("m_Puppet").enabled);
 
         // The puppet walks into a trap the player set.
-        CatchInTrap(new GameObject("Trap").AddComponent<Trap_Steel>(), Find<Collider>("m_Puppet"));
+        ColliderEnters(new GameObject("Trap").AddComponent<Trap_Steel>(), Find<Collider>("m_Puppet"));
         WaitUntil(() => Record(7).IsStarted, 10, "the puppet dead");
         Assert.Equal(1, Save.Stats.PuppetKills);
     }
@@ -117,7 +116,7 @@ public class WildRoomsTests
         GenericEventTrigger l_End = Find<GenericEventTrigger>("m_PennyEventTrigger");
         Collider l_Penny = Find<NPC_Penny>("m_Penny").GetComponent<Collider>();
         Set(l_End, "m_ColliderTag", l_Penny.tag);
-        typeof(AbstractEventTrigger).GetMethod("OnTriggerEnter", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(l_End, new object[] { l_Penny });
+        ColliderEnters<AbstractEventTrigger>(l_End, l_Penny);
         Assert.Null(GameObject.Find("m_Penny"));
         Assert.True(Find<NavMeshSurface>("m_MainNavMesh").enabled);
     }

@@ -1,6 +1,5 @@
 using System;
 using DG.Tweening;
-using Echo.Panels;
 using UnityEngine;
 
 /// <summary>

@@ -1,4 +1,3 @@
-using Echo.Panels;
 using UnityEngine;
 
 /// <summary>

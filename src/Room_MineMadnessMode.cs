@@ -1,7 +1,6 @@
 using System;
 using UnityEngine;
 using DG.Tweening;
-using KlonoaUtils;
 
 /// <summary>
 /// Playable cart room: pick up the blaster, board the cart, ride from start point to end point, and

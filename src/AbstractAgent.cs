@@ -76,8 +76,7 @@ public class AbstractAgent : KMonoBehaviour
     {
         // The caller must allocate the path. The path starts from the agent's current position and
         // uses its area mask.
-        bool isValidPath = NavMesh.CalculatePath(m_Agent.transform.position, destination, m_Agent.areaMask, path);
-        return isValidPath;
+        return NavMesh.CalculatePath(m_Agent.transform.position, destination, m_Agent.areaMask, path);
     }
 
     public void SetAgentEnabled(bool _isEnabled)

@@ -68,8 +68,7 @@ public class AbstractSpawner : KMonoBehaviour
 
     protected AbstractAgent GetAgent(string prefab)
     {
-        AbstractAgent agent= KSingletonMonoBehaviour<GameManager>.Instance.AssetManager.CreateAsset<AbstractAgent>(prefab);
-        return agent;
+        return KSingletonMonoBehaviour<GameManager>.Instance.AssetManager.CreateAsset<AbstractAgent>(prefab);
     }
 
     protected override void DisposeSelf()

@@ -125,9 +125,9 @@ public class CollectableModalController : BaseUIController
         icon.DOLocalMoveX(400, 0.5f).SetEase(Ease.InSine).SetDelay(delay).SetUpdate(true).OnComplete(() => CheckForDispose(parent));
     }
 
-    private void CheckForDispose(GameObject icon)
+    private void CheckForDispose(GameObject parent)
     {
-        icon.SetActive(false);
+        parent.SetActive(false);
         // The panel disposes only once all three counter parents are inactive, so whichever
         // counter finishes hiding last closes it.
         if (!m_TrapsParent.activeSelf && !m_BanditBucksParent.activeSelf && !m_NotesParent.activeSelf)

@@ -60,9 +60,9 @@ public class CorkBullet : KMonoBehaviour
 
         Vector3 l_Position = transform.position;
 
-        if (Physics.Raycast(transform.position, Vector3.down, out RaycastHit l_RadastHit))
+        if (Physics.Raycast(transform.position, Vector3.down, out RaycastHit l_RaycastHit))
         {
-            if (l_RadastHit.point != l_Position + (Vector3.down * 0.1f))
+            if (l_RaycastHit.point != l_Position + (Vector3.down * 0.1f))
             {
                 // After the hit, the cork sinks 0.05 units per frame. Its world height never goes
                 // below 0.1.

@@ -47,18 +47,18 @@ public class Cutscene_Death : KMonoBehaviour
         m_CameraContainer.position = m_CameraStartLocation.position;
         m_CameraContainer.eulerAngles = m_CameraStartLocation.eulerAngles;
 
-        float kHillChargeStart = 2.0f;
+        float kJumpscareStart = 2.0f;
 
         // A killed sequence skips its OnComplete, so restarting mid-run raises OnComplete once.
         KillSequence();
 
         m_Sequence = DOTween.Sequence();
 
-        m_Sequence.InsertCallback(kHillChargeStart, InitialSequenceCallback);
+        m_Sequence.InsertCallback(kJumpscareStart, InitialSequenceCallback);
 
         // Runs alongside the jumpscare, matching its 0.45-second shake.
-        m_Sequence.Insert(kHillChargeStart, m_CameraContainer.DOMove(m_CameraEndLocation.position, 0.45f).SetEase(Ease.Linear));
-        m_Sequence.Insert(kHillChargeStart, m_CameraContainer.DORotate(m_CameraEndLocation.eulerAngles, 0.45f).SetEase(Ease.Linear));
+        m_Sequence.Insert(kJumpscareStart, m_CameraContainer.DOMove(m_CameraEndLocation.position, 0.45f).SetEase(Ease.Linear));
+        m_Sequence.Insert(kJumpscareStart, m_CameraContainer.DORotate(m_CameraEndLocation.eulerAngles, 0.45f).SetEase(Ease.Linear));
 
         m_Sequence.OnComplete(SequenceOnComplete);
     }

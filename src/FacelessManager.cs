@@ -136,10 +136,9 @@ public class FacelessManager : KDisposable
 		// FacelessRooms.
 		if (m_Faceless == null)
 		{
-			int[] facelessRooms = FacelessRooms;
-			foreach (int roomPosition in facelessRooms)
+			foreach (int roomID in FacelessRooms)
 			{
-				if (GameManager.Instance.RoomManager.CurrentRoom.ID != roomPosition)
+				if (GameManager.Instance.RoomManager.CurrentRoom.ID != roomID)
 				{
 					continue;
 				}
@@ -189,7 +188,7 @@ public class FacelessManager : KDisposable
 	/// </summary>
 	public void GetPatrolPath()
 	{
-		Transform transform = null;
+		Transform target = null;
 		int index = Random.Range(0, GameManager.Instance.RoomManager.CurrentRoom.Doors.Length);
 
 		// The target is the first door whose index differs from the start, e.g. with 3 doors,
@@ -199,7 +198,7 @@ public class FacelessManager : KDisposable
 			Room.RoomDoors roomDoors = GameManager.Instance.RoomManager.CurrentRoom.Doors[i];
 			if (i != index)
 			{
-				transform = roomDoors.Door.StartLocation;
+				target = roomDoors.Door.StartLocation;
 				break;
 			}
 		}
@@ -207,8 +206,8 @@ public class FacelessManager : KDisposable
 		Vector3 position = GameManager.Instance.RoomManager.CurrentRoom.Doors[index].Door.StartLocation.position;
 		position.y = 0f;
 		m_Faceless.transform.position = position;
-		Transform[] patrolPath = new Transform[1] { transform };
-		m_Faceless.SetAnimationTrigger("Walk");
+		Transform[] patrolPath = new Transform[1] { target };
+		m_Faceless.SetAnimationTrigger(AiAnimations.WALK);
 		m_Faceless.SetMovementSpeed(1);
 		m_Faceless.SetPatrolPath(patrolPath);
 		m_Faceless.SetAgentEnabled(true);
@@ -227,13 +226,13 @@ public class FacelessManager : KDisposable
 		}
 
 		// Keeps only the digits of the enum name: "Room_20_GrievesPatrol_b" becomes 20.
-		int value = int.Parse(Regex.Replace(RoomNames.Room_20_GrievesPatrol_b.ToString(), "[^0-9]", ""));
+		int grievesPatrolRoomID = int.Parse(Regex.Replace(RoomNames.Room_20_GrievesPatrol_b.ToString(), "[^0-9]", ""));
 		for (int i = 0; i < GameManager.Instance.GameData.CurrentSaveFile.Rooms.Count; i++)
 		{
 			RoomDataVO roomDataVO = GameManager.Instance.GameData.CurrentSaveFile.Rooms[i];
 			// A limit of 0 means SetBellTimer has never run, since it always sets at least 180, so
 			// this check starts the timer only once.
-			if (roomDataVO.ID == value && roomDataVO.IsComplete && m_BellTimerLimit <= 0f)
+			if (roomDataVO.ID == grievesPatrolRoomID && roomDataVO.IsComplete && m_BellTimerLimit <= 0f)
 			{
 				SetBellTimer();
 			}
@@ -247,10 +246,9 @@ public class FacelessManager : KDisposable
 	/// </summary>
 	public void SendAway()
 	{
-		Transform transform = null;
 		int index = Random.Range(0, GameManager.Instance.RoomManager.CurrentRoom.Doors.Length);
-		transform = GameManager.Instance.RoomManager.CurrentRoom.Doors[index].Door.StartLocation;
-		Transform[] patrolPath = new Transform[1] { transform };
+		Transform target = GameManager.Instance.RoomManager.CurrentRoom.Doors[index].Door.StartLocation;
+		Transform[] patrolPath = new Transform[1] { target };
 		m_Faceless.SetThought(AiThought.Wait);
 		m_Faceless.SetPatrolPath(patrolPath);
 	}

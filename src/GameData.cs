@@ -7,5 +7,5 @@ public class GameData
 	/// <summary>
 	/// SaveFiles starts with one slot; the element stays null until a save file is assigned.
 	/// </summary>
-	public SaveFileDataVO[] SaveFiles = new SaveFileDataVO[1];
+	public SaveFileDataVO[] SaveFiles = new SaveFileDataVO[SAVE_FILE_COUNT];
 }

@@ -68,7 +68,7 @@ public class AbstractSpawner : KMonoBehaviour
 
     protected AbstractAgent GetAgent(string prefab)
     {
-        return KSingletonMonoBehaviour<GameManager>.Instance.AssetManager.CreateAsset<AbstractAgent>(prefab);
+        return GameManager.Instance.AssetManager.CreateAsset<AbstractAgent>(prefab);
     }
 
     protected override void DisposeSelf()

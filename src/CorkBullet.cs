@@ -82,7 +82,7 @@ public class CorkBullet : KMonoBehaviour
     public void Shoot()
     {
         // Every call counts as a shot, including ones that restart a sequence still running.
-        KSingletonMonoBehaviour<GameManager>.Instance.GameData.CurrentSaveFile.Stats.CorksShot++;
+        GameManager.Instance.GameData.CurrentSaveFile.Stats.CorksShot++;
 
         m_LineRenderer.enabled = true;
 		// The cork snaps to the anchor's pose and is then detached, so it starts there but tweens
@@ -97,13 +97,13 @@ public class CorkBullet : KMonoBehaviour
 
 		// The aim follows the camera's forward ray out to 20 units. A miss targets a point 7 units
 		// ahead.
-		if (Physics.Raycast( KSingletonMonoBehaviour<GameManager>.Instance.GameCamera.Camera.transform.position, KSingletonMonoBehaviour<GameManager>.Instance.GameCamera.Camera.transform.forward, out RaycastHit l_RaycastHit, 20f ) )
+		if (Physics.Raycast( GameManager.Instance.GameCamera.Camera.transform.position, GameManager.Instance.GameCamera.Camera.transform.forward, out RaycastHit l_RaycastHit, 20f ) )
 		{
 			m_HitPosition = l_RaycastHit.point;
 		}
 		else
 		{
-			m_HitPosition = KSingletonMonoBehaviour<GameManager>.Instance.GameCamera.Camera.transform.position + ( KSingletonMonoBehaviour<GameManager>.Instance.GameCamera.Camera.transform.forward * 7f );
+			m_HitPosition = GameManager.Instance.GameCamera.Camera.transform.position + ( GameManager.Instance.GameCamera.Camera.transform.forward * 7f );
 		}
 
         m_IsShot = true;

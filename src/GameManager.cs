@@ -256,7 +256,7 @@ public class GameManager : KSingletonMonoBehaviour<GameManager>
         {
             // The collectable modal is created once on the "MODAL" layer and reused by every
             // Show/Hide call.
-            m_CollectableModalController = KSingletonMonoBehaviour<GameManager>.Instance.UIManager.Show<CollectableModalController>("Prefabs/UI/Modals/CollectableModalController", "MODAL");
+            m_CollectableModalController = GameManager.Instance.UIManager.Show<CollectableModalController>("Prefabs/UI/Modals/CollectableModalController", "MODAL");
         }
     }
 
@@ -276,7 +276,7 @@ public class GameManager : KSingletonMonoBehaviour<GameManager>
         // count instead of showing it again.
         if (m_HealthModalController == null)
         {
-            m_HealthModalController = KSingletonMonoBehaviour<GameManager>.Instance.UIManager.Show<HealthModalController>("Prefabs/UI/Modals/HealthModalController", "LOWER MODAL");
+            m_HealthModalController = GameManager.Instance.UIManager.Show<HealthModalController>("Prefabs/UI/Modals/HealthModalController", "LOWER MODAL");
             m_HealthModalController.ShowHealthCount(count);
         }
         else
@@ -301,7 +301,7 @@ public class GameManager : KSingletonMonoBehaviour<GameManager>
     {
         if (m_HealthModalController == null)
         {
-            m_HealthModalController = KSingletonMonoBehaviour<GameManager>.Instance.UIManager.Show<HealthModalController>("Prefabs/UI/Modals/HealthModalController", "MODAL");
+            m_HealthModalController = GameManager.Instance.UIManager.Show<HealthModalController>("Prefabs/UI/Modals/HealthModalController", "MODAL");
         }
     }
 
@@ -356,7 +356,7 @@ public class GameManager : KSingletonMonoBehaviour<GameManager>
     {
         // Targets are only shown while the player is in a cork shot. Otherwise no HUD is created
         // for them.
-        if (KSingletonMonoBehaviour<GameManager>.Instance.Player.isInCorkShot == false)
+        if (GameManager.Instance.Player.isInCorkShot == false)
         {
             return;
         }
@@ -413,7 +413,7 @@ public class GameManager : KSingletonMonoBehaviour<GameManager>
     public void ShowSubtitles(string subtitles, float duration, bool isTrimmed = false)
     {
         // With subtitles turned off, the controller is never created.
-        if (KSingletonMonoBehaviour<GameManager>.Instance.PlayerSettings.Subtitles == false)
+        if (GameManager.Instance.PlayerSettings.Subtitles == false)
         {
             return;
         }
@@ -422,7 +422,7 @@ public class GameManager : KSingletonMonoBehaviour<GameManager>
         // as missing and is recreated.
         if ( m_SubtitleController == false )
         {
-            m_SubtitleController = KSingletonMonoBehaviour<GameManager>.Instance.UIManager.Show<SubtitleController>("Prefabs/UI/Subtitles/SubtitleController", "SUBTITLES");
+            m_SubtitleController = GameManager.Instance.UIManager.Show<SubtitleController>("Prefabs/UI/Subtitles/SubtitleController", "SUBTITLES");
         }
 
         m_SubtitleController.ShowSubtitles(subtitles, duration, isTrimmed);
@@ -440,43 +440,43 @@ public class GameManager : KSingletonMonoBehaviour<GameManager>
         {
             case EnemyType.PUPPET:
                 {
-                    KSingletonMonoBehaviour<GameManager>.Instance.AudioManager.Play("Audio/SFX/Death/SFX_Death_Puppet");
+                    GameManager.Instance.AudioManager.Play("Audio/SFX/Death/SFX_Death_Puppet");
                     cutsceneString = "Prefabs/Death/DeathScene_Puppet";
                     break;
                 }
             case EnemyType.GRIEVES:
                 {
-                    KSingletonMonoBehaviour<GameManager>.Instance.AudioManager.Play("Audio/SFX/Death/SFX_Death_Grieves");
+                    GameManager.Instance.AudioManager.Play("Audio/SFX/Death/SFX_Death_Grieves");
                     cutsceneString = "Prefabs/Death/DeathScene_Grieves";
                     break;
                 }
             case EnemyType.ARAKNIT:
                 {
-                    KSingletonMonoBehaviour<GameManager>.Instance.AudioManager.Play("Audio/SFX/Death/SFX_Death_Araknits");
+                    GameManager.Instance.AudioManager.Play("Audio/SFX/Death/SFX_Death_Araknits");
                     cutsceneString = "Prefabs/Death/DeathScene_Araknit";
                     break;
                 }
             case EnemyType.FACELESS:
                 {
-                    KSingletonMonoBehaviour<GameManager>.Instance.AudioManager.Play("Audio/SFX/Death/SFX_Death_Faceless");
+                    GameManager.Instance.AudioManager.Play("Audio/SFX/Death/SFX_Death_Faceless");
                     cutsceneString = "Prefabs/Death/DeathScene_Faceless";
                     break;
                 }
             case EnemyType.BIG_PUPPET:
                 {
-                    KSingletonMonoBehaviour<GameManager>.Instance.AudioManager.Play("Audio/SFX/Death/SFX_Death_Grieves");
+                    GameManager.Instance.AudioManager.Play("Audio/SFX/Death/SFX_Death_Grieves");
                     cutsceneString = "Prefabs/Death/DeathScene_BigPuppet";
                     break;
                 }
             case EnemyType.ZOMBIE:
                 {
-                    KSingletonMonoBehaviour<GameManager>.Instance.AudioManager.Play("Audio/SFX/Death/SFX_Death_Zombie");
+                    GameManager.Instance.AudioManager.Play("Audio/SFX/Death/SFX_Death_Zombie");
                     cutsceneString = "Prefabs/Death/DeathScene_Zombie";
                     break;
                 }
             case EnemyType.MINE_CART_WALL:
                 {
-                    KSingletonMonoBehaviour<GameManager>.Instance.AudioManager.Play("Audio/SFX/MineCart/SFX_MineCart_Crash");
+                    GameManager.Instance.AudioManager.Play("Audio/SFX/MineCart/SFX_MineCart_Crash");
                     cutsceneString = "Prefabs/Death/DeathScene_MineCartWall";
                     break;
                 }
@@ -486,15 +486,15 @@ public class GameManager : KSingletonMonoBehaviour<GameManager>
         // no cutscene and no death sound.
         if (cutsceneString != "")
         {
-            Cutscene_Death l_DeathCutscene = KSingletonMonoBehaviour<GameManager>.Instance.AssetManager.CreateAsset<Cutscene_Death>(cutsceneString);
+            Cutscene_Death l_DeathCutscene = GameManager.Instance.AssetManager.CreateAsset<Cutscene_Death>(cutsceneString);
             // The camera rig is moved into the cutscene's container. Zeroing its local pose makes
             // the cutscene fully control the view.
-            Transform l_CameraParent = KSingletonMonoBehaviour<GameManager>.Instance.GameCamera.DetatchCamera();
+            Transform l_CameraParent = GameManager.Instance.GameCamera.DetatchCamera();
             l_CameraParent.SetParent(l_DeathCutscene.CameraContainer);
             l_CameraParent.localEulerAngles = Vector3.zero;
             l_CameraParent.localPosition = Vector3.zero;
 
-            KSingletonMonoBehaviour<GameManager>.Instance.GameCamera.Camera.fieldOfView = 39f;
+            GameManager.Instance.GameCamera.Camera.fieldOfView = 39f;
 
             // Subscribe before starting the sequence, so a completion raised during
             // DoDeathSequence is not missed.
@@ -511,28 +511,28 @@ public class GameManager : KSingletonMonoBehaviour<GameManager>
     {
         // The blocker covers the screen before the camera and room are rebuilt, so the rebuild is
         // never visible.
-        KSingletonMonoBehaviour<GameManager>.Instance.ShowGameCameraOverlayImmediate();
-        KSingletonMonoBehaviour<GameManager>.Instance.GameCamera.ResetPostProcess();
+        GameManager.Instance.ShowGameCameraOverlayImmediate();
+        GameManager.Instance.GameCamera.ResetPostProcess();
         // The camera goes back onto the player, because a death cutscene may still hold it.
-        KSingletonMonoBehaviour<GameManager>.Instance.GameCamera.AttachCameraImmediate();
+        GameManager.Instance.GameCamera.AttachCameraImmediate();
 
-        KSingletonMonoBehaviour<GameManager>.Instance.GameDataManager.Load();
+        GameManager.Instance.GameDataManager.Load();
 
         // The death is recorded after Load so the loaded data doesn't overwrite it. The save that
         // follows keeps it. For example, a save with DeathCount 2 is written back as 3.
-        KSingletonMonoBehaviour<GameManager>.Instance.GameData.CurrentSaveFile.Stats.HasDied = true;
-        KSingletonMonoBehaviour<GameManager>.Instance.GameData.CurrentSaveFile.Stats.DeathCount = KSingletonMonoBehaviour<GameManager>.Instance.GameData.CurrentSaveFile.Stats.DeathCount + 1;
+        GameManager.Instance.GameData.CurrentSaveFile.Stats.HasDied = true;
+        GameManager.Instance.GameData.CurrentSaveFile.Stats.DeathCount = GameManager.Instance.GameData.CurrentSaveFile.Stats.DeathCount + 1;
 
-        KSingletonMonoBehaviour<GameManager>.Instance.GameDataManager.Save();
+        GameManager.Instance.GameDataManager.Save();
 
-        KSingletonMonoBehaviour<GameManager>.Instance.RoomManager.PlayAmbience();
-        KSingletonMonoBehaviour<GameManager>.Instance.Player.CheckStrings();
+        GameManager.Instance.RoomManager.PlayAmbience();
+        GameManager.Instance.Player.CheckStrings();
 
         // Mine madness restarts in its own room at once. Every other state waits 1.5 s and then
         // returns to the saved room.
         if (CurrentState == GameState.MINE_MADNESS)
         {
-            KSingletonMonoBehaviour<GameManager>.Instance.RoomManager.GoToRoomImmediate("Rooms/" + RoomNames.Room_68_MineMadness.ToString(), true);
+            GameManager.Instance.RoomManager.GoToRoomImmediate("Rooms/" + RoomNames.Room_68_MineMadness.ToString(), true);
         }
         else
         {
@@ -541,19 +541,19 @@ public class GameManager : KSingletonMonoBehaviour<GameManager>
             // change back.
             l_Sequence.InsertCallback(1.5f, delegate
             {
-                for (int i = 0; i < KSingletonMonoBehaviour<GameManager>.Instance.GameData.CurrentSaveFile.Rooms.Count; i++)
+                for (int i = 0; i < GameManager.Instance.GameData.CurrentSaveFile.Rooms.Count; i++)
                 {
-                    RoomDataVO l_roomVO = KSingletonMonoBehaviour<GameManager>.Instance.GameData.CurrentSaveFile.Rooms[i];
+                    RoomDataVO l_roomVO = GameManager.Instance.GameData.CurrentSaveFile.Rooms[i];
                     // If no room matches CurrentRoomID, no room is loaded, but the blocker is
                     // still faded out over 2 s.
-                    if (l_roomVO.ID == KSingletonMonoBehaviour<GameManager>.Instance.GameData.CurrentSaveFile.CurrentRoomID)
+                    if (l_roomVO.ID == GameManager.Instance.GameData.CurrentSaveFile.CurrentRoomID)
                     {
-                        KSingletonMonoBehaviour<GameManager>.Instance.RoomManager.GoToRoom("Rooms/" + l_roomVO.Name, true);
+                        GameManager.Instance.RoomManager.GoToRoom("Rooms/" + l_roomVO.Name, true);
                         break;
                     }
                 }
 
-                KSingletonMonoBehaviour<GameManager>.Instance.HideGameCameraOverlay(2f);
+                GameManager.Instance.HideGameCameraOverlay(2f);
             });
         }
     }
@@ -569,26 +569,26 @@ public class GameManager : KSingletonMonoBehaviour<GameManager>
     {
         // Prompts and modal layers are cleared so no UI stays over the death scene. The HUD and
         // subtitle layers are left as they are.
-        KSingletonMonoBehaviour<GameManager>.Instance.UIManager.ClearLayer("PROMPT");
-        KSingletonMonoBehaviour<GameManager>.Instance.UIManager.ClearLayer("LOWER MODAL");
-        KSingletonMonoBehaviour<GameManager>.Instance.UIManager.ClearLayer("MODAL");
-        KSingletonMonoBehaviour<GameManager>.Instance.UIManager.ClearLayer("UPPER MODAL");
+        GameManager.Instance.UIManager.ClearLayer("PROMPT");
+        GameManager.Instance.UIManager.ClearLayer("LOWER MODAL");
+        GameManager.Instance.UIManager.ClearLayer("MODAL");
+        GameManager.Instance.UIManager.ClearLayer("UPPER MODAL");
 
-        KSingletonMonoBehaviour<GameManager>.Instance.Player.PrepareDeath();
-        KSingletonMonoBehaviour<GameManager>.Instance.Player.gameObject.SetActive(false);
+        GameManager.Instance.Player.PrepareDeath();
+        GameManager.Instance.Player.gameObject.SetActive(false);
 
-        KSingletonMonoBehaviour<GameManager>.Instance.GameCamera.AttachCameraImmediate();
-        KSingletonMonoBehaviour<GameManager>.Instance.GameCamera.SetActiveSpotlight(false);
-        KSingletonMonoBehaviour<GameManager>.Instance.GameCamera.EnableDeathPostProcess();
+        GameManager.Instance.GameCamera.AttachCameraImmediate();
+        GameManager.Instance.GameCamera.SetActiveSpotlight(false);
+        GameManager.Instance.GameCamera.EnableDeathPostProcess();
 
         // RoomManager.CurrentRoom must be set here, because it is disposed without a null check.
-        KSingletonMonoBehaviour<GameManager>.Instance.RoomManager.CurrentRoom.Dispose();
-        KSingletonMonoBehaviour<GameManager>.Instance.RoomManager.StopAmbience();
-        KSingletonMonoBehaviour<GameManager>.Instance.RoomManager.KillFaceless();
+        GameManager.Instance.RoomManager.CurrentRoom.Dispose();
+        GameManager.Instance.RoomManager.StopAmbience();
+        GameManager.Instance.RoomManager.KillFaceless();
         // Shown immediately so the room teardown above is hidden.
-        KSingletonMonoBehaviour<GameManager>.Instance.ShowGameCameraOverlayImmediate();
+        GameManager.Instance.ShowGameCameraOverlayImmediate();
 
-        KSingletonMonoBehaviour<GameManager>.Instance.AudioManager.Play("Audio/SFX/SFX_CutToDeath", AudioObjectType.SOUND_EFFECT);
+        GameManager.Instance.AudioManager.Play("Audio/SFX/SFX_CutToDeath", AudioObjectType.SOUND_EFFECT);
     }
 
     protected override void DisposeSelf()

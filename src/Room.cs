@@ -114,12 +114,12 @@ public class Room : KMonoBehaviour
 
         // Contains relies on RoomDataVO equality, which is also how CheckRoomStarted and
         // CheckRoomComplete test for existing records by ID.
-        if (!KSingletonMonoBehaviour<GameManager>.Instance.GameData.CurrentSaveFile.Rooms.Contains(m_DataVO))
+        if (!GameManager.Instance.GameData.CurrentSaveFile.Rooms.Contains(m_DataVO))
         {
             m_DataVO.ID = m_ID;
             m_DataVO.Name = RoomName.ToString();
 
-            KSingletonMonoBehaviour<GameManager>.Instance.GameData.CurrentSaveFile.Rooms.Add(m_DataVO);
+            GameManager.Instance.GameData.CurrentSaveFile.Rooms.Add(m_DataVO);
         }
         else
         {
@@ -129,7 +129,7 @@ public class Room : KMonoBehaviour
             }            
 
             // Turns on the Game camera spotlight
-            KSingletonMonoBehaviour<GameManager>.Instance.GameCamera.SetActiveSpotlight(true);    
+            GameManager.Instance.GameCamera.SetActiveSpotlight(true);    
         }
 
         // Checks main objects in the refactored system
@@ -164,7 +164,7 @@ public class Room : KMonoBehaviour
         // cancel the callback.
         DOTween.Sequence().InsertCallback(0.5f, () =>
         {
-            KSingletonMonoBehaviour<GameManager>.Instance.RoomManager.CheckForFaceless();
+            GameManager.Instance.RoomManager.CheckForFaceless();
         });
     }
 
@@ -251,7 +251,7 @@ public class Room : KMonoBehaviour
         ResetStageSequence();
 
         // SFX
-        KSingletonMonoBehaviour<GameManager>.Instance.AudioManager.Play("Audio/SFX/SFX_SceneChange_DownB_0" + UnityEngine.Random.Range(1, 3), AudioObjectType.SOUND_EFFECT);
+        GameManager.Instance.AudioManager.Play("Audio/SFX/SFX_SceneChange_DownB_0" + UnityEngine.Random.Range(1, 3), AudioObjectType.SOUND_EFFECT);
 
         // Props
         for (int i = 0; i < m_Props.Count; i++)
@@ -287,9 +287,9 @@ public class Room : KMonoBehaviour
 
         // The sound is skipped before any door has been used, since IsFirstRoom is true until
         // then.
-        if (!KSingletonMonoBehaviour<GameManager>.Instance.RoomManager.IsFirstRoom)
+        if (!GameManager.Instance.RoomManager.IsFirstRoom)
         {
-            KSingletonMonoBehaviour<GameManager>.Instance.AudioManager.Play("Audio/SFX/SFX_SceneChange_DownB_0" + UnityEngine.Random.Range(1, 3), AudioObjectType.SOUND_EFFECT);
+            GameManager.Instance.AudioManager.Play("Audio/SFX/SFX_SceneChange_DownB_0" + UnityEngine.Random.Range(1, 3), AudioObjectType.SOUND_EFFECT);
         }
 
         // Walls
@@ -370,9 +370,9 @@ public class Room : KMonoBehaviour
     {
         int lookup = GetKeyRoomID(roomNames);
 
-        if (!KSingletonMonoBehaviour<GameManager>.Instance.GameData.CurrentSaveFile.Stats.Keys.Contains(lookup))
+        if (!GameManager.Instance.GameData.CurrentSaveFile.Stats.Keys.Contains(lookup))
         {
-            KSingletonMonoBehaviour<GameManager>.Instance.GameData.CurrentSaveFile.Stats.Keys.Add(lookup);
+            GameManager.Instance.GameData.CurrentSaveFile.Stats.Keys.Add(lookup);
         }
 
         // Check to unlock the door
@@ -384,7 +384,7 @@ public class Room : KMonoBehaviour
         // int.Parse throws if the enum name has no digits. The same digit rule is used in
         // GetKeyRoomID and CheckLockedDoor.
         int lookup = int.Parse(System.Text.RegularExpressions.Regex.Replace(keyToRoom.ToString(), "[^0-9]", ""));
-        return KSingletonMonoBehaviour<GameManager>.Instance.GameData.CurrentSaveFile.Stats.Keys.Contains(lookup);
+        return GameManager.Instance.GameData.CurrentSaveFile.Stats.Keys.Contains(lookup);
     }
 
     /// <summary>
@@ -400,15 +400,15 @@ public class Room : KMonoBehaviour
 
         string areaLabel = AreaConstants.GetArea(currentArea);
 
-        if (KSingletonMonoBehaviour<GameManager>.Instance.GameData.CurrentSaveFile.CurrentArea != areaLabel)
+        if (GameManager.Instance.GameData.CurrentSaveFile.CurrentArea != areaLabel)
         {
-            KSingletonMonoBehaviour<GameManager>.Instance.GameData.CurrentSaveFile.CurrentArea = areaLabel;
+            GameManager.Instance.GameData.CurrentSaveFile.CurrentArea = areaLabel;
 
             AreaDataVO data = new AreaDataVO();
             data.AreaLabel = areaLabel;
 
             // Shows the area label and Fades it out after so many seconds.
-            KSingletonMonoBehaviour<GameManager>.Instance.UIManager.Show<AreaModalController>(
+            GameManager.Instance.UIManager.Show<AreaModalController>(
                 "Prefabs/UI/Modals/AreaModalController", "MODAL", data);
         }
     }
@@ -433,7 +433,7 @@ public class Room : KMonoBehaviour
         if (dgas != null)
         {
             int lookup = int.Parse(System.Text.RegularExpressions.Regex.Replace(dgas.ToRoom.ToString(), "[^0-9]", ""));
-            bool unlocked = KSingletonMonoBehaviour<GameManager>.Instance.GameData.CurrentSaveFile.Stats.Keys.Contains(lookup);
+            bool unlocked = GameManager.Instance.GameData.CurrentSaveFile.Stats.Keys.Contains(lookup);
             dgas.Door.SetLocked(!unlocked); // returns if it's unlocked
         }            
     }
@@ -448,24 +448,24 @@ public class Room : KMonoBehaviour
     /// </summary>
     public void StartRoom()
     {
-        for(int i = 0; i < KSingletonMonoBehaviour<GameManager>.Instance.GameData.CurrentSaveFile.Rooms.Count; i++)
+        for(int i = 0; i < GameManager.Instance.GameData.CurrentSaveFile.Rooms.Count; i++)
         {
-            var data = KSingletonMonoBehaviour<GameManager>.Instance.GameData.CurrentSaveFile.Rooms[i];
+            var data = GameManager.Instance.GameData.CurrentSaveFile.Rooms[i];
             if (data.ID == ID)
             {
-                KSingletonMonoBehaviour<GameManager>.Instance.GameData.CurrentSaveFile.Rooms[i].IsStarted = true;
+                GameManager.Instance.GameData.CurrentSaveFile.Rooms[i].IsStarted = true;
             }            
         }       
     }
 
     public void CompleteRoom()
     {        
-        for (int i = 0; i < KSingletonMonoBehaviour<GameManager>.Instance.GameData.CurrentSaveFile.Rooms.Count; i++)
+        for (int i = 0; i < GameManager.Instance.GameData.CurrentSaveFile.Rooms.Count; i++)
         {
-            var data = KSingletonMonoBehaviour<GameManager>.Instance.GameData.CurrentSaveFile.Rooms[i];
+            var data = GameManager.Instance.GameData.CurrentSaveFile.Rooms[i];
             if (data.ID == ID)
             {
-                KSingletonMonoBehaviour<GameManager>.Instance.GameData.CurrentSaveFile.Rooms[i].IsComplete = true;
+                GameManager.Instance.GameData.CurrentSaveFile.Rooms[i].IsComplete = true;
             }
         }
     }
@@ -479,9 +479,9 @@ public class Room : KMonoBehaviour
         int key = GetKeyRoomID(roomName);
         bool started = false;
 
-        for (int i = 0; i < KSingletonMonoBehaviour<GameManager>.Instance.GameData.CurrentSaveFile.Rooms.Count; i++)
+        for (int i = 0; i < GameManager.Instance.GameData.CurrentSaveFile.Rooms.Count; i++)
         {
-            var data = KSingletonMonoBehaviour<GameManager>.Instance.GameData.CurrentSaveFile.Rooms[i];
+            var data = GameManager.Instance.GameData.CurrentSaveFile.Rooms[i];
             if (data.ID == key)
             {
                 started = data.IsStarted;
@@ -496,9 +496,9 @@ public class Room : KMonoBehaviour
             // A record marked with false is used here, whereas GoToRoom uses true for records not
             // found in the save.
             RoomDataVO checkData = new RoomDataVO(false) { ID = key };
-            if (!KSingletonMonoBehaviour<GameManager>.Instance.GameData.CurrentSaveFile.Rooms.Contains(checkData))
+            if (!GameManager.Instance.GameData.CurrentSaveFile.Rooms.Contains(checkData))
             {
-                KSingletonMonoBehaviour<GameManager>.Instance.GameData.CurrentSaveFile.Rooms.Add(checkData);
+                GameManager.Instance.GameData.CurrentSaveFile.Rooms.Add(checkData);
             }  
         }
 
@@ -511,9 +511,9 @@ public class Room : KMonoBehaviour
         int key = GetKeyRoomID(roomName);
         bool complete = false;
 
-        for (int i = 0; i < KSingletonMonoBehaviour<GameManager>.Instance.GameData.CurrentSaveFile.Rooms.Count; i++)
+        for (int i = 0; i < GameManager.Instance.GameData.CurrentSaveFile.Rooms.Count; i++)
         {
-            var data = KSingletonMonoBehaviour<GameManager>.Instance.GameData.CurrentSaveFile.Rooms[i];
+            var data = GameManager.Instance.GameData.CurrentSaveFile.Rooms[i];
             if (data.ID == key)
             {
                 complete = data.IsComplete;
@@ -526,9 +526,9 @@ public class Room : KMonoBehaviour
         {
             // might not exist
             RoomDataVO checkData = new RoomDataVO(false) { ID = key };
-            if (!KSingletonMonoBehaviour<GameManager>.Instance.GameData.CurrentSaveFile.Rooms.Contains(checkData))
+            if (!GameManager.Instance.GameData.CurrentSaveFile.Rooms.Contains(checkData))
             {
-                KSingletonMonoBehaviour<GameManager>.Instance.GameData.CurrentSaveFile.Rooms.Add(checkData);
+                GameManager.Instance.GameData.CurrentSaveFile.Rooms.Add(checkData);
             }
         }
 

@@ -56,16 +56,16 @@ public class RoomManager : KDisposable
     /// </summary>
     public RoomManager()
     {
-        m_AmbienceAudioClip = KSingletonMonoBehaviour<GameManager>.Instance.AssetManager.GetAsset<AudioClip>("Audio/AMB/AMB_Default_Before_the_Show");
-         m_AmbienceAudioClip_02 = KSingletonMonoBehaviour<GameManager>.Instance.AssetManager.GetAsset<AudioClip>("Audio/AMB/AMB_Default_the_Darkest_Posse");
+        m_AmbienceAudioClip = GameManager.Instance.AssetManager.GetAsset<AudioClip>("Audio/AMB/AMB_Default_Before_the_Show");
+         m_AmbienceAudioClip_02 = GameManager.Instance.AssetManager.GetAsset<AudioClip>("Audio/AMB/AMB_Default_the_Darkest_Posse");
         PreviousRoomID = -1;
 
         m_FacelessManager = new FacelessManager();
 
-        m_MineCartMusicClip = KSingletonMonoBehaviour<GameManager>.Instance.AssetManager.GetAsset<AudioClip>("Audio/MUS/MUS_Off_the_Rails");
+        m_MineCartMusicClip = GameManager.Instance.AssetManager.GetAsset<AudioClip>("Audio/MUS/MUS_Off_the_Rails");
 
         // Allow room pause
-        KSingletonMonoBehaviour<GameManager>.Instance.PauseSetAvailabie(true);
+        GameManager.Instance.PauseSetAvailabie(true);
     }
 
     #region --- FACELESS ---
@@ -109,7 +109,7 @@ public class RoomManager : KDisposable
         m_AmbienceAudioObject?.Clear();
         m_AmbienceAudioObject = null;
 
-        m_AmbienceAudioObject = KSingletonMonoBehaviour<GameManager>.Instance.AudioManager.Play(m_AmbienceAudioClip_02, AudioObjectType.MUSIC, -1);
+        m_AmbienceAudioObject = GameManager.Instance.AudioManager.Play(m_AmbienceAudioClip_02, AudioObjectType.MUSIC, -1);
     }
 
     /// <summary>
@@ -124,7 +124,7 @@ public class RoomManager : KDisposable
         m_MineCartMusic?.Clear();
         m_MineCartMusic = null;
 
-        m_MineCartMusic = KSingletonMonoBehaviour<GameManager>.Instance.AudioManager.Play(m_MineCartMusicClip, AudioObjectType.MUSIC, -1);
+        m_MineCartMusic = GameManager.Instance.AudioManager.Play(m_MineCartMusicClip, AudioObjectType.MUSIC, -1);
     }
 
     public void StopMineCartMusic()
@@ -159,9 +159,9 @@ public class RoomManager : KDisposable
 
         RoomDataVO data = new RoomDataVO(true);
 
-        for (int i = 0; i < KSingletonMonoBehaviour<GameManager>.Instance.GameData.CurrentSaveFile.Rooms.Count; i++)
+        for (int i = 0; i < GameManager.Instance.GameData.CurrentSaveFile.Rooms.Count; i++)
         {
-            var roomData = KSingletonMonoBehaviour<GameManager>.Instance.GameData.CurrentSaveFile.Rooms[i];
+            var roomData = GameManager.Instance.GameData.CurrentSaveFile.Rooms[i];
 
             if (roomData.ID == id)
             {
@@ -177,7 +177,7 @@ public class RoomManager : KDisposable
             // With a room already present, the player is lifted and the old set is cleared out.
             // Only once MovePieces has finished is the new room instantiated and the old one
             // disposed. Ambience is not started on this path.
-            KSingletonMonoBehaviour<GameManager>.Instance.Player.LiftUp(10, 1.0f, Ease.InQuad);
+            GameManager.Instance.Player.LiftUp(10, 1.0f, Ease.InQuad);
 
             CurrentRoom.MovePieces().OnComplete(new TweenCallback(() =>
             {
@@ -188,7 +188,7 @@ public class RoomManager : KDisposable
 
                 MovePlayer(isContinue);
 
-                KSingletonMonoBehaviour<GameManager>.Instance.Player.SetAgentEnabled(true);
+                GameManager.Instance.Player.SetAgentEnabled(true);
 
                 // reset the door listeners
                 AddDoorListeners();
@@ -206,7 +206,7 @@ public class RoomManager : KDisposable
 
             MovePlayer(isContinue);
 
-            KSingletonMonoBehaviour<GameManager>.Instance.Player.SetAgentEnabled(true);
+            GameManager.Instance.Player.SetAgentEnabled(true);
 
             // reset the door listeners
             AddDoorListeners();
@@ -220,7 +220,7 @@ public class RoomManager : KDisposable
             // reveal the camera
             if (isContinue)
             {
-                KSingletonMonoBehaviour<GameManager>.Instance.HideGameCameraOverlay(1.0f);
+                GameManager.Instance.HideGameCameraOverlay(1.0f);
             }
         }
     }
@@ -244,9 +244,9 @@ public class RoomManager : KDisposable
 
         RoomDataVO data = new RoomDataVO(true);
 
-        for (int i = 0; i < KSingletonMonoBehaviour<GameManager>.Instance.GameData.CurrentSaveFile.Rooms.Count; i++)
+        for (int i = 0; i < GameManager.Instance.GameData.CurrentSaveFile.Rooms.Count; i++)
         {
-            var roomData = KSingletonMonoBehaviour<GameManager>.Instance.GameData.CurrentSaveFile.Rooms[i];
+            var roomData = GameManager.Instance.GameData.CurrentSaveFile.Rooms[i];
 
             if (roomData.ID == id)
             {
@@ -278,22 +278,22 @@ public class RoomManager : KDisposable
     private void CheckPlayerAndCamera()
     {
         // player
-        if (KSingletonMonoBehaviour<GameManager>.Instance.Player == null)
+        if (GameManager.Instance.Player == null)
         {
-            KSingletonMonoBehaviour<GameManager>.Instance.Player = 
-                KSingletonMonoBehaviour<GameManager>.Instance.AssetManager.CreateAsset<Player>("Prefabs/Core/Player");
-            KSingletonMonoBehaviour<GameManager>.Instance.Player.transform.position = Vector3.zero;
-            KSingletonMonoBehaviour<GameManager>.Instance.Player.transform.localEulerAngles = Vector3.zero;
-            KSingletonMonoBehaviour<GameManager>.Instance.Player.LiftUp(10, 0, Ease.InQuad);
+            GameManager.Instance.Player = 
+                GameManager.Instance.AssetManager.CreateAsset<Player>("Prefabs/Core/Player");
+            GameManager.Instance.Player.transform.position = Vector3.zero;
+            GameManager.Instance.Player.transform.localEulerAngles = Vector3.zero;
+            GameManager.Instance.Player.LiftUp(10, 0, Ease.InQuad);
         }
 
         // game camera
-        if (KSingletonMonoBehaviour<GameManager>.Instance.GameCamera == null)
+        if (GameManager.Instance.GameCamera == null)
         {
-            KSingletonMonoBehaviour<GameManager>.Instance.GameCamera = 
-                KSingletonMonoBehaviour<GameManager>.Instance.AssetManager.CreateAsset<GameCamera>("Prefabs/Core/GameCamera");
-            KSingletonMonoBehaviour<GameManager>.Instance.GameCamera.transform.position = Vector3.zero;
-            KSingletonMonoBehaviour<GameManager>.Instance.GameCamera.transform.localEulerAngles = Vector3.zero;
+            GameManager.Instance.GameCamera = 
+                GameManager.Instance.AssetManager.CreateAsset<GameCamera>("Prefabs/Core/GameCamera");
+            GameManager.Instance.GameCamera.transform.position = Vector3.zero;
+            GameManager.Instance.GameCamera.transform.localEulerAngles = Vector3.zero;
         }
     }
 
@@ -306,11 +306,11 @@ public class RoomManager : KDisposable
     {
         if (isContinue) // if is a continue case, place approximationally were player left off
         {
-            KSingletonMonoBehaviour<GameManager>.Instance.Player.gameObject.SetActive(false);
-            KSingletonMonoBehaviour<GameManager>.Instance.Player.transform.position = KSingletonMonoBehaviour<GameManager>.Instance.GameData.CurrentSaveFile.Player.Position.GetVector();
-            KSingletonMonoBehaviour<GameManager>.Instance.Player.transform.eulerAngles = KSingletonMonoBehaviour<GameManager>.Instance.GameData.CurrentSaveFile.Player.Rotation.GetVector();
-            KSingletonMonoBehaviour<GameManager>.Instance.Player.gameObject.SetActive(true);
-            KSingletonMonoBehaviour<GameManager>.Instance.Player.DropDown(1.0f, Ease.OutQuad);            
+            GameManager.Instance.Player.gameObject.SetActive(false);
+            GameManager.Instance.Player.transform.position = GameManager.Instance.GameData.CurrentSaveFile.Player.Position.GetVector();
+            GameManager.Instance.Player.transform.eulerAngles = GameManager.Instance.GameData.CurrentSaveFile.Player.Rotation.GetVector();
+            GameManager.Instance.Player.gameObject.SetActive(true);
+            GameManager.Instance.Player.DropDown(1.0f, Ease.OutQuad);            
         }
         else if (PreviousRoom != null) // If not starting room
         {
@@ -366,11 +366,11 @@ public class RoomManager : KDisposable
     private void GetDefaultLocation()
     {
         // Move the player
-        KSingletonMonoBehaviour<GameManager>.Instance.Player.gameObject.SetActive(false);
-        KSingletonMonoBehaviour<GameManager>.Instance.Player.transform.position = CurrentRoom.DefaultStartLocation.position;
-        KSingletonMonoBehaviour<GameManager>.Instance.Player.transform.eulerAngles = CurrentRoom.DefaultStartLocation.eulerAngles;
-        KSingletonMonoBehaviour<GameManager>.Instance.Player.gameObject.SetActive(true);
-        KSingletonMonoBehaviour<GameManager>.Instance.Player.DropDown(1.0f, Ease.OutQuad);
+        GameManager.Instance.Player.gameObject.SetActive(false);
+        GameManager.Instance.Player.transform.position = CurrentRoom.DefaultStartLocation.position;
+        GameManager.Instance.Player.transform.eulerAngles = CurrentRoom.DefaultStartLocation.eulerAngles;
+        GameManager.Instance.Player.gameObject.SetActive(true);
+        GameManager.Instance.Player.DropDown(1.0f, Ease.OutQuad);
     }
 
     /// <summary>
@@ -380,11 +380,11 @@ public class RoomManager : KDisposable
     private void GetStartPosition(Room.RoomDoors roomDoor)
     {
         // Move the player
-        KSingletonMonoBehaviour<GameManager>.Instance.Player.gameObject.SetActive(false);
-        KSingletonMonoBehaviour<GameManager>.Instance.Player.transform.position = roomDoor.Door.StartPosition;
-        KSingletonMonoBehaviour<GameManager>.Instance.Player.transform.eulerAngles = roomDoor.Door.StartRotation;
-        KSingletonMonoBehaviour<GameManager>.Instance.Player.gameObject.SetActive(true);
-        KSingletonMonoBehaviour<GameManager>.Instance.Player.DropDown(1.0f, Ease.OutQuad);
+        GameManager.Instance.Player.gameObject.SetActive(false);
+        GameManager.Instance.Player.transform.position = roomDoor.Door.StartPosition;
+        GameManager.Instance.Player.transform.eulerAngles = roomDoor.Door.StartRotation;
+        GameManager.Instance.Player.gameObject.SetActive(true);
+        GameManager.Instance.Player.DropDown(1.0f, Ease.OutQuad);
     }
 
     /// <summary>
@@ -411,8 +411,8 @@ public class RoomManager : KDisposable
                 m_FacelessManager.KillFaceless();
 
                 // Leaving SFX
-                KSingletonMonoBehaviour<GameManager>.Instance.AudioManager.Play("Audio/SFX/Faceless/SFX_FacelessLeaving", AudioObjectType.SOUND_EFFECT);
-                KSingletonMonoBehaviour<GameManager>.Instance.GameCamera.ResetPostProcess();
+                GameManager.Instance.AudioManager.Play("Audio/SFX/Faceless/SFX_FacelessLeaving", AudioObjectType.SOUND_EFFECT);
+                GameManager.Instance.GameCamera.ResetPostProcess();
             }
             else
             {
@@ -445,8 +445,8 @@ public class RoomManager : KDisposable
             OnRoomChanging.Invoke(this, EventArgs.Empty);
         }
 
-        KSingletonMonoBehaviour<GameManager>.Instance.ClearTargets();
-        KSingletonMonoBehaviour<GameManager>.Instance.Player.CancelPath();
+        GameManager.Instance.ClearTargets();
+        GameManager.Instance.Player.CancelPath();
         GoToRoom(door.RoomName);
     }
 
@@ -475,7 +475,7 @@ public class RoomManager : KDisposable
     private void ActualPlayAmbience()
     {
         StopAmbience();
-        m_AmbienceAudioObject = KSingletonMonoBehaviour<GameManager>.Instance.AudioManager.Play(m_AmbienceAudioClip, AudioObjectType.MUSIC, -1);
+        m_AmbienceAudioObject = GameManager.Instance.AudioManager.Play(m_AmbienceAudioClip, AudioObjectType.MUSIC, -1);
 
         float defaultVolume = m_AmbienceAudioObject.AudioSource.volume;
         m_AmbienceAudioObject.AudioSource.volume = 0;

@@ -34,13 +34,13 @@ public class Room_34 : Room
 
 		// Unsubscribed in its own handler and again in DisposeSelf, so it runs at most once per
 		// entry.
-		KSingletonMonoBehaviour<GameManager>.Instance.RoomManager.OnRoomChanging += HandleRoomOnChanging;
+		GameManager.Instance.RoomManager.OnRoomChanging += HandleRoomOnChanging;
 		base.PlayIn();
 	}
 
 	private void HandleRoomOnChanging(object sender, EventArgs e)
 	{
-		KSingletonMonoBehaviour<GameManager>.Instance.RoomManager.OnRoomChanging -= HandleRoomOnChanging;
+		GameManager.Instance.RoomManager.OnRoomChanging -= HandleRoomOnChanging;
 		// Turns off the puppet's collider when the player leaves.
 		m_BigPuppet.ColliderSetActive(false);
 	}
@@ -101,7 +101,7 @@ public class Room_34 : Room
 	{
 		RemovePathListeners();
 		RemovePathCompleteListeners();
-		KSingletonMonoBehaviour<GameManager>.Instance.RoomManager.OnRoomChanging -= HandleRoomOnChanging;
+		GameManager.Instance.RoomManager.OnRoomChanging -= HandleRoomOnChanging;
 
 		base.DisposeSelf();
 	}

@@ -44,7 +44,7 @@ public class Room_35 : Room
 	{
 		// Unsubscribed first so a second trigger cannot rise the enemy or start the room twice.
 		m_FrenzyEventTrigger.OnTriggered -= HandleFrenzyEventOnTriggered;
-		KSingletonMonoBehaviour<GameManager>.Instance.AudioManager.Play("Audio/SFX/SFX_FrenzyDisappear");
+		GameManager.Instance.AudioManager.Play("Audio/SFX/SFX_FrenzyDisappear");
 		m_Frenzy.Rise();
 		StartRoom();
 	}

@@ -60,7 +60,7 @@ public class Room_36 : Room
 	public override void Init(object _data)
 	{
 		base.Init(_data);
-		m_KeymanAudioClips = KSingletonMonoBehaviour<GameManager>.Instance.AssetManager.GetAssets<AudioClip>("Audio/DIA/Keyman/Greetings");
+		m_KeymanAudioClips = GameManager.Instance.AssetManager.GetAssets<AudioClip>("Audio/DIA/Keyman/Greetings");
 	}
 
 	protected override void CheckObjects()
@@ -123,20 +123,20 @@ public class Room_36 : Room
 		if (!m_DataVO.IsComplete)
 		{
 			// Paying needs at least 100; with exactly 100 the total becomes 0.
-			if (KSingletonMonoBehaviour<GameManager>.Instance.GameData.CurrentSaveFile.Stats.TotalBanditBucks >= 100)
+			if (GameManager.Instance.GameData.CurrentSaveFile.Stats.TotalBanditBucks >= 100)
 			{
-				KSingletonMonoBehaviour<GameManager>.Instance.GameData.CurrentSaveFile.Stats.TotalBanditBucks -= 100;
+				GameManager.Instance.GameData.CurrentSaveFile.Stats.TotalBanditBucks -= 100;
 
 				m_Keyman.transform.DOMoveZ(2f, 1.5f).SetEase(Ease.InCubic).SetRelative(true).OnComplete(delegate
 				{
 					m_Keyman.gameObject.SetActive(false);
 				});
 
-				m_KeymanAudioObject = KSingletonMonoBehaviour<GameManager>.Instance.AudioManager.Play("Audio/DIA/Keyman/DIA_Keyman_ComeOnIn");
+				m_KeymanAudioObject = GameManager.Instance.AudioManager.Play("Audio/DIA/Keyman/DIA_Keyman_ComeOnIn");
 
 				// Subtitles end 0.25 seconds before the clip, e.g. 0.75 seconds for a 1 second
 				// clip.
-				KSingletonMonoBehaviour<GameManager>.Instance.ShowSubtitles("Как много Баксов Бандита! Заходи!", m_KeymanAudioObject.AudioClip.length - 0.25f, false);
+				GameManager.Instance.ShowSubtitles("Как много Баксов Бандита! Заходи!", m_KeymanAudioObject.AudioClip.length - 0.25f, false);
 				m_KeymanAudioObject.OnComplete += HandleKeymanBanditBucksOnComplete;
 
 				return;
@@ -148,9 +148,9 @@ public class Room_36 : Room
 				{
 					m_Keyman.SetTrigger("Alert");
 					m_CurrentKeymanClip = GetRandomClip();
-					m_KeymanAudioObject = KSingletonMonoBehaviour<GameManager>.Instance.AudioManager.Play(m_CurrentKeymanClip);
+					m_KeymanAudioObject = GameManager.Instance.AudioManager.Play(m_CurrentKeymanClip);
 
-					KSingletonMonoBehaviour<GameManager>.Instance.ShowSubtitles(SubtitleConstants.KEYMAN_GREETINGS[m_GreetingIndex], m_KeymanAudioObject.AudioClip.length - 0.25f, false);
+					GameManager.Instance.ShowSubtitles(SubtitleConstants.KEYMAN_GREETINGS[m_GreetingIndex], m_KeymanAudioObject.AudioClip.length - 0.25f, false);
 
 					m_KeymanAudioObject.OnComplete += HandleKeymanAudioObjectOnComplete;
 				}
@@ -194,7 +194,7 @@ public class Room_36 : Room
 			if (barrels.Barrel == interactable)
 			{
 				// Sound files count from 1, so ID 0 plays the clip ending in 1.
-				KSingletonMonoBehaviour<GameManager>.Instance.AudioManager.Play("Audio/SFX/BarrelKnock/SFX_Barrel_Knock_0" + (barrels.ID + 1));
+				GameManager.Instance.AudioManager.Play("Audio/SFX/BarrelKnock/SFX_Barrel_Knock_0" + (barrels.ID + 1));
 				m_BarrelIDs.Add(barrels.ID);
 				break;
 			}
@@ -221,7 +221,7 @@ public class Room_36 : Room
 			m_KeymanDoor.gameObject.SetActive(true);
 			m_Keyman.gameObject.SetActive(true);
 
-			KSingletonMonoBehaviour<GameManager>.Instance.AudioManager.Play("Audio/SFX/SFX_WallGoesUp");
+			GameManager.Instance.AudioManager.Play("Audio/SFX/SFX_WallGoesUp");
 
 			m_KeymanDoorBlocker.DOLocalMove(m_KeymanDoorBlocker.localPosition + Vector3.up * 3f, 3f).OnComplete(delegate
 			{

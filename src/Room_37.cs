@@ -56,7 +56,7 @@ public class Room_37 : Room
 	public override void Awake()
 	{
 		base.Awake();
-		AssetManager assetManager = KSingletonMonoBehaviour<GameManager>.Instance.AssetManager;
+		AssetManager assetManager = GameManager.Instance.AssetManager;
 		m_MrBodyDialogue_01 = assetManager.GetAsset<AudioClip>("Audio/DIA/MrBody/DIA_MrBody_BringMyHead");
 		m_MrBodyDialogue_02 = assetManager.GetAsset<AudioClip>("Audio/DIA/MrBody/DIA_MrBody_YouMayPass");
 	}
@@ -115,21 +115,21 @@ public class Room_37 : Room
 		if (CheckRoomComplete(m_MrBodyHeadRoom))
 		{
 			m_MrBodyHead.SetActive(true);
-			m_MrBodyDialogueAudioObject = KSingletonMonoBehaviour<GameManager>.Instance.AudioManager.Play("Audio/SFX/SFX_Place_Generic_01");
+			m_MrBodyDialogueAudioObject = GameManager.Instance.AudioManager.Play("Audio/SFX/SFX_Place_Generic_01");
 			m_MrBodyDialogueAudioObject.OnComplete += HandleAudioCue01OnComplete;
 		}
 		else
 		{
-			AudioObject audioObject = KSingletonMonoBehaviour<GameManager>.Instance.AudioManager.Play(m_MrBodyDialogue_01);
-			KSingletonMonoBehaviour<GameManager>.Instance.ShowSubtitles("Принеси мне мою голову!", audioObject.AudioClip.length - 0.25f, false);
+			AudioObject audioObject = GameManager.Instance.AudioManager.Play(m_MrBodyDialogue_01);
+			GameManager.Instance.ShowSubtitles("Принеси мне мою голову!", audioObject.AudioClip.length - 0.25f, false);
 
 			int keyRoomID = GetKeyRoomID(m_MrBodyHeadRoom);
 
 			// Marks the head's room as started in the save data by matching its ID, so that room
 			// knows the head is needed.
-			for (int i = 0; i < KSingletonMonoBehaviour<GameManager>.Instance.GameData.CurrentSaveFile.Rooms.Count; i++)
+			for (int i = 0; i < GameManager.Instance.GameData.CurrentSaveFile.Rooms.Count; i++)
 			{
-				RoomDataVO roomDataVO = KSingletonMonoBehaviour<GameManager>.Instance.GameData.CurrentSaveFile.Rooms[i];
+				RoomDataVO roomDataVO = GameManager.Instance.GameData.CurrentSaveFile.Rooms[i];
 
 				if (roomDataVO.ID == keyRoomID)
 				{
@@ -154,8 +154,8 @@ public class Room_37 : Room
 			m_MrBodyDialogueAudioObject = null;
 		}
 
-		m_MrBodyDialogueAudioObject = KSingletonMonoBehaviour<GameManager>.Instance.AudioManager.Play(m_MrBodyDialogue_02);
-		KSingletonMonoBehaviour<GameManager>.Instance.ShowSubtitles("Ты… можешь пройти.", m_MrBodyDialogueAudioObject.AudioClip.length - 0.25f, false);
+		m_MrBodyDialogueAudioObject = GameManager.Instance.AudioManager.Play(m_MrBodyDialogue_02);
+		GameManager.Instance.ShowSubtitles("Ты… можешь пройти.", m_MrBodyDialogueAudioObject.AudioClip.length - 0.25f, false);
 
 		m_MrBodyDialogueAudioObject.OnComplete += HandleAudioCue02OnComplete;
 	}
@@ -164,7 +164,7 @@ public class Room_37 : Room
 	{
 		m_MrBodyDialogueAudioObject.OnComplete -= HandleAudioCue02OnComplete;
 
-		KSingletonMonoBehaviour<GameManager>.Instance.AudioManager.Play("Audio/SFX/SFX_WallGoesUp");
+		GameManager.Instance.AudioManager.Play("Audio/SFX/SFX_WallGoesUp");
 
 		m_Wall.DOMove(m_WallLocation.position, 3);
 

@@ -108,7 +108,7 @@ public class Room_55 : Room
     private void HandleFrenzyEventOnTriggered(object sender, EventArgs e)
     {
         m_FrenzyEventTrigger.OnTriggered -= HandleFrenzyEventOnTriggered;
-        KSingletonMonoBehaviour<GameManager>.Instance.AudioManager.Play("Audio/SFX/SFX_FrenzyDisappear",
+        GameManager.Instance.AudioManager.Play("Audio/SFX/SFX_FrenzyDisappear",
             AudioObjectType.SOUND_EFFECT);
         m_Frenzy.Rise();
         StartRoom();
@@ -157,7 +157,7 @@ public class Room_55 : Room
     {
         m_LookoutTarget.OnHit -= HandleLookoutTargetOnHit;
         m_LookoutTarget.Dispose();
-        KSingletonMonoBehaviour<GameManager>.Instance.AudioManager.Play("Audio/SFX/SFX_Cork_Impact",
+        GameManager.Instance.AudioManager.Play("Audio/SFX/SFX_Cork_Impact",
             AudioObjectType.SOUND_EFFECT);
         // Replaces the running sequence, so the 7.5 s return and its OnComplete cleanup never run
         // after a hit.

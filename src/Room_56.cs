@@ -70,7 +70,7 @@ public class Room_56 : Room
     private void HandleAraknitEventOnTriggered(object sender, EventArgs e)
     {
         m_AraknitEventTrigger.OnTriggered -= HandleAraknitEventOnTriggered;
-        KSingletonMonoBehaviour<GameManager>.Instance.AudioManager.Play("Audio/SFX/SFX_AraknitTease",
+        GameManager.Instance.AudioManager.Play("Audio/SFX/SFX_AraknitTease",
             AudioObjectType.SOUND_EFFECT);
         m_Araknit.gameObject.SetActive(true);
         // Clears any earlier tween before starting the 3 s rise of 10 local units.

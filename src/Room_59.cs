@@ -36,7 +36,7 @@ public class Room_59 : Room
         m_SkeletonKey.SetRoom(m_KeyRoomUnlock);
 
         // If the save already holds this key's ID, the key is removed so it cannot be taken twice.
-        if (KSingletonMonoBehaviour<GameManager>.Instance.GameData.CurrentSaveFile.Stats.Keys.Contains(m_KeyRoomID))
+        if (GameManager.Instance.GameData.CurrentSaveFile.Stats.Keys.Contains(m_KeyRoomID))
         {
             m_SkeletonKey.OnInteracted -= HandleKeyOnInteracted;
             m_SkeletonKey.Dispose();
@@ -87,9 +87,9 @@ public class Room_59 : Room
         // Looks for the unlocked room's save record; if none exists yet, one is added so it still
         // loads as complete.
         bool isFound = false;
-        for (int i = 0; i < KSingletonMonoBehaviour<GameManager>.Instance.GameData.CurrentSaveFile.Rooms.Count; i++)
+        for (int i = 0; i < GameManager.Instance.GameData.CurrentSaveFile.Rooms.Count; i++)
         {
-            RoomDataVO roomDataVO = KSingletonMonoBehaviour<GameManager>.Instance.GameData.CurrentSaveFile.Rooms[i];
+            RoomDataVO roomDataVO = GameManager.Instance.GameData.CurrentSaveFile.Rooms[i];
             if (roomDataVO.ID == GetKeyRoomID(m_RoomToUnlock))
             {
                 roomDataVO.IsComplete = true;
@@ -107,7 +107,7 @@ public class Room_59 : Room
                 Name       = m_RoomToUnlock.ToString(),
                 IsComplete = true
             };
-            KSingletonMonoBehaviour<GameManager>.Instance.GameData.CurrentSaveFile.Rooms.Add(roomDataVO);
+            GameManager.Instance.GameData.CurrentSaveFile.Rooms.Add(roomDataVO);
         }
         
         StartRoom();

@@ -27,7 +27,7 @@ public class Room_61 : Room
         CheckLockedDoor(m_DoorToUnlock);
 
         // Runs on every load, so the ambience restarts on each visit.
-        KSingletonMonoBehaviour<GameManager>.Instance.RoomManager.PlayAmbience();
+        GameManager.Instance.RoomManager.PlayAmbience();
     }
 
     protected override void DisposeSelf()

@@ -26,8 +26,8 @@ public class Room_62 : Room
 
     protected override void PlayIn()
     {
-        KSingletonMonoBehaviour<GameManager>.Instance.GameCamera.SetActiveSpotlight(false);
-        KSingletonMonoBehaviour<GameManager>.Instance.RoomManager.StopAmbience();
+        GameManager.Instance.GameCamera.SetActiveSpotlight(false);
+        GameManager.Instance.RoomManager.StopAmbience();
         
         m_Audience.SetActive(false);
         m_Hand.gameObject.SetActive(false);
@@ -60,10 +60,10 @@ public class Room_62 : Room
     {
         m_SpotlightEventTrigger.OnTriggered -= HandleSpotlightEventOnTriggered;
 
-        KSingletonMonoBehaviour<GameManager>.Instance.RoomManager.StopAmbience();
+        GameManager.Instance.RoomManager.StopAmbience();
         
         m_StageLight_Spotlight.SetActive(true);
-        KSingletonMonoBehaviour<GameManager>.Instance.AudioManager.Play("Audio/SFX/SFX_LightSwitch",AudioObjectType.SOUND_EFFECT);
+        GameManager.Instance.AudioManager.Play("Audio/SFX/SFX_LightSwitch",AudioObjectType.SOUND_EFFECT);
         // Finale trigger is subscribed only after the spotlight fires, so walking into it first
         // does nothing.
         m_FinaleEventTrigger.OnTriggered += HandleFinaleOnTriggered;
@@ -75,22 +75,22 @@ public class Room_62 : Room
 
         // Cancels any path and disables click-to-move before teleporting, so the player is not
         // moved off the mark during the cutscene.
-        KSingletonMonoBehaviour<GameManager>.Instance.Player.CancelPath();
-        KSingletonMonoBehaviour<GameManager>.Instance.Player.SetActiveClickToMove(false);
-        KSingletonMonoBehaviour<GameManager>.Instance.Player.transform.position = m_BanditEndLocation.position;
-        KSingletonMonoBehaviour<GameManager>.Instance.Player.transform.eulerAngles = m_BanditEndLocation.eulerAngles;
+        GameManager.Instance.Player.CancelPath();
+        GameManager.Instance.Player.SetActiveClickToMove(false);
+        GameManager.Instance.Player.transform.position = m_BanditEndLocation.position;
+        GameManager.Instance.Player.transform.eulerAngles = m_BanditEndLocation.eulerAngles;
         
         m_Audience.SetActive(true);
-        KSingletonMonoBehaviour<GameManager>.Instance.AudioManager.Play("Audio/Cutscenes/Finale/Cutscene_Finale",AudioObjectType.SOUND_EFFECT);
+        GameManager.Instance.AudioManager.Play("Audio/Cutscenes/Finale/Cutscene_Finale",AudioObjectType.SOUND_EFFECT);
 
         // The detached camera is parented to the end mark and tweened to local zero over 7 s,
         // ending exactly on that mark.
-        Transform cameraTransform = KSingletonMonoBehaviour<GameManager>.Instance.GameCamera.DetatchCamera();
+        Transform cameraTransform = GameManager.Instance.GameCamera.DetatchCamera();
         cameraTransform.SetParent(m_CameraEndLocation);
         cameraTransform.DOLocalMove(Vector3.zero, 7f).SetEase(Ease.InOutSine);
         cameraTransform.DOLocalRotate(Vector3.zero, 7f).SetEase(Ease.InOutSine);
         
-        KSingletonMonoBehaviour<GameManager>.Instance.GameCamera.Camera.DOFieldOfView(49f, 7f).SetEase(Ease.InOutSine).OnComplete(OnCameraComplete);
+        GameManager.Instance.GameCamera.Camera.DOFieldOfView(49f, 7f).SetEase(Ease.InOutSine).OnComplete(OnCameraComplete);
 
         // Times in seconds from the trigger: lights at 8.2 and 10.1 s, hand at 15 s, overlay from
         // 16.55 to 19.6 s, then the finale view.
@@ -111,13 +111,13 @@ public class Room_62 : Room
 
         sequence.InsertCallback(16.55f, () =>
         {
-            KSingletonMonoBehaviour<GameManager>.Instance.ShowGameCameraOverlayImmediate();
+            GameManager.Instance.ShowGameCameraOverlayImmediate();
         });
 
         sequence.InsertCallback(19.6f, () =>
         {
-            KSingletonMonoBehaviour<GameManager>.Instance.HideGameCameraOverlayImmediate();
-            BaseUIController baseUIController = KSingletonMonoBehaviour<GameManager>.Instance.UIManager.Show<BaseUIController>("Prefabs/UI/Views/FinaleViewController", "VIEW", null);
+            GameManager.Instance.HideGameCameraOverlayImmediate();
+            BaseUIController baseUIController = GameManager.Instance.UIManager.Show<BaseUIController>("Prefabs/UI/Views/FinaleViewController", "VIEW", null);
             baseUIController.OnPlayOutComplete += HandleFinaleViewControllerOnPlayOutComplete;
         });
     }
@@ -128,7 +128,7 @@ public class Room_62 : Room
     private void HandleFinaleViewControllerOnPlayOutComplete(object sender, EventArgs e)
     {
         (sender as BaseUIController).OnPlayOutComplete -= HandleFinaleViewControllerOnPlayOutComplete;
-        KSingletonMonoBehaviour<GameManager>.Instance.UIManager.Show<FinaleUnlockModalController>(
+        GameManager.Instance.UIManager.Show<FinaleUnlockModalController>(
             "Prefabs/UI/Modals/FinaleUnlockModalController", "MODAL", null);
     }
     

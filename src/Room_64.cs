@@ -23,7 +23,7 @@ public class Room_64 : Room
         // IsStarted guards the achievement so it is set only on the first visit.
         if (!m_DataVO.IsStarted)
         {
-            KSingletonMonoBehaviour<GameManager>.Instance.AchievementManager
+            GameManager.Instance.AchievementManager
                                                 .SetAchievement(AchievementName.BACKSTAGE_SECRETS);
             StartRoom();
         }

@@ -61,7 +61,7 @@ public class Room_67 : Room
         // Moves to the end mark over 3 s while the run animation plays.
         m_BigPuppet.MoveTo(m_BigPuppetEndLocation.position, 3f);
         m_BigPuppet.SetAnimatorTrigger("Run");
-        KSingletonMonoBehaviour<GameManager>.Instance.AudioManager.Play("Audio/SFX/SFX_TheBigOneAppears",AudioObjectType.SOUND_EFFECT);
+        GameManager.Instance.AudioManager.Play("Audio/SFX/SFX_TheBigOneAppears",AudioObjectType.SOUND_EFFECT);
         StartRoom();
     }
 
@@ -75,7 +75,7 @@ public class Room_67 : Room
     {
         m_LittleGuy.SetActive(false);
         m_PuppetExplode.SetActive(true);
-        KSingletonMonoBehaviour<GameManager>.Instance.AudioManager.Play("Audio/SFX/SFX_LittleGuySmushed",AudioObjectType.SOUND_EFFECT);
+        GameManager.Instance.AudioManager.Play("Audio/SFX/SFX_LittleGuySmushed",AudioObjectType.SOUND_EFFECT);
     }
 
     protected override void DisposeSelf()

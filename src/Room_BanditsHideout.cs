@@ -22,13 +22,13 @@ public class Room_BanditsHideout : Room
     {
         // Copied once at Init, so outfits unlocked while the room is open are not offered until it
         // is entered again.
-        m_AvailableOutfits = KSingletonMonoBehaviour<GameManager>.Instance.GameData.CurrentSaveFile.Outfits.ToArray();
+        m_AvailableOutfits = GameManager.Instance.GameData.CurrentSaveFile.Outfits.ToArray();
 
         // If the worn outfit is not in the list, m_CurrentOutfit stays at its default 0 and the
         // first lever pull shows index 1.
         for (int i = 0; i < m_AvailableOutfits.Length; i++)
         {
-            if (KSingletonMonoBehaviour<GameManager>.Instance.GameData.CurrentSaveFile.CurrentOutfit == m_AvailableOutfits[i])
+            if (GameManager.Instance.GameData.CurrentSaveFile.CurrentOutfit == m_AvailableOutfits[i])
             {
                 m_CurrentOutfit = i;
                 break;
@@ -45,9 +45,9 @@ public class Room_BanditsHideout : Room
         {
             if (m_Doors[i].ToRoom == RoomNames.Room_63_BanditsHideout)
             {
-                if (KSingletonMonoBehaviour<GameManager>.Instance.RoomManager.PreviousRoom != null)
+                if (GameManager.Instance.RoomManager.PreviousRoom != null)
                 {
-                    m_Doors[i].ToRoom = KSingletonMonoBehaviour<GameManager>.Instance.RoomManager.PreviousRoom.RoomName;
+                    m_Doors[i].ToRoom = GameManager.Instance.RoomManager.PreviousRoom.RoomName;
                     break;
                 }
             }
@@ -75,8 +75,8 @@ public class Room_BanditsHideout : Room
     {
         m_OutfitEventTrigger.OnTriggered -= HandleOutfitEventOnTriggered;
 
-        KSingletonMonoBehaviour<GameManager>.Instance.Player.CancelPath();
-        KSingletonMonoBehaviour<GameManager>.Instance.UIManager.Show<ToastModalController>("Prefabs/UI/Modals/ToastModalController", "MODAL", new ToastModalDataVO(ModalToastType.GOOD_LOOKS));
+        GameManager.Instance.Player.CancelPath();
+        GameManager.Instance.UIManager.Show<ToastModalController>("Prefabs/UI/Modals/ToastModalController", "MODAL", new ToastModalDataVO(ModalToastType.GOOD_LOOKS));
 
         StartRoom();
     }
@@ -102,7 +102,7 @@ public class Room_BanditsHideout : Room
     {
         m_Lever.OnEnded -= HandleLeverOnEnded;
 
-        KSingletonMonoBehaviour<GameManager>.Instance.AudioManager.Play("Audio/SFX/SFX_Outfit_Cycle", AudioObjectType.SOUND_EFFECT, 0, false);
+        GameManager.Instance.AudioManager.Play("Audio/SFX/SFX_Outfit_Cycle", AudioObjectType.SOUND_EFFECT, 0, false);
 
         // Raise 5 units relative to the current height, swap the outfit while it is out of view,
         // then drop it back to the absolute height saved at Init. The tween takes 0.5 s each way.
@@ -149,10 +149,10 @@ public class Room_BanditsHideout : Room
     {
         m_OutfitSelection.OnInteracted -= HandleOutfitSelectionOnInteracted;
 
-        KSingletonMonoBehaviour<GameManager>.Instance.AudioManager.Play("Audio/SFX/PickUp/SFX_Pickup_Generic_01", AudioObjectType.SOUND_EFFECT, 0, false);
+        GameManager.Instance.AudioManager.Play("Audio/SFX/PickUp/SFX_Pickup_Generic_01", AudioObjectType.SOUND_EFFECT, 0, false);
 
-        KSingletonMonoBehaviour<GameManager>.Instance.GameData.CurrentSaveFile.CurrentOutfit = m_AvailableOutfits[m_CurrentOutfit];
-        KSingletonMonoBehaviour<GameManager>.Instance.Player.CheckOutfit();
+        GameManager.Instance.GameData.CurrentSaveFile.CurrentOutfit = m_AvailableOutfits[m_CurrentOutfit];
+        GameManager.Instance.Player.CheckOutfit();
 
         m_OutfitSelection.OnInteracted += HandleOutfitSelectionOnInteracted;
         m_OutfitSelection.SetActive(true);

@@ -30,7 +30,7 @@ public class Room_MineMadness : Room
     /// </summary>
     public override void Awake()
     {
-        m_MineCartLoopClip = KSingletonMonoBehaviour<GameManager>.Instance.AssetManager.GetAsset<AudioClip>("Audio/SFX/MineCart/SFX_MineCart_Loop");
+        m_MineCartLoopClip = GameManager.Instance.AssetManager.GetAsset<AudioClip>("Audio/SFX/MineCart/SFX_MineCart_Loop");
     }
 
     public override void Start()
@@ -49,7 +49,7 @@ public class Room_MineMadness : Room
     {
         base.CheckObjects();
 
-        KSingletonMonoBehaviour<GameManager>.Instance.Player.SetExit3rdPerson(false);
+        GameManager.Instance.Player.SetExit3rdPerson(false);
 
         // Each Target_Projectile and each Target_ProjectileWall counts as one hit.
         m_TargetCount = m_Targets.Length + m_TargetWalls.Length;
@@ -57,18 +57,18 @@ public class Room_MineMadness : Room
     }
     protected override void PlayIn()
     {
-        KSingletonMonoBehaviour<GameManager>.Instance.ShowGameCameraOverlayImmediate();
+        GameManager.Instance.ShowGameCameraOverlayImmediate();
 
         m_Sequence = DOTween.Sequence();
         // Timeline: at 1 s the player drops, at 2 s the ride starts, and the fade out begins 1.75
         // s before the path ends. For a 10 s path that is at 10.25 s, 0.25 s before the end.
         m_Sequence.InsertCallback(1f, () =>
         {
-            KSingletonMonoBehaviour<GameManager>.Instance.Player.DropDownImmediate(false);
+            GameManager.Instance.Player.DropDownImmediate(false);
         });
         m_Sequence.InsertCallback(2f, () =>
         {
-            KSingletonMonoBehaviour<GameManager>.Instance.HideGameCameraOverlay(1f);
+            GameManager.Instance.HideGameCameraOverlay(1f);
 
             m_MineCart.Enter(true);
             // The cart is parented to the path object and zeroed, so it starts at the path origin.
@@ -77,7 +77,7 @@ public class Room_MineMadness : Room
             m_MineCart.transform.localEulerAngles = Vector3.zero;
 
             // The -1 argument is passed to keep the clip playing until Clear in DisposeSelf.
-            m_MineCartAudioObject = KSingletonMonoBehaviour<GameManager>.Instance.AudioManager.Play(m_MineCartLoopClip, AudioObjectType.SOUND_EFFECT, -1);
+            m_MineCartAudioObject = GameManager.Instance.AudioManager.Play(m_MineCartLoopClip, AudioObjectType.SOUND_EFFECT, -1);
 
             m_TrackPath.tween.OnComplete(MineCartOnComplete);
             m_TrackPath.DOPlay();
@@ -115,22 +115,22 @@ public class Room_MineMadness : Room
 
         m_TargetsHit++;
 
-        if (m_TargetsHit >= m_TargetCount && KSingletonMonoBehaviour<GameManager>.Instance.GameData.CurrentSaveFile.Rooms.Exists(r => r.ID == KSingletonMonoBehaviour<GameManager>.Instance.RoomManager.PreviousRoomID && r.IsComplete))
+        if (m_TargetsHit >= m_TargetCount && GameManager.Instance.GameData.CurrentSaveFile.Rooms.Exists(r => r.ID == GameManager.Instance.RoomManager.PreviousRoomID && r.IsComplete))
             CompleteRoom();
     }
     private void TrackPathOnComplete()
     {
-        KSingletonMonoBehaviour<GameManager>.Instance.ShowGameCameraOverlay(1.5f);
+        GameManager.Instance.ShowGameCameraOverlay(1.5f);
         m_MineCartAudioObject?.AudioSource.DOFade(0f, 1.5f);
     }
     private void MineCartOnComplete()
     {
         // Unparents the player before the cart is disposed so the player is not taken with it.
-        KSingletonMonoBehaviour<GameManager>.Instance.Player.transform.SetParent(null);
+        GameManager.Instance.Player.transform.SetParent(null);
 
         m_MineCart.Dispose();
 
-        KSingletonMonoBehaviour<GameManager>.Instance.RoomManager.GoToRoomImmediate("Rooms/" + m_NextRoom.ToString(), false);
+        GameManager.Instance.RoomManager.GoToRoomImmediate("Rooms/" + m_NextRoom.ToString(), false);
     }
     protected override void DisposeSelf()
     {

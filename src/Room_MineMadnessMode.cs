@@ -44,35 +44,35 @@ public class Room_MineMadnessMode : Room
     {
         // The player is fully reset here, since the room can be entered straight from the end of a
         // ride: unparented, shown, and placed at the start location.
-        KSingletonMonoBehaviour<GameManager>.Instance.SetGameState(GameState.MINE_MADNESS);
+        GameManager.Instance.SetGameState(GameState.MINE_MADNESS);
 
         // Handle audio
-        KSingletonMonoBehaviour<GameManager>.Instance.RoomManager.StopMineCartMusic();
-        KSingletonMonoBehaviour<GameManager>.Instance.RoomManager.ResetAmbience();
+        GameManager.Instance.RoomManager.StopMineCartMusic();
+        GameManager.Instance.RoomManager.ResetAmbience();
 
-        KSingletonMonoBehaviour<GameManager>.Instance.ShowGameCameraOverlayImmediate();
-        KSingletonMonoBehaviour<GameManager>.Instance.HideGameCameraOverlay(1.5f);
-        KSingletonMonoBehaviour<GameManager>.Instance.GameCamera.SetActiveSpotlight(true);
-        KSingletonMonoBehaviour<GameManager>.Instance.GameCamera.AttachCameraImmediate();
+        GameManager.Instance.ShowGameCameraOverlayImmediate();
+        GameManager.Instance.HideGameCameraOverlay(1.5f);
+        GameManager.Instance.GameCamera.SetActiveSpotlight(true);
+        GameManager.Instance.GameCamera.AttachCameraImmediate();
 
-        KSingletonMonoBehaviour<GameManager>.Instance.Player.transform.SetParent(null);
-        KSingletonMonoBehaviour<GameManager>.Instance.Player.gameObject.SetActive(true);
-        KSingletonMonoBehaviour<GameManager>.Instance.Player.Disable3rdPerson();
-        KSingletonMonoBehaviour<GameManager>.Instance.Player.DropDownImmediate(true);
-        KSingletonMonoBehaviour<GameManager>.Instance.Player.EnableAllControls();
-        KSingletonMonoBehaviour<GameManager>.Instance.Player.SetActiveInteraction(true);
-        KSingletonMonoBehaviour<GameManager>.Instance.Player.SetTargetRotation(DefaultStartLocation.rotation);
-        KSingletonMonoBehaviour<GameManager>.Instance.Player.Animator.SetTrigger("Idle");
-        KSingletonMonoBehaviour<GameManager>.Instance.Player.Animator.SetBool("HasWamtor", false);
-        KSingletonMonoBehaviour<GameManager>.Instance.Player.transform.position = DefaultStartLocation.position;
-        KSingletonMonoBehaviour<GameManager>.Instance.Player.transform.eulerAngles = DefaultStartLocation.eulerAngles;
+        GameManager.Instance.Player.transform.SetParent(null);
+        GameManager.Instance.Player.gameObject.SetActive(true);
+        GameManager.Instance.Player.Disable3rdPerson();
+        GameManager.Instance.Player.DropDownImmediate(true);
+        GameManager.Instance.Player.EnableAllControls();
+        GameManager.Instance.Player.SetActiveInteraction(true);
+        GameManager.Instance.Player.SetTargetRotation(DefaultStartLocation.rotation);
+        GameManager.Instance.Player.Animator.SetTrigger("Idle");
+        GameManager.Instance.Player.Animator.SetBool("HasWamtor", false);
+        GameManager.Instance.Player.transform.position = DefaultStartLocation.position;
+        GameManager.Instance.Player.transform.eulerAngles = DefaultStartLocation.eulerAngles;
 
         // Setup room objects
         m_MineCartInteractable.SetActive(false);
         // The path must be set before Go is called in MineCartGoOnComplete.
         m_MineCart.SetPath(m_TrackStartPoint.position, m_TrackEndPoint.position);
 
-        m_MineCartLoopClip = KSingletonMonoBehaviour<GameManager>.Instance.AssetManager.GetAsset<AudioClip>("Audio/SFX/MineCart/SFX_MineCart_Loop");
+        m_MineCartLoopClip = GameManager.Instance.AssetManager.GetAsset<AudioClip>("Audio/SFX/MineCart/SFX_MineCart_Loop");
 
         for (var i = 0; i < m_Targets.Length; i++)
             m_Targets[i].TargetOnHit += HandleTargetOnHit;
@@ -87,8 +87,8 @@ public class Room_MineMadnessMode : Room
     {
         m_WamtorSparkblaster.OnInteracted -= HandleWamtorSparkblasterOnInteracted;
 
-        KSingletonMonoBehaviour<GameManager>.Instance.AudioManager.Play("Audio/SFX/PickUp/SFX_PickUp_Sparkblaster", AudioObjectType.SOUND_EFFECT, 0, false);
-        KSingletonMonoBehaviour<GameManager>.Instance.Player.EquipWamptorSparkblaster();
+        GameManager.Instance.AudioManager.Play("Audio/SFX/PickUp/SFX_PickUp_Sparkblaster", AudioObjectType.SOUND_EFFECT, 0, false);
+        GameManager.Instance.Player.EquipWamptorSparkblaster();
         m_WamtorSparkblaster.Dispose();
 
         m_MineCartInteractable.OnInteracted += HandleInteractableOnInteracted;
@@ -112,14 +112,14 @@ public class Room_MineMadnessMode : Room
         m_MineCartInteractable.OnInteracted -= HandleInteractableOnInteracted;
         m_MineCartInteractable.SetActive(false);
 
-        KSingletonMonoBehaviour<GameManager>.Instance.Player.SetExit3rdPerson(false);
-        KSingletonMonoBehaviour<GameManager>.Instance.Player.CancelPath();
+        GameManager.Instance.Player.SetExit3rdPerson(false);
+        GameManager.Instance.Player.CancelPath();
 
         // Subscribe before Enter so the OnEntered event is not missed.
         m_MineCart.OnEntered += HandleMineCardOnEntered;
         m_MineCart.Enter(false);
 
-        KSingletonMonoBehaviour<GameManager>.Instance.Player.SetWamtorFake(false);
+        GameManager.Instance.Player.SetWamtorFake(false);
     }
     private void HandleMineCardOnEntered(object sender, EventArgs e)
     {
@@ -138,10 +138,10 @@ public class Room_MineMadnessMode : Room
         Sequence s = DOTween.Sequence();
         s.InsertCallback(5f, () =>
         {
-            KSingletonMonoBehaviour<GameManager>.Instance.AudioManager.Play("Audio/SFX/SFX_WallGoesUp", AudioObjectType.SOUND_EFFECT, 0, false);
+            GameManager.Instance.AudioManager.Play("Audio/SFX/SFX_WallGoesUp", AudioObjectType.SOUND_EFFECT, 0, false);
         });
 
-        KSingletonMonoBehaviour<GameManager>.Instance.RoomManager.PlayMineCartMusic();
+        GameManager.Instance.RoomManager.PlayMineCartMusic();
 
         m_MineCart.OnEnded += HandleMineCartOnEnded;
 
@@ -154,16 +154,16 @@ public class Room_MineMadnessMode : Room
     {
         m_MineCart.OnEnded -= HandleMineCartOnEnded;
 
-        KSingletonMonoBehaviour<GameManager>.Instance.Player.transform.SetParent(null);
+        GameManager.Instance.Player.transform.SetParent(null);
 
         m_MineCart.Dispose();
 
         // The exit target is fixed to Room_42_MineCart_a, so no next room is set per scene.
-        KSingletonMonoBehaviour<GameManager>.Instance.RoomManager.GoToRoomImmediate("Rooms/" + RoomNames.Room_42_MineCart_a.ToString(), false);
+        GameManager.Instance.RoomManager.GoToRoomImmediate("Rooms/" + RoomNames.Room_42_MineCart_a.ToString(), false);
     }
     private void MineCartGoOnComplete()
     {
-        m_MineCartAudioObject = KSingletonMonoBehaviour<GameManager>.Instance.AudioManager.Play(m_MineCartLoopClip, AudioObjectType.SOUND_EFFECT, -1);
+        m_MineCartAudioObject = GameManager.Instance.AudioManager.Play(m_MineCartLoopClip, AudioObjectType.SOUND_EFFECT, -1);
         m_MineCart.Go();
 
         Sequence s = DOTween.Sequence();
@@ -171,7 +171,7 @@ public class Room_MineMadnessMode : Room
         // 0.25 s before arrival.
         s.InsertCallback(m_MineCart.PathDuration - 1.75f, () =>
         {
-            KSingletonMonoBehaviour<GameManager>.Instance.ShowGameCameraOverlay(1.5f);
+            GameManager.Instance.ShowGameCameraOverlay(1.5f);
         });
     }
     protected override void DisposeSelf()

@@ -12,21 +12,21 @@ public class NoteDataVO
     public void InitializeNoteListData()
     {
         // IDs group notes by author in hundreds; CheckNoteStatus finds notes by these IDs.
-        Notes.Add(new NoteValuesDataVO(101, "Сегодня тёмный день в Разбойной Долине.\n\nДаже птицы перестали петь.\n\nНо что бы ни случилось, я знаю, хорошие ребятки присмотрят друг за другом.\n\nКак они говорят, шоу должно продолжаться.", "Фермер Милл"));
-        Notes.Add(new NoteValuesDataVO(102, "Мисс Гробовщик,\n\nВ очередной раз, я застал как эти шатающиеся трупы\nс вашего кладбища лезут к моей грядке с репой!\n\nВ этот раз, мне пришлось прибегнуть к дробовику.\n\nЯ потратил чертов час, чтобы выяснить,\nчто боль они чувствуют только при выстреле в голову!\n\nПожалуйста, выполняйте свой долг и держите этих монстров в узде!", "Фермер Милл"));
-        Notes.Add(new NoteValuesDataVO(201, "Приветик! Я пишу чтобы пожаловаться на закрытие универсального магазина Пенни.\n\nС его закрытия, ребятки начали поедать эти старые коробки безвкусных Хрустящих Крошек.\n\nЯ не дала бы их даже мёртвым.", "Мисс Гробовщик"));
-        Notes.Add(new NoteValuesDataVO(202, "Просто чтобы ни у кого не возникло соблазна вынести мой Ключ Скелета за пределы Ущелья Мертвеца,\n\nЯ закрою и эту дверь.\n\nНет же такого психа что раздобудет оба ключа, да?", "Мисс Гробовщик"));
-        Notes.Add(new NoteValuesDataVO(203, "Какой-то поехавший слонялся вокруг и подвешивал на нити бродячих мертвецов.\n\nПодвешивал, дабы они выглядели как настоящие ребятки.\n\nКак законно избранный смотритель кладбища Разбойной Долины, я оборву их фальшивые нити.\n\nНо если так будет продолжаться и дальше, я доложу об этом бреде шерифу.", "Мисс Гробовщик"));
-        Notes.Add(new NoteValuesDataVO(301, "Я считал и пересчитывал, но что-то здесь не сходится.\n\nРаньше нас было больше в Разбойной Долине.\n\nГораздо больше! А теперь, ну, у банка гораздо меньше счетов.", "Банкир"));
-        Notes.Add(new NoteValuesDataVO(302, "Так много лиц. Я помню их.\n\nТогда было столько аплодисментов, смеха и слёз.\n\nОни выкрикивали наше имя. Мы вставали.\n\nА потом, начиналось шоу.", "Банкир"));
-        Notes.Add(new NoteValuesDataVO(401, "Дорогие Дейви и Бетти,\n\nот вас ничего не слышно уже несколько дней, мы жутко переживаем.\n\nЯ знаю, мама говорила нам никогда не прятаться за тем секретным шкафом в дикости, но чувствую, именно там вы и заперты.", "Ковбой Уэст"));
-        Notes.Add(new NoteValuesDataVO(501, "Боюсь, это может быть наш последний набег.\n\nБетти и я не можем выбраться отсюда.\n\nДумаю, уж лучше умереть с голоду, чем быть съеденным Аракнитами.\n\nВсё ещё надеемся, что кто-то вскоре придет.", "Дейви Уэст"));
-        Notes.Add(new NoteValuesDataVO(601, "Тем кому нужно пройти,\n\nя запер зверя в шахтах за моими специальными дверьми!\n\nНужен код? Придется его найти!\n\nКлянусь громом, я ни за что не выпущу отсюда эту тварь, чтобы она кому-либо навредила!", "Шахтёр Мюррей"));
+        Notes.Add(new NoteValuesDataVO((int)NoteDataID.FARMER_MILL_DARK_DAY, NoteConstants.FARMER_MILL_DARK_DAY, CharacterNameConstants.FARMER_MILL));
+        Notes.Add(new NoteValuesDataVO((int)NoteDataID.FARMER_MILL_STAGGERING_CORPSES, NoteConstants.FARMER_MILL_STAGGERING_CORPSES, CharacterNameConstants.FARMER_MILL));
+        Notes.Add(new NoteValuesDataVO((int)NoteDataID.MISS_UNDERTAKER_HOWDY, NoteConstants.MISS_UNDERTAKER_HOWDY, CharacterNameConstants.MISS_UNDERTAKER));
+        Notes.Add(new NoteValuesDataVO((int)NoteDataID.MISS_UNDERTAKER_SKELETON_KEY, NoteConstants.MISS_UNDERTAKER_SKELETON_KEY, CharacterNameConstants.MISS_UNDERTAKER));
+        Notes.Add(new NoteValuesDataVO((int)NoteDataID.MISS_UNDERTAKER_PROPER_FOLK, NoteConstants.MISS_UNDERTAKER_PROPER_FOLK, CharacterNameConstants.MISS_UNDERTAKER));
+        Notes.Add(new NoteValuesDataVO((int)NoteDataID.BANKER_MORE_OF_US, NoteConstants.BANKER_MORE_OF_US, CharacterNameConstants.BANKER));
+        Notes.Add(new NoteValuesDataVO((int)NoteDataID.BANKER_FACES, NoteConstants.BANKER_FACES, CharacterNameConstants.BANKER));
+        Notes.Add(new NoteValuesDataVO((int)NoteDataID.COWBOY_WEST_DEAR_DAVY_AND_BETTY, NoteConstants.COWBOY_WEST_DEAR_DAVY_AND_BETTY, CharacterNameConstants.COWBOY_WEST));
+        Notes.Add(new NoteValuesDataVO((int)NoteDataID.DAVY_WEST_ROUNDUP, NoteConstants.DAVY_WEST_ROUNDUP, CharacterNameConstants.DAVY_WEST));
+        Notes.Add(new NoteValuesDataVO((int)NoteDataID.MINER_MURRAY_SPECIAL_DOORS, NoteConstants.MINER_MURRAY_SPECIAL_DOORS, CharacterNameConstants.MINER_MURRAY));
         // Builds this text now, which creates and stores a new random door code in the current
         // save each time this runs.
-        Notes.Add(new NoteValuesDataVO(602, GetMinerMurrayDoorPuzzleBodyText(), "Шахтёр Мюррей"));
-        Notes.Add(new NoteValuesDataVO(701, "Да уж! Старое поместье Карвера и вправду разваливается.\n\nКогда Мисс Лорелай хочет что-то спрятать, она не валяет дурака!\n\nНикто бы никогда не заявился в это жуткое место.\n\nОно кишит Аракнитами!", "Дозорный"));
-        Notes.Add(new NoteValuesDataVO(702, "Она говорит что ей теперь плевать.\n\nНо не ведитесь на это.\n\nМои глаза всегда открыты для бед.\n\nЭто моя работа.", "Дозорный"));
+        Notes.Add(new NoteValuesDataVO((int)NoteDataID.MINER_MURRAY_DOORS, GetMinerMurrayDoorPuzzleBodyText(), CharacterNameConstants.MINER_MURRAY));
+        Notes.Add(new NoteValuesDataVO((int)NoteDataID.LOOKOUT_YIKES, NoteConstants.LOOKOUT_YIKES, CharacterNameConstants.LOOKOUT));
+        Notes.Add(new NoteValuesDataVO((int)NoteDataID.LOOKOUT_TROUBLE, NoteConstants.LOOKOUT_TROUBLE, CharacterNameConstants.LOOKOUT));
 
         // Set from the list so the achievement threshold follows any added or removed note.
         TotalNotes = Notes.Count;
@@ -64,18 +64,15 @@ public class NoteDataVO
             // Codes are stored 0 to 5 and shown 1 to 6, each followed by two spaces.
             text += (code[i]+1) + "  ";
         }
-        string value = "Выписываю чтобы не забыть.\n\nМои специальные двери откроются, если ты пройдёшь через них в таком порядке:\n\n<b>"+ text +"</b>\n\nУдачи тому, кто достаточно глуп, чтобы рискнуть!";
-        return value;
+        return NoteConstants.MINER_MURRAY_DOORS_A + "\n\n<b>" + text + "</b>" + NoteConstants.MINER_MURRAY_DOORS_B;
     }
 
     private int[] GetPuzzleCode(RoomNames roomName)
     {
         PassCodeDataVO data = new PassCodeDataVO();
-        string str = roomName.ToString();
         // Keeps only the digits of the enum name, so Room_32_DoorPuzzle gives RoomID 32; a name
         // with no digits makes int.Parse throw.
-        string resultString = Regex.Replace(str, @"[^0-9]", "");
-        data.RoomID = int.Parse(resultString);
+        data.RoomID = int.Parse(Regex.Replace(roomName.ToString(), @"[^0-9]", ""));
         // Six steps, each a door index from GetRandomInt.
         data.Code = new int[6];
         for (int i = 0; i < data.Code.Length; i++)

@@ -27,35 +27,35 @@ public class Room_14 : Room
         CheckLockedDoor(m_CriticalPathDoortoUnlock);
 
         // Wanted Board
-        var _objectiveDataId = 101;
-        WantedBoardDataVO _objectiveDataVO = null;
+        var _objectiveDataId = (int)WantedBoardDataID.BANKER_HAPPY_MINE;
+        WantedBoardDataVO _wantedBoardDataVO = null;
 
         // Finds the save entry for board 101, which this room reuses across loads.
         for (int i = 0; i < GameManager.Instance.GameData.CurrentSaveFile.WantedBoards.Count; i++)
         {
             if (GameManager.Instance.GameData.CurrentSaveFile.WantedBoards[i].ID == _objectiveDataId)
             {
-                _objectiveDataVO = GameManager.Instance.GameData.CurrentSaveFile.WantedBoards[i];
+                _wantedBoardDataVO = GameManager.Instance.GameData.CurrentSaveFile.WantedBoards[i];
                 break;
             }
         }
 
         // Create the Data for this, if none exists
-        if (_objectiveDataVO == null)
+        if (_wantedBoardDataVO == null)
         {
             // The board and its objective are created together under the same ID and both added to
             // the save, so the next load finds the board instead of making a duplicate.
-            var _post = new ObjectiveDataVO(_objectiveDataId);
-            _objectiveDataVO = new WantedBoardDataVO(_objectiveDataId, _post);
-            _objectiveDataVO.BodyText = "Нужен кто-нибудь, кто вернет ключ от Шахты Счастья.\n\nЭти гадкие твари ушли и спрятали его где-то в Дикости.\n\nГорный проход закрыт, пока ключ не будет найден.";
-            _objectiveDataVO.NameText = "Банкир";
+            var _objective = new ObjectiveDataVO(_objectiveDataId);
+            _wantedBoardDataVO = new WantedBoardDataVO(_objectiveDataId, _objective);
+            _wantedBoardDataVO.BodyText = WantedBoardConstants.BANKER_HAPPY_MINE;
+            _wantedBoardDataVO.NameText = CharacterNameConstants.BANKER;
 
-            GameManager.Instance.GameData.CurrentSaveFile.WantedBoards.Add(_objectiveDataVO);
-            GameManager.Instance.GameData.CurrentSaveFile.Objectives.Add(_post);
+            GameManager.Instance.GameData.CurrentSaveFile.WantedBoards.Add(_wantedBoardDataVO);
+            GameManager.Instance.GameData.CurrentSaveFile.Objectives.Add(_objective);
         }
 
         // Initialize with the Data
-        m_WantedBoard.InitializeData(_objectiveDataVO);
+        m_WantedBoard.InitializeData(_wantedBoardDataVO);
     }
 
     protected override void PlayIn()

@@ -58,7 +58,7 @@ public class Room_26 : Room
             var _vo = GameManager.Instance.GameData.CurrentSaveFile.Stats.Notes.Notes[i];
 
             // The shelf only becomes usable after note 401 has been read.
-            if (_vo.ID == 401 && _vo.IsRead)
+            if (_vo.ID == (int)NoteDataID.COWBOY_WEST_DEAR_DAVY_AND_BETTY && _vo.IsRead)
             {
                 m_HasNote = true;
                 break;
@@ -122,7 +122,7 @@ public class Room_26 : Room
     {
         m_Key.OnInteracted -= HandleKeyOnInteracted;
 
-        int _bountyID = 101;
+        int _bountyID = (int)WantedBoardDataID.BANKER_HAPPY_MINE;
 
         WantedBoardDataVO _vo = null;
 
@@ -139,13 +139,13 @@ public class Room_26 : Room
 
         if (_vo == null)
         {
-            var _map = new ObjectiveDataVO(_bountyID);
+            var _objective = new ObjectiveDataVO(_bountyID);
 
-            _vo = new WantedBoardDataVO(_bountyID, _map);
+            _vo = new WantedBoardDataVO(_bountyID, _objective);
 
-            _vo.BodyText = $"Нужен кто-нибудь, кто вернет ключ от Шахты Счастья.\n\nЭти гадкие твари ушли и спрятали его где-то в Дикости.\n\nГорный проход закрыт, пока ключ не будет найден.";
+            _vo.BodyText = WantedBoardConstants.BANKER_HAPPY_MINE;
 
-            _vo.NameText = "Банкир";
+            _vo.NameText = CharacterNameConstants.BANKER;
             _vo.Objective.IsStarted = true;
 
             GameManager.Instance.GameData.CurrentSaveFile.WantedBoards.Add(_vo);
@@ -166,9 +166,8 @@ public class Room_26 : Room
 
         GameManager.Instance.AudioManager.Play("Audio/SFX/SFX_ShelfSliding", AudioObjectType.SOUND_EFFECT);
 
-        var t = m_Shelf.transform.DOMove(m_ShelfEndLocation.position, 1f).SetEase(Ease.InOutQuad);
         // The secret door only opens once the 1s slide has finished.
-        t.OnComplete(OpenSecretDoor);
+        m_Shelf.transform.DOMove(m_ShelfEndLocation.position, 1f).SetEase(Ease.InOutQuad).OnComplete(OpenSecretDoor);
 
         CompleteRoom();
     }

@@ -16,9 +16,9 @@ public class Room_51 : Room {
     protected override void CheckObjects() {
         base.CheckObjects();
 
-        var id = 201;
+        var id = (int)WantedBoardDataID.UNDERTAKER_TOMBSTONES;
 
-        var dataVO = default(WantedBoardDataVO);
+        WantedBoardDataVO dataVO = null;
 
         for (int i = 0; i < GameManager.Instance.GameData.CurrentSaveFile.WantedBoards.Count; i++) {
 
@@ -38,8 +38,8 @@ public class Room_51 : Room {
             objective.Total = 10;
 
             dataVO = new WantedBoardDataVO(id, objective);
-            dataVO.BodyText = "Не мог бы кто-нибудь быть так добр, и очистить старое поместье Карвера от этих жутких ползунов?\n\nОни продолжают вылазить и портить мои надгробия.\n\nЯ даже назначу хорошую награду.\n\nУБЕЙТЕ 10 АРАКНИТОВ";
-            dataVO.NameText = "Мисс Гробовщик";
+            dataVO.BodyText = WantedBoardConstants.UNDERTAKER_TOMBSTONES;
+            dataVO.NameText = CharacterNameConstants.MISS_UNDERTAKER;
 
             GameManager.Instance.GameData.CurrentSaveFile.WantedBoards.Add(dataVO);
             GameManager.Instance.GameData.CurrentSaveFile.Objectives.Add(objective);

@@ -43,20 +43,20 @@ public class UIManager : KMonoBehaviour
         // Layer names are the keys Show and ClearLayer use. PAUSE sits at -260, between TITLE and
         // ASYNC LOADER, not next to the modals.
         UILayers = new Dictionary<string, UILayer>();
-        UILayers.Add("BLOCKER", UILayer.Create("BLOCKER", 0.0f, transform));
-        UILayers.Add("VIEW", UILayer.Create("VIEW", -20.0f, transform));
-        UILayers.Add("SUBTITLES", UILayer.Create("SUBTITLES", -30.0f, transform));
-        UILayers.Add("HUD", UILayer.Create("HUD", -40.0f, transform));
-        UILayers.Add("LOWER MODAL", UILayer.Create("LOWER MODAL", -70.0f, transform));
-        UILayers.Add("MODAL", UILayer.Create("MODAL", -80.0f, transform));
-        UILayers.Add("UPPER MODAL", UILayer.Create("UPPER MODAL", -90.0f, transform));
-        UILayers.Add("PAUSE", UILayer.Create("PAUSE", -260.0f, transform));
-        UILayers.Add("PROMPT", UILayer.Create("PROMPT", -160.0f, transform));
-        UILayers.Add("LOADER", UILayer.Create("LOADER", -180.0f, transform));
-        UILayers.Add("GAME BLOCKER", UILayer.Create("GAME BLOCKER", -200.0f, transform));
-        UILayers.Add("TITLE", UILayer.Create("TITLE", -220.0f, transform));
-        UILayers.Add("ASYNC LOADER", UILayer.Create("ASYNC LOADER", -300.0f, transform));
-        UILayers.Add("ERROR", UILayer.Create("ERROR", -800.0f, transform));
+        UILayers.Add(UIConstants.UI_LAYER_BLOCKER, UILayer.Create(UIConstants.UI_LAYER_BLOCKER, UIConstants.ORDER_LAYER_BLOCKER, transform));
+        UILayers.Add(UIConstants.UI_LAYER_VIEW, UILayer.Create(UIConstants.UI_LAYER_VIEW, UIConstants.ORDER_LAYER_VIEW, transform));
+        UILayers.Add(UIConstants.UI_LAYER_SUBTITLES, UILayer.Create(UIConstants.UI_LAYER_SUBTITLES, UIConstants.ORDER_LAYER_SUBTITLES, transform));
+        UILayers.Add(UIConstants.UI_LAYER_HUD, UILayer.Create(UIConstants.UI_LAYER_HUD, UIConstants.ORDER_LAYER_HUD, transform));
+        UILayers.Add(UIConstants.UI_LAYER_LOWER_MODAL, UILayer.Create(UIConstants.UI_LAYER_LOWER_MODAL, UIConstants.ORDER_LAYER_LOWER_MODAL, transform));
+        UILayers.Add(UIConstants.UI_LAYER_MODAL, UILayer.Create(UIConstants.UI_LAYER_MODAL, UIConstants.ORDER_LAYER_MODAL, transform));
+        UILayers.Add(UIConstants.UI_LAYER_UPPER_MODAL, UILayer.Create(UIConstants.UI_LAYER_UPPER_MODAL, UIConstants.ORDER_LAYER_UPPER_MODAL, transform));
+        UILayers.Add(UIConstants.UI_LAYER_PAUSE, UILayer.Create(UIConstants.UI_LAYER_PAUSE, UIConstants.ORDER_LAYER_PAUSE, transform));
+        UILayers.Add(UIConstants.UI_LAYER_PROMPT, UILayer.Create(UIConstants.UI_LAYER_PROMPT, UIConstants.ORDER_LAYER_PROMPT, transform));
+        UILayers.Add(UIConstants.UI_LAYER_LOADER, UILayer.Create(UIConstants.UI_LAYER_LOADER, UIConstants.ORDER_LAYER_LOADER, transform));
+        UILayers.Add(UIConstants.UI_LAYER_GAME_BLOCKER, UILayer.Create(UIConstants.UI_LAYER_GAME_BLOCKER, UIConstants.ORDER_LAYER_GAME_BLOCKER, transform));
+        UILayers.Add(UIConstants.UI_LAYER_TITLE, UILayer.Create(UIConstants.UI_LAYER_TITLE, UIConstants.ORDER_LAYER_TITLE, transform));
+        UILayers.Add(UIConstants.UI_LAYER_ASYNC_LOADER, UILayer.Create(UIConstants.UI_LAYER_ASYNC_LOADER, UIConstants.ORDER_LAYER_ASYNC_LOADER, transform));
+        UILayers.Add(UIConstants.UI_LAYER_ERROR, UILayer.Create(UIConstants.UI_LAYER_ERROR, UIConstants.ORDER_LAYER_ERROR, transform));
     }
 
     public void ClearLayer(string layer)

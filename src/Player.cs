@@ -133,7 +133,7 @@ public class Player : AbstractAgent {
                         GameManager.Instance.AudioManager.Play(trapPath, AudioObjectType.SOUND_EFFECT, 0, false);
                         var trapInst = GameManager.Instance.AssetManager.CreateAsset<Trap_Steel>("Prefabs/Traps/Trap_Steel");
                         trapInst.transform.position = transform.position;
-                        trapInst.transform.transform.eulerAngles = Vector3.zero;
+                        trapInst.transform.eulerAngles = Vector3.zero;
                         // Parenting to the room's slide-in parent makes the trap move with the
                         // room.
                         trapInst.transform.SetParent(GameManager.Instance.RoomManager.CurrentRoom.GetSlideInParent);

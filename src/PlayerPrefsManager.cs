@@ -49,7 +49,7 @@ public static class PlayerPrefsManager
         {
             // Booleans are stored as ints, and any value above 0 reads as true. Zero or negative
             // reads false.
-            return (PlayerPrefs.GetInt(key) > 0) ? true : false;
+            return PlayerPrefs.GetInt(key) > 0;
         }
 
         // Unlike the other getters, a missing bool key is not written.

@@ -419,22 +419,22 @@ public class Room : KMonoBehaviour
     /// </summary>
     public void CheckLockedDoor(RoomNames roomName)
     {
-        RoomDoors dgas = null;
+        RoomDoors roomDoor = null;
         for (int i = 0; i < Doors.Length; i++)
         {
             RoomDoors rd = Doors[i];
             if (rd.ToRoom == roomName)
             {
-                dgas = rd;
+                roomDoor = rd;
                 break;
             }
         }
 
-        if (dgas != null)
+        if (roomDoor != null)
         {
-            int lookup = int.Parse(System.Text.RegularExpressions.Regex.Replace(dgas.ToRoom.ToString(), "[^0-9]", ""));
+            int lookup = int.Parse(System.Text.RegularExpressions.Regex.Replace(roomDoor.ToRoom.ToString(), "[^0-9]", ""));
             bool unlocked = GameManager.Instance.GameData.CurrentSaveFile.Stats.Keys.Contains(lookup);
-            dgas.Door.SetLocked(!unlocked); // returns if it's unlocked
+            roomDoor.Door.SetLocked(!unlocked); // returns if it's unlocked
         }            
     }
 

@@ -25,7 +25,7 @@ public class RoomManager : KDisposable
     {
         get
         {
-            return m_EnteredFrom == null ? true : false;
+            return m_EnteredFrom == null;
         }
     }
 

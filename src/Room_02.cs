@@ -87,7 +87,7 @@ public class Room_02 : Room
 	public void OnActionSequenceComplete()
 	{
 		m_BanditActionPose.SetActive(false);
-		GameManager.Instance.Player.GetComponent<Player>().GetPopGun();
+		GameManager.Instance.Player.GetPopGun();
 		GameManager.Instance.Player.gameObject.SetActive(true);
 		GameManager.Instance.GameCamera.AttatchCamera(1);
 		GameManager.Instance.GameCamera.Camera.DOFieldOfView(20, 0.8f).SetEase(Ease.OutSine).OnComplete(() =>

@@ -109,9 +109,9 @@ public class Room_03 : Room
 		// Unlocked when the save holds the key of the configured room, by default the finale.
 		int _roomID = GetKeyRoomID(m_EasterEggUnlockedRoom);
 		bool _isEasterEggUnlocked = false;
-		StatsDataVO roomDataDict = GameManager.Instance.GameData.CurrentSaveFile.Stats;
+		StatsDataVO stats = GameManager.Instance.GameData.CurrentSaveFile.Stats;
 
-		if (roomDataDict.Keys.Contains(_roomID))
+		if (stats.Keys.Contains(_roomID))
 		{
 			_isEasterEggUnlocked = true;
 		}
@@ -122,7 +122,7 @@ public class Room_03 : Room
 	//--------------------------------------------------------------------------
 	private void InitAudienceMarch()
 	{
-		m_OriginPosition = m_AudienceMembers.transform.localPosition;
+		m_OriginPosition = m_AudienceMembers.localPosition;
 		// One march step is 0.8 units along negative X from the origin.
 		m_AnimationPosition = m_OriginPosition + new Vector3(-0.8f, 0.0f, 0.0f);
 	}

@@ -61,16 +61,16 @@ public class Room_10 : Room
         m_MrBodyHead.OnInteracted -= HandleMrBodyHeadOnInteracted;
         m_MrBodyHead.Dispose();
         GameManager.Instance.AudioManager.Play("Audio/SFX/PickUp/SFX_Pickup_Generic_01", AudioObjectType.SOUND_EFFECT);
-        var _id1 = GetKeyRoomID(m_MrBodyRoom);
+        var _roomID = GetKeyRoomID(m_MrBodyRoom);
 
         // Marks the linked room as started by matching its key ID in the save list. If no entry
         // matches, nothing changes and the room still completes.
         for (int i = 0; i < GameManager.Instance.GameData.CurrentSaveFile.Rooms.Count; i++)
         {
-            var _roomData1 = GameManager.Instance.GameData.CurrentSaveFile.Rooms[i];
-            if (_roomData1.ID == _id1)
+            var _roomData = GameManager.Instance.GameData.CurrentSaveFile.Rooms[i];
+            if (_roomData.ID == _roomID)
             {
-                _roomData1.IsStarted = true;
+                _roomData.IsStarted = true;
                 break;
             }
         }

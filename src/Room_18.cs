@@ -19,7 +19,6 @@ public class Room_18 : Room
         // Enemy
         m_Enemy.SetPatrolPath(m_EnemyPath.Points);
         m_Enemy.SetStartingThought(AiThought.UseWaypoints);
-        m_Enemy.SetStartingThought(AiThought.UseWaypoints);
     }
 
     //

@@ -27,9 +27,9 @@ public class Room_20 : Room
     protected override void PlayIn()
     {
         // Stats
-        var _lab_room_id = int.Parse(Regex.Replace(RoomNames.Room_29_MineEntry.ToString(), "[^0-9]", ""));
+        var _mineEntryRoomID = int.Parse(Regex.Replace(RoomNames.Room_29_MineEntry.ToString(), "[^0-9]", ""));
         // A stats entry for that room starts this one, which in turn arms the trigger below.
-        if (GameManager.Instance.GameData.CurrentSaveFile.Stats.Keys.Contains(_lab_room_id))
+        if (GameManager.Instance.GameData.CurrentSaveFile.Stats.Keys.Contains(_mineEntryRoomID))
         {
             StartRoom();
         }

@@ -21,10 +21,8 @@ public class Room_21 : Room
         // Enemies
         m_EnemyGrieves.SetPatrolPath(m_EnemyGrievesPath.Points);
         m_EnemyGrieves.SetStartingThought(AiThought.UseWaypoints);
-        m_EnemyGrieves.SetStartingThought(AiThought.UseWaypoints);
 
         m_EnemyPuppet.SetPatrolPath(m_EnemyPuppetPath.Points);
-        m_EnemyPuppet.SetStartingThought(AiThought.UseWaypoints);
         m_EnemyPuppet.SetStartingThought(AiThought.UseWaypoints);
     }
 

@@ -31,7 +31,7 @@ public class Room_24 : Room
             m_DocInitialPosition = m_Doc.position;
             m_Doc.position += Vector3.down * 4;
 
-            m_DocEventTrigger.OnTriggered += HandleBankerEventOnTriggered;
+            m_DocEventTrigger.OnTriggered += HandleDocEventOnTriggered;
         }
 
         base.PlayIn();
@@ -46,9 +46,9 @@ public class Room_24 : Room
         base.OnComplete();
     }
 
-    private void HandleBankerEventOnTriggered(object sender, System.EventArgs e)
+    private void HandleDocEventOnTriggered(object sender, System.EventArgs e)
     {
-        m_DocEventTrigger.OnTriggered -= HandleBankerEventOnTriggered;
+        m_DocEventTrigger.OnTriggered -= HandleDocEventOnTriggered;
 
         // Kills any running tween on Doc before starting the rise, so two moves do not fight.
         if (m_Doc != null)
@@ -114,7 +114,7 @@ public class Room_24 : Room
     protected override void DisposeSelf()
     {
         if (m_DocEventTrigger)
-            m_DocEventTrigger.OnTriggered -= HandleBankerEventOnTriggered;
+            m_DocEventTrigger.OnTriggered -= HandleDocEventOnTriggered;
 
         // Killing the tween and the sequence here stops their callbacks from touching Doc or the
         // camera after the room is disposed.

@@ -186,17 +186,17 @@ public class Room_32 : Room
 
         for(int i = 0; i < Doors.Length; i++)
         {
-            var _list = Doors[i];
+            var _roomDoor = Doors[i];
 
             // Only doors with a DuplicateID write into the attempt, filling the first empty slot;
             // once full, further doors are ignored.
-            if (_list.Door == _door && _list.DuplicateID != -1)// Should be a duplicate so we can set our passcode attempts
+            if (_roomDoor.Door == _door && _roomDoor.DuplicateID != -1)// Should be a duplicate so we can set our passcode attempts
             {
                 for(int j = 0; j < m_DataVO.PassCodeAttempt.Length; j++)
                 {
                     if (m_DataVO.PassCodeAttempt[j] == -1)
                     {
-                        m_DataVO.PassCodeAttempt[j] = _list.DuplicateID;
+                        m_DataVO.PassCodeAttempt[j] = _roomDoor.DuplicateID;
                         break;
                     }
                 }

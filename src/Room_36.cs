@@ -200,7 +200,7 @@ public class Room_36 : Room
 			}
 		}
 
-		bool flag = true;
+		bool isSequenceCorrect = true;
 
 		for (int j = 0; j < m_BarrelIDs.Count; j++)
 		{
@@ -209,13 +209,13 @@ public class Room_36 : Room
 			if (j < m_Barrels.Length && m_Barrels[j].ID != m_BarrelIDs[j])
 			{
 				m_BarrelIDs.Clear();
-				flag = false;
+				isSequenceCorrect = false;
 			}
 		}
 
 		// Completes only when the full sequence matches and the room has not already started, e.g.
 		// three barrels need exactly three correct knocks.
-		if (flag && !m_DataVO.IsStarted && m_BarrelIDs.Count == m_Barrels.Length)
+		if (isSequenceCorrect && !m_DataVO.IsStarted && m_BarrelIDs.Count == m_Barrels.Length)
 		{
 			m_FakeKeymanDoor.SetActive(false);
 			m_KeymanDoor.gameObject.SetActive(true);

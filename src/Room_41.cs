@@ -56,7 +56,7 @@ public class Room_41 : Room
         // SHORTCUT
         m_ShortcutDoor.SetLocked(true);
 
-        int shortcutRoomIndex = GetKeyRoomID(m_ShortcutRoom);
+        int shortcutRoomID = GetKeyRoomID(m_ShortcutRoom);
 
         // If the shortcut room is already started in the save, this room is finalized and started
         // so the shortcut stays open.
@@ -64,7 +64,7 @@ public class Room_41 : Room
         {
             RoomDataVO roomDataVO = GameManager.Instance.GameData.CurrentSaveFile.Rooms[i];
 
-            if (roomDataVO.ID == shortcutRoomIndex)
+            if (roomDataVO.ID == shortcutRoomID)
             {
                 if (roomDataVO.IsStarted == true)
                 {
@@ -120,7 +120,7 @@ public class Room_41 : Room
         MineCartSkipModalController mineCartSkipModalController = sender as MineCartSkipModalController;
         // Continuing just plays a sound; the door stays locked and the ride remains the way
         // forward.
-        mineCartSkipModalController.OnContinue -= HandleMineCartSkipModalOnContinue;;
+        mineCartSkipModalController.OnContinue -= HandleMineCartSkipModalOnContinue;
 
         // SFX
         GameManager.Instance.AudioManager.Play("Audio/SFX/SFX_Puzzle_Succeed", AudioObjectType.SOUND_EFFECT);

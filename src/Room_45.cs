@@ -131,7 +131,7 @@ public class Room_45 : Room
 			if (GameManager.Instance.AchievementManager.GetAchievement(AchievementName.BANDIT_DEADEYE))
 			{
 				// Fixed outfit id; the Contains check keeps it from being added twice.
-				int outfitSetId = 100106;
+				int outfitSetId = (int)OutfitPackageType.UNFINISHED;
 				if (!GameManager.Instance.GameData.CurrentSaveFile.Outfits.Contains(outfitSetId))
 				{
 					// Save data is reloaded before adding so the write goes into the freshly

@@ -141,8 +141,7 @@ public class Room_50 : Room {
             for (int i = 0; i < m_SceneActiveObjects.Length; i++) {
 
                 var obj = m_SceneActiveObjects[i];
-                var activeSelf = obj.activeSelf;
-                obj.SetActive(!activeSelf);
+                obj.SetActive(!obj.activeSelf);
             }
         }
 

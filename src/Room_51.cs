@@ -75,13 +75,13 @@ public class Room_51 : Room {
 
         GameManager.Instance.AchievementManager.SetAchievement(AchievementName.PEST_CONTROL);
 
-        var outfitIndex = (int)m_OutfitPackage;
+        var outfitID = (int)m_OutfitPackage;
 
         // The outfit and its toast are given only if the outfit is not already owned, but the
         // achievement is set on every claim.
-        if (!GameManager.Instance.GameData.CurrentSaveFile.Outfits.Contains(outfitIndex)) {
+        if (!GameManager.Instance.GameData.CurrentSaveFile.Outfits.Contains(outfitID)) {
 
-            GameManager.Instance.GameData.CurrentSaveFile.Outfits.Add(outfitIndex);
+            GameManager.Instance.GameData.CurrentSaveFile.Outfits.Add(outfitID);
 
             GameManager.Instance.UIManager.Show<ToastModalController>("Prefabs/UI/Modals/ToastModalController", "MODAL", new ToastModalDataVO(ModalToastType.NEW_OUTFIT));
         }

@@ -85,11 +85,6 @@ public class Room_55 : Room
         {
             m_BlockedDoorBell.OnHit                -= HandleBlockedDoorBellOnHit;
         }
-        
-        if (m_BlockedDoorBell)
-        {
-            m_BlockedDoorBell.OnHit -= HandleBlockedDoorBellOnHit;
-        }
 
         if (m_FrenzyEventTrigger)
         {
@@ -187,13 +182,12 @@ public class Room_55 : Room
     }
     
     /// <summary>
-    /// Copies the field to a local, kills it if set, then clears the field; calling this with no
-    /// sequence is harmless.
+    /// Kills the sequence if set, then clears the field; calling this with no sequence is
+    /// harmless.
     /// </summary>
     private void KillLookoutSequence()
     {
-        Sequence sequence = m_LookoutSequence;
-        sequence?.Kill();
+        m_LookoutSequence?.Kill();
         m_LookoutSequence = null;
     }
 

@@ -25,7 +25,7 @@ public class SplashScreenViewController : BaseUIController
     private void Update()
     {
         if (m_IsComplete) return;
-        if (!m_IsComplete && !m_VideoPlayer.isPlaying)
+        if (!m_VideoPlayer.isPlaying)
         {
             m_IsComplete = true;
             m_VideoPlayer.Stop();

@@ -14,13 +14,11 @@ public class SubtitleDataVO : KDisposable
     /// </summary>
     public static SubtitleDataVO Create(string subtitles, float duration, bool isTrimmed = false)
     {
-        SubtitleDataVO _data = new SubtitleDataVO
+        return new SubtitleDataVO
         {
             Subtitles = subtitles,
             Duration = duration,
             IsTrimmed = isTrimmed
         };
-
-        return _data;
     }
 }

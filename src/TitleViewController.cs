@@ -96,7 +96,7 @@ public class TitleViewController : BaseUIController
         m_Music.AudioSource.DOFade(0.0f, 2.0f).OnComplete(LoadScene);
     }
 
-    private void PlayButtonOnClick()
+    private void NewGameButtonOnClick()
     {
         RemoveListeners();
 
@@ -284,7 +284,7 @@ public class TitleViewController : BaseUIController
     private void AddListeners()
     {
         m_ContinueButton.onClick.AddListener(ContinueButtonOnClick);
-        m_NewGameButton.onClick.AddListener(PlayButtonOnClick);
+        m_NewGameButton.onClick.AddListener(NewGameButtonOnClick);
         m_OptionsButton.onClick.AddListener(OptionsButtonOnClick);
         m_CreditsButton.onClick.AddListener(CreditsButtonOnClick);
         m_QuitButton.onClick.AddListener(QuitButtonOnClick);

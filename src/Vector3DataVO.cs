@@ -24,7 +24,6 @@ public class Vector3DataVO
 
 	public Vector3 GetVector()
 	{
-		Vector3 vector = new Vector3(X, Y, Z);
-		return vector;
+		return new Vector3(X, Y, Z);
 	}
 }

@@ -381,9 +381,8 @@ public class Room : KMonoBehaviour
 
     protected bool HasKey(RoomNames keyToRoom)
     {
-        // int.Parse throws if the enum name has no digits. The same digit rule is used in
-        // GetKeyRoomID and CheckLockedDoor.
-        int lookup = int.Parse(System.Text.RegularExpressions.Regex.Replace(keyToRoom.ToString(), "[^0-9]", ""));
+        // GetKeyRoomID throws if the enum name has no digits.
+        int lookup = GetKeyRoomID(keyToRoom);
         return GameManager.Instance.GameData.CurrentSaveFile.Stats.Keys.Contains(lookup);
     }
 
@@ -432,7 +431,7 @@ public class Room : KMonoBehaviour
 
         if (roomDoor != null)
         {
-            int lookup = int.Parse(System.Text.RegularExpressions.Regex.Replace(roomDoor.ToRoom.ToString(), "[^0-9]", ""));
+            int lookup = GetKeyRoomID(roomDoor.ToRoom);
             bool unlocked = GameManager.Instance.GameData.CurrentSaveFile.Stats.Keys.Contains(lookup);
             roomDoor.Door.SetLocked(!unlocked); // returns if it's unlocked
         }            

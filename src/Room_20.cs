@@ -1,5 +1,4 @@
 using DG.Tweening;
-using System.Text.RegularExpressions;
 using UnityEngine;
 using UnityEngine.AI;
 
@@ -27,7 +26,7 @@ public class Room_20 : Room
     protected override void PlayIn()
     {
         // Stats
-        var _mineEntryRoomID = int.Parse(Regex.Replace(RoomNames.Room_29_MineEntry.ToString(), "[^0-9]", ""));
+        var _mineEntryRoomID = GetKeyRoomID(RoomNames.Room_29_MineEntry);
         // A stats entry for that room starts this one, which in turn arms the trigger below.
         if (GameManager.Instance.GameData.CurrentSaveFile.Stats.Keys.Contains(_mineEntryRoomID))
         {
